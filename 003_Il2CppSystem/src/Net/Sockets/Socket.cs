@@ -1,0 +1,554 @@
+using System;
+using System.Security;
+using UnhollowerBaseLib;
+using UnhollowerBaseLib.Attributes;
+using UnhollowerBaseLib.Runtime;
+
+namespace Il2CppSystem.Net.Sockets
+{
+    public partial class Socket : Il2CppSystem.Object
+    {
+        public static unsafe System.Boolean SupportsIPv4
+        {
+            [CallerCount(1)]
+            get
+            {
+                System.IntPtr __exception_local = System.IntPtr.Zero;
+                System.Boolean __result;
+                System.IntPtr __retval;
+                System.IntPtr* __params = null;
+                var __method = NativeMethodInfoPtr_get_SupportsIPv4_Public_Static_get_Boolean_0;
+                // Static members pass a zero instance pointer because the native getter has no
+                // receiver; the parameter array is null since the getter takes no arguments.
+                __retval = IL2CPP.il2cpp_runtime_invoke(__method, System.IntPtr.Zero, (void**)__params, ref __exception_local);
+                // The native exception must be raised before unboxing, because on failure the
+                // returned pointer is not a boxed value and dereferencing it would read invalid
+                // memory.
+                Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+                // The native runtime returns value types boxed, so the result is unboxed and read
+                // through a pointer of the exact native size; reading a wider type would take
+                // bytes past the value.
+                __result = *(bool*)IL2CPP.il2cpp_object_unbox(__retval);
+                return __result;
+            }
+        }
+        
+        public static unsafe System.Boolean OSSupportsIPv4
+        {
+            [CallerCount(9)]
+            get
+            {
+                System.IntPtr __exception_local = System.IntPtr.Zero;
+                System.Boolean __result;
+                System.IntPtr __retval;
+                System.IntPtr* __params = null;
+                var __method = NativeMethodInfoPtr_get_OSSupportsIPv4_Public_Static_get_Boolean_0;
+                __retval = IL2CPP.il2cpp_runtime_invoke(__method, System.IntPtr.Zero, (void**)__params, ref __exception_local);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+                __result = *(bool*)IL2CPP.il2cpp_object_unbox(__retval);
+                return __result;
+            }
+        }
+        
+        public static unsafe System.Boolean SupportsIPv6
+        {
+            [CallerCount(1)]
+            get
+            {
+                System.IntPtr __exception_local = System.IntPtr.Zero;
+                System.Boolean __result;
+                System.IntPtr __retval;
+                System.IntPtr* __params = null;
+                var __method = NativeMethodInfoPtr_get_SupportsIPv6_Public_Static_get_Boolean_0;
+                __retval = IL2CPP.il2cpp_runtime_invoke(__method, System.IntPtr.Zero, (void**)__params, ref __exception_local);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+                __result = *(bool*)IL2CPP.il2cpp_object_unbox(__retval);
+                return __result;
+            }
+        }
+        
+        public static unsafe System.Boolean LegacySupportsIPv6
+        {
+            [CallerCount(0)]
+            get
+            {
+                System.IntPtr __exception_local = System.IntPtr.Zero;
+                System.Boolean __result;
+                System.IntPtr __retval;
+                System.IntPtr* __params = null;
+                var __method = NativeMethodInfoPtr_get_LegacySupportsIPv6_Internal_Static_get_Boolean_0;
+                __retval = IL2CPP.il2cpp_runtime_invoke(__method, System.IntPtr.Zero, (void**)__params, ref __exception_local);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+                __result = *(bool*)IL2CPP.il2cpp_object_unbox(__retval);
+                return __result;
+            }
+        }
+        
+        public static unsafe System.Boolean OSSupportsIPv6
+        {
+            [CallerCount(10)]
+            get
+            {
+                System.IntPtr __exception_local = System.IntPtr.Zero;
+                System.Boolean __result;
+                System.IntPtr __retval;
+                System.IntPtr* __params = null;
+                var __method = NativeMethodInfoPtr_get_OSSupportsIPv6_Public_Static_get_Boolean_0;
+                __retval = IL2CPP.il2cpp_runtime_invoke(__method, System.IntPtr.Zero, (void**)__params, ref __exception_local);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+                __result = *(bool*)IL2CPP.il2cpp_object_unbox(__retval);
+                return __result;
+            }
+        }
+        
+        public unsafe System.IntPtr Handle
+        {
+            [CallerCount(3)]
+            get
+            {
+                System.IntPtr __exception_local = System.IntPtr.Zero;
+                System.IntPtr __result;
+                System.IntPtr __retval;
+                System.IntPtr* __params = null;
+                var __method = NativeMethodInfoPtr_get_Handle_Public_get_IntPtr_0;
+                // Instance members resolve this wrapper to its native object with the not-null
+                // variant, so calling any instance member on a wrapper with no native object fails
+                // here instead of passing a zero receiver to the runtime.
+                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+                // The handle comes back as a boxed pointer-sized value, so its width follows the
+                // process: 8 bytes in a 64-bit process, 4 in a 32-bit one.
+                __result = *(System.IntPtr*) IL2CPP.il2cpp_object_unbox(__retval);
+                return __result;
+            }
+        }
+        
+        public unsafe System.Boolean UseOnlyOverlappedIO
+        {
+            [CallerCount(0)]
+            get
+            {
+                System.IntPtr __exception_local = System.IntPtr.Zero;
+                System.Boolean __result;
+                System.IntPtr __retval;
+                System.IntPtr* __params = null;
+                var __method = NativeMethodInfoPtr_get_UseOnlyOverlappedIO_Public_get_Boolean_0;
+                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+                __result = *(bool*)IL2CPP.il2cpp_object_unbox(__retval);
+                return __result;
+            }
+        }
+        
+        public unsafe Il2CppSystem.Net.Sockets.AddressFamily AddressFamily
+        {
+            [CallerCount(4)]
+            get
+            {
+                System.IntPtr __exception_local = System.IntPtr.Zero;
+                Il2CppSystem.Net.Sockets.AddressFamily __result;
+                System.IntPtr __retval;
+                System.IntPtr* __params = null;
+                var __method = NativeMethodInfoPtr_get_AddressFamily_Public_get_AddressFamily_0;
+                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+                // The enum is read at the width of its underlying type as declared in the wrapper,
+                // which has to match the native enum for the unbox read to be correct.
+                __result = *(Il2CppSystem.Net.Sockets.AddressFamily*) IL2CPP.il2cpp_object_unbox(__retval);
+                return __result;
+            }
+        }
+        
+        public unsafe Il2CppSystem.Net.Sockets.SocketType SocketType
+        {
+            [CallerCount(3)]
+            get
+            {
+                System.IntPtr __exception_local = System.IntPtr.Zero;
+                Il2CppSystem.Net.Sockets.SocketType __result;
+                System.IntPtr __retval;
+                System.IntPtr* __params = null;
+                var __method = NativeMethodInfoPtr_get_SocketType_Public_get_SocketType_0;
+                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+                __result = *(Il2CppSystem.Net.Sockets.SocketType*) IL2CPP.il2cpp_object_unbox(__retval);
+                return __result;
+            }
+        }
+        
+        public unsafe Il2CppSystem.Net.Sockets.ProtocolType ProtocolType
+        {
+            [CallerCount(8)]
+            get
+            {
+                System.IntPtr __exception_local = System.IntPtr.Zero;
+                Il2CppSystem.Net.Sockets.ProtocolType __result;
+                System.IntPtr __retval;
+                System.IntPtr* __params = null;
+                var __method = NativeMethodInfoPtr_get_ProtocolType_Public_get_ProtocolType_0;
+                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+                __result = *(Il2CppSystem.Net.Sockets.ProtocolType*) IL2CPP.il2cpp_object_unbox(__retval);
+                return __result;
+            }
+        }
+        
+        public unsafe System.Boolean ExclusiveAddressUse
+        {
+            [CallerCount(3)]
+            get
+            {
+                System.IntPtr __exception_local = System.IntPtr.Zero;
+                System.Boolean __result;
+                System.IntPtr __retval;
+                System.IntPtr* __params = null;
+                var __method = NativeMethodInfoPtr_get_ExclusiveAddressUse_Public_get_Boolean_0;
+                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+                __result = *(bool*)IL2CPP.il2cpp_object_unbox(__retval);
+                return __result;
+            }
+        }
+        
+        public unsafe System.Int32 ReceiveBufferSize
+        {
+            [CallerCount(0)]
+            get
+            {
+                System.IntPtr __exception_local = System.IntPtr.Zero;
+                System.Int32 __result;
+                System.IntPtr __retval;
+                System.IntPtr* __params = null;
+                var __method = NativeMethodInfoPtr_get_ReceiveBufferSize_Public_get_Int32_0;
+                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+                __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
+                return __result;
+            }
+        }
+        
+        public unsafe System.Int32 SendBufferSize
+        {
+            [CallerCount(0)]
+            get
+            {
+                System.IntPtr __exception_local = System.IntPtr.Zero;
+                System.Int32 __result;
+                System.IntPtr __retval;
+                System.IntPtr* __params = null;
+                var __method = NativeMethodInfoPtr_get_SendBufferSize_Public_get_Int32_0;
+                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+                __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
+                return __result;
+            }
+        }
+        
+        public unsafe System.Int32 ReceiveTimeout
+        {
+            [CallerCount(0)]
+            get
+            {
+                System.IntPtr __exception_local = System.IntPtr.Zero;
+                System.Int32 __result;
+                System.IntPtr __retval;
+                System.IntPtr* __params = null;
+                var __method = NativeMethodInfoPtr_get_ReceiveTimeout_Public_get_Int32_0;
+                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+                __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
+                return __result;
+            }
+        }
+        
+        public unsafe System.Int32 SendTimeout
+        {
+            [CallerCount(0)]
+            get
+            {
+                System.IntPtr __exception_local = System.IntPtr.Zero;
+                System.Int32 __result;
+                System.IntPtr __retval;
+                System.IntPtr* __params = null;
+                var __method = NativeMethodInfoPtr_get_SendTimeout_Public_get_Int32_0;
+                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+                __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
+                return __result;
+            }
+        }
+        
+        public unsafe Il2CppSystem.Net.Sockets.LingerOption LingerState
+        {
+            [CallerCount(0)]
+            get
+            {
+                System.IntPtr __exception_local = System.IntPtr.Zero;
+                Il2CppSystem.Net.Sockets.LingerOption __result;
+                System.IntPtr __retval;
+                System.IntPtr* __params = null;
+                var __method = NativeMethodInfoPtr_get_LingerState_Public_get_LingerOption_0;
+                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+                var __pointer = __retval;
+                // Reference-type results are not unboxed; the returned pointer is the object
+                // itself and gets wrapped, with zero mapped to null.
+                __result = (__pointer == System.IntPtr.Zero) ? null : new Il2CppSystem.Net.Sockets.LingerOption(__pointer);
+                return __result;
+            }
+            
+            [CallerCount(0)]
+            set
+            {
+                System.IntPtr __exception_local = System.IntPtr.Zero;
+                System.IntPtr __retval;
+                // The setter converts the value with the nullable conversion, so assigning null
+                // passes a zero pointer and the native setter decides how to handle it.
+                System.IntPtr* __params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(value)};
+                var __method = NativeMethodInfoPtr_set_LingerState_Public_set_Void_LingerOption_0;
+                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+            }
+        }
+        
+        public unsafe System.Int16 Ttl
+        {
+            [CallerCount(1)]
+            get
+            {
+                System.IntPtr __exception_local = System.IntPtr.Zero;
+                System.Int16 __result;
+                System.IntPtr __retval;
+                System.IntPtr* __params = null;
+                var __method = NativeMethodInfoPtr_get_Ttl_Public_get_Int16_0;
+                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+                // Ttl is read as a 16-bit value, so it must be unboxed through a short pointer; an
+                // int read would take two bytes past the box's value.
+                __result = *(short*)IL2CPP.il2cpp_object_unbox(__retval);
+                return __result;
+            }
+        }
+        
+        public unsafe System.Boolean DontFragment
+        {
+            [CallerCount(1)]
+            get
+            {
+                System.IntPtr __exception_local = System.IntPtr.Zero;
+                System.Boolean __result;
+                System.IntPtr __retval;
+                System.IntPtr* __params = null;
+                var __method = NativeMethodInfoPtr_get_DontFragment_Public_get_Boolean_0;
+                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+                __result = *(bool*)IL2CPP.il2cpp_object_unbox(__retval);
+                return __result;
+            }
+        }
+        
+        public unsafe System.Boolean DualMode
+        {
+            [CallerCount(0)]
+            get
+            {
+                System.IntPtr __exception_local = System.IntPtr.Zero;
+                System.Boolean __result;
+                System.IntPtr __retval;
+                System.IntPtr* __params = null;
+                var __method = NativeMethodInfoPtr_get_DualMode_Public_get_Boolean_0;
+                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+                __result = *(bool*)IL2CPP.il2cpp_object_unbox(__retval);
+                return __result;
+            }
+        }
+        
+        public unsafe System.Boolean IsDualMode
+        {
+            [CallerCount(7)]
+            get
+            {
+                System.IntPtr __exception_local = System.IntPtr.Zero;
+                System.Boolean __result;
+                System.IntPtr __retval;
+                System.IntPtr* __params = null;
+                // This getter calls a native member that is private on the native class; the
+                // invoke call reaches it through its method pointer regardless of visibility.
+                var __method = NativeMethodInfoPtr_get_IsDualMode_Private_get_Boolean_0;
+                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+                __result = *(bool*)IL2CPP.il2cpp_object_unbox(__retval);
+                return __result;
+            }
+        }
+        
+        [CallerCount(0)]
+        public unsafe System.Int32 Send(Il2CppStructArray<System.Byte> buffer)
+        {
+            System.IntPtr __exception_local = System.IntPtr.Zero;
+            System.Int32 __result;
+            System.IntPtr __retval;
+            // Arguments go to the runtime as an array of native pointers on the stack; the array
+            // is passed by reference, so the native send works on the same byte storage that the
+            // wrapper refers to.
+            System.IntPtr* __params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(buffer)};
+            var __method = NativeMethodInfoPtr_Send_Public_Int32_ArrayOf_Byte_0;
+            __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+            Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+            __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
+            return __result;
+        }
+
+        [CallerCount(0)]
+        public unsafe System.Int32 Send(Il2CppSystem.Collections.Generic.IList<Il2CppSystem.ArraySegment<System.Byte>> buffers)
+        {
+            System.IntPtr __exception_local = System.IntPtr.Zero;
+            System.Int32 __result;
+            System.IntPtr __retval;
+            // Each segment list is passed as a single native object pointer, and the native method
+            // iterates it, so a null list reaches the native side as a zero pointer.
+            System.IntPtr* __params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(buffers)};
+            var __method = NativeMethodInfoPtr_Send_Public_Int32_IList_1_ArraySegment_1_Byte_0;
+            __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+            Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+            __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
+            return __result;
+        }
+
+        [CallerCount(0)]
+        public unsafe void SendFile(System.String fileName)
+        {
+            System.IntPtr __exception_local = System.IntPtr.Zero;
+            System.IntPtr __retval;
+            // The managed file name is converted into a new native string before the call, because
+            // the native method cannot take a managed string directly.
+            System.IntPtr* __params = stackalloc System.IntPtr[]{IL2CPP.ManagedStringToIl2Cpp(fileName)};
+            var __method = NativeMethodInfoPtr_SendFile_Public_Void_String_0;
+            __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+            Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+        }
+
+        [CallerCount(2)]
+        public unsafe System.Int32 SendTo(Il2CppStructArray<System.Byte> buffer, Il2CppSystem.Net.EndPoint remoteEP)
+        {
+            System.IntPtr __exception_local = System.IntPtr.Zero;
+            System.Int32 __result;
+            System.IntPtr __retval;
+            // The pointer order in this array must match the native signature: the buffer first,
+            // then the endpoint; swapping them would pass an endpoint where the array is expected.
+            System.IntPtr* __params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(buffer), IL2CPP.Il2CppObjectBaseToPtr(remoteEP)};
+            var __method = NativeMethodInfoPtr_SendTo_Public_Int32_ArrayOf_Byte_EndPoint_0;
+            __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+            Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+            __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
+            return __result;
+        }
+
+        [CallerCount(0)]
+        public unsafe System.Int32 Receive(Il2CppStructArray<System.Byte> buffer)
+        {
+            System.IntPtr __exception_local = System.IntPtr.Zero;
+            System.Int32 __result;
+            System.IntPtr __retval;
+            System.IntPtr* __params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(buffer)};
+            var __method = NativeMethodInfoPtr_Receive_Public_Int32_ArrayOf_Byte_0;
+            __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+            Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+            // The received count is available only after the exception check, so a native failure
+            // surfaces as a raised exception and never as a zero or negative count.
+            __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
+            return __result;
+        }
+
+        [CallerCount(0)]
+        public unsafe System.Int32 Receive(Il2CppSystem.Collections.Generic.IList<Il2CppSystem.ArraySegment<System.Byte>> buffers)
+        {
+            System.IntPtr __exception_local = System.IntPtr.Zero;
+            System.Int32 __result;
+            System.IntPtr __retval;
+            System.IntPtr* __params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(buffers)};
+            var __method = NativeMethodInfoPtr_Receive_Public_Int32_IList_1_ArraySegment_1_Byte_0;
+            __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+            Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+            __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
+            return __result;
+        }
+
+        [CallerCount(0)]
+        public unsafe IAsyncResult BeginSendFile(System.String fileName, AsyncCallback callback, Il2CppSystem.Object state)
+        {
+            System.IntPtr __exception_local = System.IntPtr.Zero;
+            Il2CppSystem.IAsyncResult __result;
+            System.IntPtr __retval;
+            // The callback and state are passed as native object pointers. A managed delegate has
+            // to be an IL2CPP-side delegate object for the native runtime to invoke it when the
+            // send completes.
+            System.IntPtr* __params = stackalloc System.IntPtr[]{IL2CPP.ManagedStringToIl2Cpp(fileName), IL2CPP.Il2CppObjectBaseToPtr(callback), IL2CPP.Il2CppObjectBaseToPtr(state)};
+            var __method = NativeMethodInfoPtr_BeginSendFile_Public_IAsyncResult_String_AsyncCallback_Object_0;
+            __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+            Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+            var __pointer = __retval;
+            // The result is wrapped as the interface proxy type, and a zero pointer becomes null.
+            __result = (__pointer == System.IntPtr.Zero) ? null : new Il2CppSystem.IAsyncResult(__pointer);
+            return __result;
+        }
+
+        [CallerCount(7)]
+        public unsafe System.Int32 EndSend(IAsyncResult asyncResult)
+        {
+            System.IntPtr __exception_local = System.IntPtr.Zero;
+            System.Int32 __result;
+            System.IntPtr __retval;
+            // The async result handed to EndSend is expected to be one returned by a native Begin
+            // call on this socket, because only its native pointer is forwarded.
+            System.IntPtr* __params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(asyncResult)};
+            var __method = NativeMethodInfoPtr_EndSend_Public_Int32_IAsyncResult_0;
+            __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+            Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+            __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
+            return __result;
+        }
+
+        [CallerCount(3)]
+        public unsafe System.Int32 EndReceive(IAsyncResult asyncResult)
+        {
+            System.IntPtr __exception_local = System.IntPtr.Zero;
+            System.Int32 __result;
+            System.IntPtr __retval;
+            // As with EndSend, this call blocks or throws according to the native implementation,
+            // and any native exception is raised before the byte count is unboxed.
+            System.IntPtr* __params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(asyncResult)};
+            var __method = NativeMethodInfoPtr_EndReceive_Public_Int32_IAsyncResult_0;
+            __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+            Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+            __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
+            return __result;
+        }
+
+        [CallerCount(0)]
+        public unsafe Il2CppSystem.Net.Sockets.Socket EndAccept(out Il2CppStructArray<System.Byte> buffer, IAsyncResult asyncResult)
+        {
+            System.IntPtr __exception_local = System.IntPtr.Zero;
+            Il2CppSystem.Net.Sockets.Socket __result;
+            System.IntPtr __retval;
+            // The native method takes the array by reference, so it receives the address of this
+            // local slot rather than an array pointer; the slot starts at zero so that a native
+            // call that never assigns it yields a null buffer.
+            System.IntPtr __bufferPointer = System.IntPtr.Zero;
+            System.IntPtr* __params = stackalloc System.IntPtr[]{(System.IntPtr)(&__bufferPointer), IL2CPP.Il2CppObjectBaseToPtr(asyncResult)};
+            var __method = NativeMethodInfoPtr_EndAccept_Public_Socket_byref_ArrayOf_Byte_IAsyncResult_0;
+            __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+            Il2CppException.RaiseExceptionIfNecessary(__exception_local);
+            // The out buffer is read only after the exception check, so when the native call
+            // throws, the method leaves before assigning it and the caller never sees a
+            // half-filled value.
+            buffer = (__bufferPointer == System.IntPtr.Zero) ? null : new Il2CppStructArray<System.Byte>(__bufferPointer);
+            var __pointer = __retval;
+            // A zero native pointer maps to null rather than a wrapper around a null object, so
+            // callers test the returned socket with an ordinary null check.
+            __result = (__pointer == System.IntPtr.Zero) ? null : new Il2CppSystem.Net.Sockets.Socket(__pointer);
+            return __result;
+        }
+    }
+}

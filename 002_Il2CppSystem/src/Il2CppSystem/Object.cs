@@ -1,0 +1,17 @@
+using UnhollowerBaseLib;
+
+namespace Il2CppSystem;
+
+public class Object : Il2CppObjectBase
+{
+	static Object()
+	{
+		Il2CppClassPointerStore<Object>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Object");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Object>.NativeClassPtr);
+	}
+
+	public Object(System.IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -44,7 +44,7 @@ namespace UnhollowerBaseLib
         }
 
         public Il2CppStructArray(T[] values)
-            : this(values.Length)
+            : this((long)values.Length)
         {
             for (int i = 0; i < values.Length; i++)
                 this[i] = values[i];

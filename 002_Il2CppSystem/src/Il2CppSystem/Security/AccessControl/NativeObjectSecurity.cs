@@ -538,7 +538,7 @@ namespace Il2CppSystem.Security.AccessControl
 
         /// <summary>
         /// Read-only; the value comes from the native getter, which may differ from reading
-        /// resource_type directly if the getter is overridden or computes it.
+        /// resource_type directly if the getter computes it.
         /// </summary>
         public unsafe ResourceType ResourceType
         {

@@ -181,6 +181,33 @@ namespace Discord {
 
 		private static readonly nint NativeMethodInfoPtr_SendLobbyMessage_Public_Void_Int64_String_SendLobbyMessageHandler_0;
 
+		static LobbyManager() {
+			Il2CppClassPointerStore<LobbyManager>.NativeClassPtr = IL2CPP.GetIl2CppClass("Assembly-CSharp.dll", "Discord", "LobbyManager");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<LobbyManager>.NativeClassPtr);
+			IntPtr klass = Il2CppClassPointerStore<LobbyManager>.NativeClassPtr;
+			NativeMethodInfoPtr_get_Methods_Private_get_FFIMethods_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_Methods", "Discord.LobbyManager/FFIMethods");
+			NativeMethodInfoPtr_add_OnLobbyUpdate_Public_add_Void_LobbyUpdateHandler_0 = IL2CPP.GetIl2CppMethod(klass, false, "add_OnLobbyUpdate", "System.Void", "Discord.LobbyManager/LobbyUpdateHandler");
+			NativeMethodInfoPtr_remove_OnLobbyUpdate_Public_rem_Void_LobbyUpdateHandler_0 = IL2CPP.GetIl2CppMethod(klass, false, "remove_OnLobbyUpdate", "System.Void", "Discord.LobbyManager/LobbyUpdateHandler");
+			NativeMethodInfoPtr_add_OnLobbyDelete_Public_add_Void_LobbyDeleteHandler_0 = IL2CPP.GetIl2CppMethod(klass, false, "add_OnLobbyDelete", "System.Void", "Discord.LobbyManager/LobbyDeleteHandler");
+			NativeMethodInfoPtr_remove_OnLobbyDelete_Public_rem_Void_LobbyDeleteHandler_0 = IL2CPP.GetIl2CppMethod(klass, false, "remove_OnLobbyDelete", "System.Void", "Discord.LobbyManager/LobbyDeleteHandler");
+			NativeMethodInfoPtr_add_OnMemberConnect_Public_add_Void_MemberConnectHandler_0 = IL2CPP.GetIl2CppMethod(klass, false, "add_OnMemberConnect", "System.Void", "Discord.LobbyManager/MemberConnectHandler");
+			NativeMethodInfoPtr_remove_OnMemberConnect_Public_rem_Void_MemberConnectHandler_0 = IL2CPP.GetIl2CppMethod(klass, false, "remove_OnMemberConnect", "System.Void", "Discord.LobbyManager/MemberConnectHandler");
+			NativeMethodInfoPtr_add_OnMemberUpdate_Public_add_Void_MemberUpdateHandler_0 = IL2CPP.GetIl2CppMethod(klass, false, "add_OnMemberUpdate", "System.Void", "Discord.LobbyManager/MemberUpdateHandler");
+			NativeMethodInfoPtr_remove_OnMemberUpdate_Public_rem_Void_MemberUpdateHandler_0 = IL2CPP.GetIl2CppMethod(klass, false, "remove_OnMemberUpdate", "System.Void", "Discord.LobbyManager/MemberUpdateHandler");
+			NativeMethodInfoPtr_add_OnMemberDisconnect_Public_add_Void_MemberDisconnectHandler_0 = IL2CPP.GetIl2CppMethod(klass, false, "add_OnMemberDisconnect", "System.Void", "Discord.LobbyManager/MemberDisconnectHandler");
+			NativeMethodInfoPtr_remove_OnMemberDisconnect_Public_rem_Void_MemberDisconnectHandler_0 = IL2CPP.GetIl2CppMethod(klass, false, "remove_OnMemberDisconnect", "System.Void", "Discord.LobbyManager/MemberDisconnectHandler");
+			NativeMethodInfoPtr_add_OnLobbyMessage_Public_add_Void_LobbyMessageHandler_0 = IL2CPP.GetIl2CppMethod(klass, false, "add_OnLobbyMessage", "System.Void", "Discord.LobbyManager/LobbyMessageHandler");
+			NativeMethodInfoPtr_remove_OnLobbyMessage_Public_rem_Void_LobbyMessageHandler_0 = IL2CPP.GetIl2CppMethod(klass, false, "remove_OnLobbyMessage", "System.Void", "Discord.LobbyManager/LobbyMessageHandler");
+			NativeMethodInfoPtr_add_OnSpeaking_Public_add_Void_SpeakingHandler_0 = IL2CPP.GetIl2CppMethod(klass, false, "add_OnSpeaking", "System.Void", "Discord.LobbyManager/SpeakingHandler");
+			NativeMethodInfoPtr_remove_OnSpeaking_Public_rem_Void_SpeakingHandler_0 = IL2CPP.GetIl2CppMethod(klass, false, "remove_OnSpeaking", "System.Void", "Discord.LobbyManager/SpeakingHandler");
+			NativeMethodInfoPtr_add_OnNetworkMessage_Public_add_Void_NetworkMessageHandler_0 = IL2CPP.GetIl2CppMethod(klass, false, "add_OnNetworkMessage", "System.Void", "Discord.LobbyManager/NetworkMessageHandler");
+			NativeMethodInfoPtr_remove_OnNetworkMessage_Public_rem_Void_NetworkMessageHandler_0 = IL2CPP.GetIl2CppMethod(klass, false, "remove_OnNetworkMessage", "System.Void", "Discord.LobbyManager/NetworkMessageHandler");
+			NativeMethodInfoPtr_GetLobbyCreateTransaction_Public_LobbyTransaction_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetLobbyCreateTransaction", "Discord.LobbyTransaction");
+		}
+
+		public LobbyManager(IntPtr pointer) : base(pointer) {
+		}
+
 		public unsafe LobbyManager.FFIMethods Methods {
 			// CallerCount is metadata attached by the interop layer and has no effect on how this
 			// getter runs.
@@ -210,7 +237,7 @@ namespace Discord {
 		/// Every add_/remove_ accessor below follows the same sequence. It checks that this wrapper
 		/// has a native object, packs the single handler into a one-slot argument array, invokes
 		/// the matching native accessor, and rethrows any native exception. A change to one
-		/// accessor should be copied to all ten.
+		/// accessor should be copied to all sixteen.
 		/// </summary>
 		[SpecialName]
 		[UnhollowerBaseLib.Attributes.CallerCount(0)]

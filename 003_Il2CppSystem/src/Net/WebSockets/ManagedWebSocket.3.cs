@@ -1,5 +1,4 @@
 using System;
-using Il2CppSystem.Reflection;
 using Il2CppSystem.Runtime.CompilerServices;
 using Il2CppSystem.Threading;
 using Il2CppSystem.Threading.Tasks;
@@ -328,9 +327,31 @@ namespace Il2CppSystem.Net.WebSockets
                 Il2CppException.RaiseExceptionIfNecessary(ppException);
             }
 
+            static ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsStclWeMaclCacaByUnique()
+            {
+                Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsStclWeMaclCacaByUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "<SendCloseFrameAsync>d__67");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsStclWeMaclCacaByUnique>.NativeClassPtr);
+                // The saved byte[] local's native name is not in the files: "<buffer>5__1" is unconfirmed.
+                NativeFieldInfoPtr_field_Public_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsStclWeMaclCacaByUnique>.NativeClassPtr, "<>1__state");
+                NativeFieldInfoPtr_field_Public_AsyncTaskMethodBuilder_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsStclWeMaclCacaByUnique>.NativeClassPtr, "<>t__builder");
+                NativeFieldInfoPtr_closeStatusDescription = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsStclWeMaclCacaByUnique>.NativeClassPtr, "closeStatusDescription");
+                NativeFieldInfoPtr_closeStatus = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsStclWeMaclCacaByUnique>.NativeClassPtr, "closeStatus");
+                NativeFieldInfoPtr_field_Public_ManagedWebSocket_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsStclWeMaclCacaByUnique>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_cancellationToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsStclWeMaclCacaByUnique>.NativeClassPtr, "cancellationToken");
+                NativeFieldInfoPtr_field_Private_ArrayOf_Byte_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsStclWeMaclCacaByUnique>.NativeClassPtr, "<buffer>5__1");
+                NativeFieldInfoPtr_field_Private_ConfiguredTaskAwaiter_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsStclWeMaclCacaByUnique>.NativeClassPtr, "<>u__1");
+                // The files give no tokens for these two: by name and signature.
+                NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsStclWeMaclCacaByUnique>.NativeClassPtr, false, "MoveNext", "System.Void");
+                NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsStclWeMaclCacaByUnique>.NativeClassPtr, false, "SetStateMachine", "System.Void", "System.Runtime.CompilerServices.IAsyncStateMachine");
+            }
+
+            public ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsStclWeMaclCacaByUnique(System.IntPtr pointer) : base(pointer)
+            {
+            }
+
             /// <summary>
-            /// This wrapper only declares the field and method handles here. The accessors that use
-            /// them depend on the same static setup as the close routine wrapper.
+            /// The field and method handles, filled in once by the static constructor. Only MoveNext
+            /// and SetStateMachine use handles; the field handles have no accessors.
             /// </summary>
             private static readonly System.IntPtr NativeFieldInfoPtr_field_Public_Int32_0;
 

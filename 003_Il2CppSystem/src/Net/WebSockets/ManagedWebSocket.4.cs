@@ -8,6 +8,28 @@ namespace Il2CppSystem.Net.WebSockets
         [StructLayout(LayoutKind.Explicit)]
         public partial struct MessageHeader
         {
+            // The native layout: a one-byte opcode, the FIN flag, then the 8-aligned payload
+            // length and the int mask (24 bytes).
+            [FieldOffset(0)]
+            public MessageOpcode Opcode;
+
+            [FieldOffset(1)]
+            public bool Fin;
+
+            [FieldOffset(8)]
+            public long PayloadLength;
+
+            [FieldOffset(16)]
+            public int Mask;
+
+            private static readonly System.IntPtr NativeFieldInfoPtr_Opcode;
+
+            private static readonly System.IntPtr NativeFieldInfoPtr_Fin;
+
+            private static readonly System.IntPtr NativeFieldInfoPtr_PayloadLength;
+
+            private static readonly System.IntPtr NativeFieldInfoPtr_Mask;
+
             /// <summary>
             /// Runs once, before the first use of the struct; every field pointer and the type
             /// handle depend on the class pointer being resolved here first.

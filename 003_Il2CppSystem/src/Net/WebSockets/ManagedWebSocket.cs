@@ -155,6 +155,88 @@ namespace Il2CppSystem.Net.WebSockets
 
         private static readonly IntPtr NativeMethodInfoPtr_TryValidateUtf8_Private_Static_Boolean_ArraySegment_1_Byte_Boolean_Utf8MessageState_0;
 
+        static ManagedWebSocket()
+        {
+            Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.dll", "System.Net.WebSockets", "ManagedWebSocket");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr);
+            NativeFieldInfoPtr_s_random = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "s_random");
+            NativeFieldInfoPtr_s_textEncoding = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "s_textEncoding");
+            NativeFieldInfoPtr_s_validSendStates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "s_validSendStates");
+            NativeFieldInfoPtr_s_validReceiveStates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "s_validReceiveStates");
+            NativeFieldInfoPtr_s_validCloseOutputStates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "s_validCloseOutputStates");
+            NativeFieldInfoPtr_s_validCloseStates = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "s_validCloseStates");
+            NativeFieldInfoPtr_MaxMessageHeaderLength = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "MaxMessageHeaderLength");
+            NativeFieldInfoPtr_MaxControlPayloadLength = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "MaxControlPayloadLength");
+            NativeFieldInfoPtr_MaskLength = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "MaskLength");
+            NativeFieldInfoPtr__stream = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_stream");
+            NativeFieldInfoPtr__isServer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_isServer");
+            NativeFieldInfoPtr__subprotocol = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_subprotocol");
+            NativeFieldInfoPtr__keepAliveTimer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_keepAliveTimer");
+            NativeFieldInfoPtr__abortSource = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_abortSource");
+            NativeFieldInfoPtr__receiveBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_receiveBuffer");
+            NativeFieldInfoPtr__receiveBufferFromPool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_receiveBufferFromPool");
+            NativeFieldInfoPtr__utf8TextState = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_utf8TextState");
+            NativeFieldInfoPtr__sendFrameAsyncLock = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_sendFrameAsyncLock");
+            NativeFieldInfoPtr__state = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_state");
+            NativeFieldInfoPtr__disposed = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_disposed");
+            NativeFieldInfoPtr__sentCloseFrame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_sentCloseFrame");
+            NativeFieldInfoPtr__receivedCloseFrame = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_receivedCloseFrame");
+            NativeFieldInfoPtr__closeStatus = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_closeStatus");
+            NativeFieldInfoPtr__closeStatusDescription = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_closeStatusDescription");
+            NativeFieldInfoPtr__lastReceiveHeader = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_lastReceiveHeader");
+            NativeFieldInfoPtr__receiveBufferOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_receiveBufferOffset");
+            NativeFieldInfoPtr__receiveBufferCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_receiveBufferCount");
+            NativeFieldInfoPtr__receivedMaskOffsetOffset = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_receivedMaskOffsetOffset");
+            NativeFieldInfoPtr__sendBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_sendBuffer");
+            NativeFieldInfoPtr__lastSendWasFragment = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_lastSendWasFragment");
+            NativeFieldInfoPtr__lastSendAsync = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_lastSendAsync");
+            NativeFieldInfoPtr__lastReceiveAsync = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "_lastReceiveAsync");
+            NativeMethodInfoPtr_CreateFromConnectedStream_Public_Static_ManagedWebSocket_Stream_Boolean_String_TimeSpan_Int32_Nullable_1_ArraySegment_1_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "CreateFromConnectedStream", "System.Net.WebSockets.ManagedWebSocket", "System.IO.Stream", "System.Boolean", "System.String", "System.TimeSpan", "System.Int32", "System.Nullable<System.ArraySegment<System.Byte>>");
+            NativeMethodInfoPtr_get_StateUpdateLock_Private_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "get_StateUpdateLock", "System.Object");
+            NativeMethodInfoPtr_get_ReceiveAsyncLock_Private_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "get_ReceiveAsyncLock", "System.Object");
+            // NativeMethodInfoPtr_Method_Private_Void_Stream_Boolean_String_TimeSpan_Int32_Nullable_1_ArraySegment_1_Byte_0: its native name is not in the files (no token either), so it stays unassigned; nothing uses it.
+            NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "Dispose", "System.Void");
+            NativeMethodInfoPtr_DisposeCore_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "DisposeCore", "System.Void");
+            NativeMethodInfoPtr_get_CloseStatus_Public_Virtual_get_Nullable_1_WebSocketCloseStatus_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "get_CloseStatus", "System.Nullable<System.Net.WebSockets.WebSocketCloseStatus>");
+            NativeMethodInfoPtr_get_CloseStatusDescription_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "get_CloseStatusDescription", "System.String");
+            NativeMethodInfoPtr_get_State_Public_Virtual_get_WebSocketState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "get_State", "System.Net.WebSockets.WebSocketState");
+            NativeMethodInfoPtr_get_SubProtocol_Public_Virtual_get_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "get_SubProtocol", "System.String");
+            NativeMethodInfoPtr_SendAsync_Public_Virtual_Task_ArraySegment_1_Byte_WebSocketMessageType_Boolean_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "SendAsync", "System.Threading.Tasks.Task", "System.ArraySegment<System.Byte>", "System.Net.WebSockets.WebSocketMessageType", "System.Boolean", "System.Threading.CancellationToken");
+            NativeMethodInfoPtr_ReceiveAsync_Public_Virtual_Task_1_WebSocketReceiveResult_ArraySegment_1_Byte_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "ReceiveAsync", "System.Threading.Tasks.Task<System.Net.WebSockets.WebSocketReceiveResult>", "System.ArraySegment<System.Byte>", "System.Threading.CancellationToken");
+            NativeMethodInfoPtr_CloseAsync_Public_Virtual_Task_WebSocketCloseStatus_String_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "CloseAsync", "System.Threading.Tasks.Task", "System.Net.WebSockets.WebSocketCloseStatus", "System.String", "System.Threading.CancellationToken");
+            NativeMethodInfoPtr_CloseOutputAsync_Public_Virtual_Task_WebSocketCloseStatus_String_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "CloseOutputAsync", "System.Threading.Tasks.Task", "System.Net.WebSockets.WebSocketCloseStatus", "System.String", "System.Threading.CancellationToken");
+            NativeMethodInfoPtr_Abort_Public_Virtual_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "Abort", "System.Void");
+            NativeMethodInfoPtr_SendFrameAsync_Private_Task_MessageOpcode_Boolean_ArraySegment_1_Byte_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "SendFrameAsync", "System.Threading.Tasks.Task", "System.Net.WebSockets.ManagedWebSocket/MessageOpcode", "System.Boolean", "System.ArraySegment<System.Byte>", "System.Threading.CancellationToken");
+            NativeMethodInfoPtr_SendFrameLockAcquiredNonCancelableAsync_Private_Task_MessageOpcode_Boolean_ArraySegment_1_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "SendFrameLockAcquiredNonCancelableAsync", "System.Threading.Tasks.Task", "System.Net.WebSockets.ManagedWebSocket/MessageOpcode", "System.Boolean", "System.ArraySegment<System.Byte>");
+            NativeMethodInfoPtr_SendFrameFallbackAsync_Private_Task_MessageOpcode_Boolean_ArraySegment_1_Byte_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "SendFrameFallbackAsync", "System.Threading.Tasks.Task", "System.Net.WebSockets.ManagedWebSocket/MessageOpcode", "System.Boolean", "System.ArraySegment<System.Byte>", "System.Threading.CancellationToken");
+            NativeMethodInfoPtr_WriteFrameToSendBuffer_Private_Int32_MessageOpcode_Boolean_ArraySegment_1_Byte_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "WriteFrameToSendBuffer", "System.Int32", "System.Net.WebSockets.ManagedWebSocket/MessageOpcode", "System.Boolean", "System.ArraySegment<System.Byte>");
+            NativeMethodInfoPtr_SendKeepAliveFrameAsync_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "SendKeepAliveFrameAsync", "System.Void");
+            NativeMethodInfoPtr_WriteHeader_Private_Static_Int32_MessageOpcode_ArrayOf_Byte_ArraySegment_1_Byte_Boolean_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "WriteHeader", "System.Int32", "System.Net.WebSockets.ManagedWebSocket/MessageOpcode", "System.Byte[]", "System.ArraySegment<System.Byte>", "System.Boolean", "System.Boolean");
+            NativeMethodInfoPtr_WriteRandomMask_Private_Static_Void_ArrayOf_Byte_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "WriteRandomMask", "System.Void", "System.Byte[]", "System.Int32");
+            NativeMethodInfoPtr_ReceiveAsyncPrivate_Private_Task_1_WebSocketReceiveResult_ArraySegment_1_Byte_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "ReceiveAsyncPrivate", "System.Threading.Tasks.Task<System.Net.WebSockets.WebSocketReceiveResult>", "System.ArraySegment<System.Byte>", "System.Threading.CancellationToken");
+            NativeMethodInfoPtr_HandleReceivedCloseAsync_Private_Task_1_WebSocketReceiveResult_MessageHeader_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "HandleReceivedCloseAsync", "System.Threading.Tasks.Task<System.Net.WebSockets.WebSocketReceiveResult>", "System.Net.WebSockets.ManagedWebSocket/MessageHeader", "System.Threading.CancellationToken");
+            NativeMethodInfoPtr_HandleReceivedPingPongAsync_Private_Task_MessageHeader_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "HandleReceivedPingPongAsync", "System.Threading.Tasks.Task", "System.Net.WebSockets.ManagedWebSocket/MessageHeader", "System.Threading.CancellationToken");
+            NativeMethodInfoPtr_IsValidCloseStatus_Private_Static_Boolean_WebSocketCloseStatus_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "IsValidCloseStatus", "System.Boolean", "System.Net.WebSockets.WebSocketCloseStatus");
+            NativeMethodInfoPtr_CloseWithReceiveErrorAndThrowAsync_Private_Task_WebSocketCloseStatus_WebSocketError_CancellationToken_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "CloseWithReceiveErrorAndThrowAsync", "System.Threading.Tasks.Task", "System.Net.WebSockets.WebSocketCloseStatus", "System.Net.WebSockets.WebSocketError", "System.Threading.CancellationToken", "System.Exception");
+            NativeMethodInfoPtr_TryParseMessageHeaderFromReceiveBuffer_Private_Boolean_byref_MessageHeader_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "TryParseMessageHeaderFromReceiveBuffer", "System.Boolean", "System.Net.WebSockets.ManagedWebSocket/MessageHeader&");
+            NativeMethodInfoPtr_CloseAsyncPrivate_Private_Task_WebSocketCloseStatus_String_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "CloseAsyncPrivate", "System.Threading.Tasks.Task", "System.Net.WebSockets.WebSocketCloseStatus", "System.String", "System.Threading.CancellationToken");
+            NativeMethodInfoPtr_SendCloseFrameAsync_Private_Task_WebSocketCloseStatus_String_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "SendCloseFrameAsync", "System.Threading.Tasks.Task", "System.Net.WebSockets.WebSocketCloseStatus", "System.String", "System.Threading.CancellationToken");
+            NativeMethodInfoPtr_ConsumeFromBuffer_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "ConsumeFromBuffer", "System.Void", "System.Int32");
+            NativeMethodInfoPtr_EnsureBufferContainsAsync_Private_Task_Int32_CancellationToken_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "EnsureBufferContainsAsync", "System.Threading.Tasks.Task", "System.Int32", "System.Threading.CancellationToken", "System.Boolean");
+            NativeMethodInfoPtr_AllocateSendBuffer_Private_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "AllocateSendBuffer", "System.Void", "System.Int32");
+            NativeMethodInfoPtr_ReleaseSendBuffer_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "ReleaseSendBuffer", "System.Void");
+            NativeMethodInfoPtr_CombineMaskBytes_Private_Static_Int32_ArrayOf_Byte_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "CombineMaskBytes", "System.Int32", "System.Byte[]", "System.Int32");
+            NativeMethodInfoPtr_ApplyMask_Private_Static_Int32_ArrayOf_Byte_Int32_ArrayOf_Byte_Int32_Int32_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "ApplyMask", "System.Int32", "System.Byte[]", "System.Int32", "System.Byte[]", "System.Int32", "System.Int32", "System.Int64");
+            NativeMethodInfoPtr_ApplyMask_Private_Static_Int32_ArrayOf_Byte_Int32_Int32_Int32_Int64_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "ApplyMask", "System.Int32", "System.Byte[]", "System.Int32", "System.Int32", "System.Int32", "System.Int64");
+            NativeMethodInfoPtr_ThrowIfOperationInProgress_Private_Void_Task_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "ThrowIfOperationInProgress", "System.Void", "System.Threading.Tasks.Task", "System.String");
+            NativeMethodInfoPtr_CreateOperationCanceledException_Private_Static_Exception_Exception_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "CreateOperationCanceledException", "System.Exception", "System.Exception", "System.Threading.CancellationToken");
+            NativeMethodInfoPtr_TryValidateUtf8_Private_Static_Boolean_ArraySegment_1_Byte_Boolean_Utf8MessageState_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, false, "TryValidateUtf8", "System.Boolean", "System.ArraySegment<System.Byte>", "System.Boolean", "System.Net.WebSockets.ManagedWebSocket/Utf8MessageState");
+        }
+
+        public ManagedWebSocket(IntPtr pointer) : base(pointer)
+        {
+        }
+
         public unsafe Object StateUpdateLock
         {
             [CallerCount(8)]
@@ -247,9 +329,9 @@ namespace Il2CppSystem.Net.WebSockets
                         NativeMethodInfoPtr_get_CloseStatus_Public_Virtual_get_Nullable_1_WebSocketCloseStatus_0),
                         IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                // The raw return pointer is handed straight to the Nullable wrapper's constructor,
-                // so that wrapper takes over the boxed value the runtime returned.
-                return new Nullable<WebSocketCloseStatus>(intPtr3);
+                // The runtime boxes a status with no value as a null pointer: that gives null.
+                // Otherwise the Nullable wrapper takes over the boxed value the runtime returned.
+                return intPtr3 == IntPtr.Zero ? null : new Nullable<WebSocketCloseStatus>(intPtr3);
             }
         }
 
@@ -425,9 +507,10 @@ namespace Il2CppSystem.Net.WebSockets
             // innerException may be null; it goes across as a zero pointer rather than causing an
             // error on this side.
             args[0] = IL2CPP.Il2CppObjectBaseToPtr(innerException);
-            // An omitted token still goes across as the unboxed data of its default value, because
-            // the struct is always packed.
-            args[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
+            // An omitted (null) token goes across as zeroed data, the native default token (its one
+            // field, the source reference, is null).
+            IntPtr defaultToken = IntPtr.Zero;
+            args[1] = cancellationToken == null ? (IntPtr)(&defaultToken) : IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(cancellationToken));
             IntPtr intPtr2 =
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateOperationCanceledException_Private_Static_Exception_Exception_CancellationToken_0,
                     IntPtr.Zero, (void**)args, ref intPtr);

@@ -14,6 +14,37 @@ namespace Il2CppSystem.Net.WebSockets
     {
         public sealed unsafe partial class ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAs1WeCacaMaMeArByUnique : ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_AsyncTaskMethodBuilder_1_WebSocketReceiveResult_0;
+            private static readonly IntPtr NativeFieldInfoPtr_cancellationToken;
+            private static readonly IntPtr NativeFieldInfoPtr_field_Public_ManagedWebSocket_0;
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_MessageHeader_0;
+            private static readonly IntPtr NativeFieldInfoPtr_payloadBuffer;
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_1;
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_CancellationTokenRegistration_0;
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_ConfiguredTaskAwaiter_0;
+            private static readonly IntPtr NativeFieldInfoPtr_field_Private_ConfiguredTaskAwaiter_WebSocketReceiveResult_0;
+
+            static ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAs1WeCacaMaMeArByUnique()
+            {
+                // ReceiveAsyncPrivate's handle comes just before HandleReceivedCloseAsync's (d__61), so its state machine is d__60.
+                Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAs1WeCacaMaMeArByUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "<ReceiveAsyncPrivate>d__60");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAs1WeCacaMaMeArByUnique>.NativeClassPtr);
+                // The files give no native names for the four saved locals ("<…>5__N"); these follow the compiler's naming and are unconfirmed.
+                NativeFieldInfoPtr_field_Public_AsyncTaskMethodBuilder_1_WebSocketReceiveResult_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAs1WeCacaMaMeArByUnique>.NativeClassPtr, "<>t__builder");
+                NativeFieldInfoPtr_cancellationToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAs1WeCacaMaMeArByUnique>.NativeClassPtr, "cancellationToken");
+                NativeFieldInfoPtr_field_Public_ManagedWebSocket_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAs1WeCacaMaMeArByUnique>.NativeClassPtr, "<>4__this");
+                NativeFieldInfoPtr_field_Private_MessageHeader_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAs1WeCacaMaMeArByUnique>.NativeClassPtr, "<header>5__2");
+                NativeFieldInfoPtr_payloadBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAs1WeCacaMaMeArByUnique>.NativeClassPtr, "payloadBuffer");
+                NativeFieldInfoPtr_field_Private_Int32_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAs1WeCacaMaMeArByUnique>.NativeClassPtr, "<bytesToCopy>5__3");
+                NativeFieldInfoPtr_field_Private_Int32_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAs1WeCacaMaMeArByUnique>.NativeClassPtr, "<totalBytesReceived>5__4");
+                NativeFieldInfoPtr_field_Private_CancellationTokenRegistration_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAs1WeCacaMaMeArByUnique>.NativeClassPtr, "<registration>5__1");
+                NativeFieldInfoPtr_field_Private_ConfiguredTaskAwaiter_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAs1WeCacaMaMeArByUnique>.NativeClassPtr, "<>u__1");
+                NativeFieldInfoPtr_field_Private_ConfiguredTaskAwaiter_WebSocketReceiveResult_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAs1WeCacaMaMeArByUnique>.NativeClassPtr, "<>u__2");
+            }
+
+            public ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAs1WeCacaMaMeArByUnique(IntPtr ptr) : base(ptr) { }
+
             /// <summary>
             /// Receive-side state machine, with the same pointer-plus-offset field access; the
             /// builder returned is a boxed copy, not a live reference.

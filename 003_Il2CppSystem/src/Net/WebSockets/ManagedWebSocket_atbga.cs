@@ -30,7 +30,7 @@ namespace Il2CppSystem.Net.WebSockets
                 // ReceiveAsyncPrivate's handle comes just before HandleReceivedCloseAsync's (d__61), so its state machine is d__60.
                 Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAs1WeCacaMaMeArByUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ManagedWebSocket>.NativeClassPtr, "<ReceiveAsyncPrivate>d__60");
                 IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAs1WeCacaMaMeArByUnique>.NativeClassPtr);
-                // The files give no native names for the four saved locals ("<…>5__N"); these follow the compiler's naming and are unconfirmed.
+                // The files give no native names for the four saved locals ("<...>5__N"); these follow the compiler's naming and are unconfirmed.
                 NativeFieldInfoPtr_field_Public_AsyncTaskMethodBuilder_1_WebSocketReceiveResult_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAs1WeCacaMaMeArByUnique>.NativeClassPtr, "<>t__builder");
                 NativeFieldInfoPtr_cancellationToken = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAs1WeCacaMaMeArByUnique>.NativeClassPtr, "cancellationToken");
                 NativeFieldInfoPtr_field_Public_ManagedWebSocket_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAs1WeCacaMaMeArByUnique>.NativeClassPtr, "<>4__this");

@@ -4,6 +4,8 @@ using UnhollowerBaseLib.Attributes;
 
 namespace Il2CppSystem.Threading.Tasks
 {
+	using IntPtr = System.IntPtr;
+
 	public partial class Task : Object
 	{
 		[CallerCount(9828)]

@@ -7,6 +7,195 @@ namespace Il2CppSystem.Threading.Tasks
 
     public partial class Task : Object
     {
+        static Task()
+        {
+            Il2CppClassPointerStore<Task>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System.Threading.Tasks", "Task");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Task>.NativeClassPtr);
+            NativeMethodInfoPtr_MarkStarted_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "MarkStarted", "System.Boolean");
+            NativeMethodInfoPtr_FireTaskScheduledIfNeeded_Internal_Boolean_TaskScheduler_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "FireTaskScheduledIfNeeded", "System.Boolean", "System.Threading.Tasks.TaskScheduler");
+            NativeMethodInfoPtr_AddNewChild_Internal_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "AddNewChild", "System.Void");
+            NativeMethodInfoPtr_DisregardChild_Internal_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "DisregardChild", "System.Void");
+            NativeMethodInfoPtr_NewId_Internal_Static_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "NewId", "System.Int32");
+            NativeMethodInfoPtr_get_Id_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_Id", "System.Int32");
+            NativeMethodInfoPtr_get_InternalCurrent_Internal_Static_get_Task_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_InternalCurrent", "System.Threading.Tasks.Task");
+            NativeMethodInfoPtr_get_CurrentStackGuard_Internal_Static_get_StackGuard_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_CurrentStackGuard", "System.Threading.Tasks.StackGuard");
+            NativeMethodInfoPtr_get_Exception_Public_get_AggregateException_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_Exception", "System.AggregateException");
+            NativeMethodInfoPtr_get_Status_Public_get_TaskStatus_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_Status", "System.Threading.Tasks.TaskStatus");
+            NativeMethodInfoPtr_get_IsCanceled_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_IsCanceled", "System.Boolean");
+            NativeMethodInfoPtr_get_IsCancellationRequested_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_IsCancellationRequested", "System.Boolean");
+            NativeMethodInfoPtr_get_CancellationToken_Internal_get_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_CancellationToken", "System.Threading.CancellationToken");
+            NativeMethodInfoPtr_get_IsCancellationAcknowledged_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_IsCancellationAcknowledged", "System.Boolean");
+            NativeMethodInfoPtr_get_IsCompleted_Public_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_IsCompleted", "System.Boolean");
+            NativeMethodInfoPtr_get_IsCompletedSuccessfully_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_IsCompletedSuccessfully", "System.Boolean");
+            NativeMethodInfoPtr_get_IsRanToCompletion_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_IsRanToCompletion", "System.Boolean");
+            NativeMethodInfoPtr_get_CreationOptions_Public_get_TaskCreationOptions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_CreationOptions", "System.Threading.Tasks.TaskCreationOptions");
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_WaitHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "System.IAsyncResult.get_AsyncWaitHandle", "System.Threading.WaitHandle");
+            NativeMethodInfoPtr_get_AsyncState_Public_Virtual_Final_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_AsyncState", "System.Object");
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "System.IAsyncResult.get_CompletedSynchronously", "System.Boolean");
+            NativeMethodInfoPtr_get_ExecutingTaskScheduler_Internal_get_TaskScheduler_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_ExecutingTaskScheduler", "System.Threading.Tasks.TaskScheduler");
+            NativeMethodInfoPtr_get_Factory_Public_Static_get_TaskFactory_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_Factory", "System.Threading.Tasks.TaskFactory");
+            NativeMethodInfoPtr_get_CompletedTask_Public_Static_get_Task_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_CompletedTask", "System.Threading.Tasks.Task");
+            NativeMethodInfoPtr_get_CompletedEvent_Internal_get_ManualResetEventSlim_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_CompletedEvent", "System.Threading.ManualResetEventSlim");
+            NativeMethodInfoPtr_get_IsSelfReplicatingRoot_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_IsSelfReplicatingRoot", "System.Boolean");
+            NativeMethodInfoPtr_get_IsChildReplica_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_IsChildReplica", "System.Boolean");
+            NativeMethodInfoPtr_get_ExceptionRecorded_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_ExceptionRecorded", "System.Boolean");
+            NativeMethodInfoPtr_get_IsFaulted_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_IsFaulted", "System.Boolean");
+            NativeMethodInfoPtr_get_CapturedContext_Internal_get_ExecutionContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_CapturedContext", "System.Threading.ExecutionContext");
+            NativeMethodInfoPtr_set_CapturedContext_Internal_set_Void_ExecutionContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "set_CapturedContext", "System.Void", "System.Threading.ExecutionContext");
+            NativeMethodInfoPtr_CopyExecutionContext_Private_Static_ExecutionContext_ExecutionContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "CopyExecutionContext", "System.Threading.ExecutionContext", "System.Threading.ExecutionContext");
+            NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "Dispose", "System.Void");
+            NativeMethodInfoPtr_AddException_Internal_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "AddException", "System.Void", "System.Object");
+            NativeMethodInfoPtr_GetExceptionDispatchInfos_Internal_ReadOnlyCollection_1_ExceptionDispatchInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "GetExceptionDispatchInfos", "System.Collections.ObjectModel.ReadOnlyCollection`1[System.Runtime.ExceptionServices.ExceptionDispatchInfo]");
+            NativeMethodInfoPtr_GetCancellationExceptionDispatchInfo_Internal_ExceptionDispatchInfo_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "GetCancellationExceptionDispatchInfo", "System.Runtime.ExceptionServices.ExceptionDispatchInfo");
+            NativeMethodInfoPtr_UpdateExceptionObservedStatus_Internal_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "UpdateExceptionObservedStatus", "System.Void");
+            NativeMethodInfoPtr_get_IsExceptionObservedByParent_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_IsExceptionObservedByParent", "System.Boolean");
+            NativeMethodInfoPtr_get_IsDelegateInvoked_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_IsDelegateInvoked", "System.Boolean");
+            NativeMethodInfoPtr_FinishStageTwo_Internal_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "FinishStageTwo", "System.Void");
+            NativeMethodInfoPtr_FinishStageThree_Internal_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "FinishStageThree", "System.Void");
+            NativeMethodInfoPtr_ProcessChildCompletion_Internal_Void_Task_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "ProcessChildCompletion", "System.Void", "System.Threading.Tasks.Task");
+            NativeMethodInfoPtr_AddExceptionsFromChildren_Internal_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "AddExceptionsFromChildren", "System.Void");
+            NativeMethodInfoPtr_Execute_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "Execute", "System.Void");
+            NativeMethodInfoPtr_ShouldReplicate_Internal_Virtual_New_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "ShouldReplicate", "System.Boolean");
+            NativeMethodInfoPtr_get_SavedStateForNextReplica_Internal_Virtual_New_get_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_SavedStateForNextReplica", "System.Object");
+            NativeMethodInfoPtr_set_SavedStateFromPreviousReplica_Internal_Virtual_New_set_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "set_SavedStateFromPreviousReplica", "System.Void", "System.Object");
+            NativeMethodInfoPtr_get_HandedOverChildReplica_Internal_Virtual_New_get_Task_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "get_HandedOverChildReplica", "System.Threading.Tasks.Task");
+            NativeMethodInfoPtr_set_HandedOverChildReplica_Internal_Virtual_New_set_Void_Task_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "set_HandedOverChildReplica", "System.Void", "System.Threading.Tasks.Task");
+            NativeMethodInfoPtr_ExecuteSelfReplicating_Private_Static_Void_Task_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "ExecuteSelfReplicating", "System.Void", "System.Threading.Tasks.Task");
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "System.Threading.IThreadPoolWorkItem.ExecuteWorkItem", "System.Void");
+            NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_ThreadAbortException_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "System.Threading.IThreadPoolWorkItem.MarkAborted", "System.Void", "System.Threading.ThreadAbortException");
+            NativeMethodInfoPtr_ExecutionContextCallback_Private_Static_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "ExecutionContextCallback", "System.Void", "System.Object");
+            NativeMethodInfoPtr_InnerInvoke_Internal_Virtual_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "InnerInvoke", "System.Void");
+            NativeMethodInfoPtr_InnerInvokeWithArg_Internal_Void_Task_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "InnerInvokeWithArg", "System.Void", "System.Threading.Tasks.Task");
+            NativeMethodInfoPtr_HandleException_Private_Void_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "HandleException", "System.Void", "System.Exception");
+            NativeMethodInfoPtr_GetAwaiter_Public_TaskAwaiter_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "GetAwaiter", "System.Runtime.CompilerServices.TaskAwaiter");
+            NativeMethodInfoPtr_Wait_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "Wait", "System.Void");
+            NativeMethodInfoPtr_WrappedTryRunInline_Private_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "WrappedTryRunInline", "System.Boolean");
+            NativeMethodInfoPtr_RecordInternalCancellationRequest_Internal_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "RecordInternalCancellationRequest", "System.Void");
+            NativeMethodInfoPtr_RecordInternalCancellationRequest_Internal_Void_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "RecordInternalCancellationRequest", "System.Void", "System.Threading.CancellationToken");
+            NativeMethodInfoPtr_RecordInternalCancellationRequest_Internal_Void_CancellationToken_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "RecordInternalCancellationRequest", "System.Void", "System.Threading.CancellationToken", "System.Object");
+            NativeMethodInfoPtr_CancellationCleanupLogic_Internal_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "CancellationCleanupLogic", "System.Void");
+            NativeMethodInfoPtr_SetCancellationAcknowledged_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "SetCancellationAcknowledged", "System.Void");
+            NativeMethodInfoPtr_FinishContinuations_Internal_Void_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "FinishContinuations", "System.Void");
+            NativeMethodInfoPtr_LogFinishCompletionNotification_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "LogFinishCompletionNotification", "System.Void");
+            NativeMethodInfoPtr_ContinueWith_Public_Task_Action_1_Task_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "ContinueWith", "System.Threading.Tasks.Task", "System.Action`1[System.Threading.Tasks.Task]");
+            NativeMethodInfoPtr_AddCompletionAction_Internal_Void_ITaskCompletionAction_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "AddCompletionAction", "System.Void", "System.Threading.Tasks.ITaskCompletionAction");
+            NativeMethodInfoPtr_RemoveContinuation_Internal_Void_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "RemoveContinuation", "System.Void", "System.Object");
+            NativeMethodInfoPtr_FromException_Public_Static_Task_Exception_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "FromException", "System.Threading.Tasks.Task", "System.Exception");
+            NativeMethodInfoPtr_FromCancellation_Internal_Static_Task_CancellationToken_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "FromCancellation", "System.Threading.Tasks.Task", "System.Threading.CancellationToken");
+            NativeMethodInfoPtr_Run_Public_Static_Task_Action_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "Run", "System.Threading.Tasks.Task", "System.Action");
+            NativeMethodInfoPtr_WhenAny_Public_Static_Task_1_Task_ArrayOf_Task_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, false, "WhenAny", "System.Threading.Tasks.Task`1[System.Threading.Tasks.Task]", "System.Threading.Tasks.Task[]");
+        }
+
+        public Task(IntPtr pointer)
+            : base(pointer)
+        {
+        }
+
+        private static readonly IntPtr NativeMethodInfoPtr_MarkStarted_Internal_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FireTaskScheduledIfNeeded_Internal_Boolean_TaskScheduler_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AddNewChild_Internal_Void_1;
+        private static readonly IntPtr NativeMethodInfoPtr_DisregardChild_Internal_Void_1;
+        private static readonly IntPtr NativeMethodInfoPtr_NewId_Internal_Static_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Id_Public_get_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_InternalCurrent_Internal_Static_get_Task_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_CurrentStackGuard_Internal_Static_get_StackGuard_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Exception_Public_get_AggregateException_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Status_Public_get_TaskStatus_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsCanceled_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsCancellationRequested_Internal_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_CancellationToken_Internal_get_CancellationToken_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsCancellationAcknowledged_Internal_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsCompleted_Public_Virtual_Final_New_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsCompletedSuccessfully_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsRanToCompletion_Internal_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_CreationOptions_Public_get_TaskCreationOptions_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_WaitHandle_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_AsyncState_Public_Virtual_Final_New_get_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ExecutingTaskScheduler_Internal_get_TaskScheduler_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_Factory_Public_Static_get_TaskFactory_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_CompletedTask_Public_Static_get_Task_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_CompletedEvent_Internal_get_ManualResetEventSlim_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsSelfReplicatingRoot_Internal_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsChildReplica_Internal_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_ExceptionRecorded_Internal_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsFaulted_Public_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_CapturedContext_Internal_get_ExecutionContext_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_CapturedContext_Internal_set_Void_ExecutionContext_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CopyExecutionContext_Private_Static_ExecutionContext_ExecutionContext_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AddException_Internal_Void_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetExceptionDispatchInfos_Internal_ReadOnlyCollection_1_ExceptionDispatchInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetCancellationExceptionDispatchInfo_Internal_ExceptionDispatchInfo_0;
+        private static readonly IntPtr NativeMethodInfoPtr_UpdateExceptionObservedStatus_Internal_Void_1;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsExceptionObservedByParent_Internal_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_IsDelegateInvoked_Internal_get_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FinishStageTwo_Internal_Void_1;
+        private static readonly IntPtr NativeMethodInfoPtr_FinishStageThree_Internal_Void_1;
+        private static readonly IntPtr NativeMethodInfoPtr_ProcessChildCompletion_Internal_Void_Task_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AddExceptionsFromChildren_Internal_Void_1;
+        private static readonly IntPtr NativeMethodInfoPtr_Execute_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ShouldReplicate_Internal_Virtual_New_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_SavedStateForNextReplica_Internal_Virtual_New_get_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_SavedStateFromPreviousReplica_Internal_Virtual_New_set_Void_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_get_HandedOverChildReplica_Internal_Virtual_New_get_Task_0;
+        private static readonly IntPtr NativeMethodInfoPtr_set_HandedOverChildReplica_Internal_Virtual_New_set_Void_Task_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ExecuteSelfReplicating_Private_Static_Void_Task_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_ThreadAbortException_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ExecutionContextCallback_Private_Static_Void_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InnerInvoke_Internal_Virtual_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_InnerInvokeWithArg_Internal_Void_Task_0;
+        private static readonly IntPtr NativeMethodInfoPtr_HandleException_Private_Void_Exception_0;
+        private static readonly IntPtr NativeMethodInfoPtr_GetAwaiter_Public_TaskAwaiter_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Wait_Public_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_WrappedTryRunInline_Private_Boolean_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RecordInternalCancellationRequest_Internal_Void_1;
+        private static readonly IntPtr NativeMethodInfoPtr_RecordInternalCancellationRequest_Internal_Void_CancellationToken_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RecordInternalCancellationRequest_Internal_Void_CancellationToken_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_CancellationCleanupLogic_Internal_Void_1;
+        private static readonly IntPtr NativeMethodInfoPtr_SetCancellationAcknowledged_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FinishContinuations_Internal_Void_1;
+        private static readonly IntPtr NativeMethodInfoPtr_LogFinishCompletionNotification_Private_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_ContinueWith_Public_Task_Action_1_Task_0;
+        private static readonly IntPtr NativeMethodInfoPtr_AddCompletionAction_Internal_Void_ITaskCompletionAction_0;
+        private static readonly IntPtr NativeMethodInfoPtr_RemoveContinuation_Internal_Void_Object_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FromException_Public_Static_Task_Exception_0;
+        private static readonly IntPtr NativeMethodInfoPtr_FromCancellation_Internal_Static_Task_CancellationToken_0;
+        private static readonly IntPtr NativeMethodInfoPtr_Run_Public_Static_Task_Action_0;
+        private static readonly IntPtr NativeMethodInfoPtr_WhenAny_Public_Static_Task_1_Task_ArrayOf_Task_0;
+
+        // The generic methods' instances, one per TResult.
+        private sealed class MethodInfoStoreGeneric_FromException_Public_Static_Task_1_TResult_Exception_0<TResult>
+        {
+            internal static IntPtr Pointer = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, true, "FromException", "System.Threading.Tasks.Task`1[" + typeof(TResult).FullName + "]", "System.Exception");
+        }
+
+        private sealed class MethodInfoStoreGeneric_FromCancellation_Internal_Static_Task_1_TResult_CancellationToken_0<TResult>
+        {
+            internal static IntPtr Pointer = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, true, "FromCancellation", "System.Threading.Tasks.Task`1[" + typeof(TResult).FullName + "]", "System.Threading.CancellationToken");
+        }
+
+        private sealed class MethodInfoStoreGeneric_FromCancellation_Internal_Static_Task_1_TResult_OperationCanceledException_0<TResult>
+        {
+            internal static IntPtr Pointer = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, true, "FromCancellation", "System.Threading.Tasks.Task`1[" + typeof(TResult).FullName + "]", "System.OperationCanceledException");
+        }
+
+        private sealed class MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_TResult_0<TResult>
+        {
+            internal static IntPtr Pointer = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, true, "Run", "System.Threading.Tasks.Task`1[" + typeof(TResult).FullName + "]", "System.Func`1[" + typeof(TResult).FullName + "]");
+        }
+
+        private sealed class MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_Task_1_TResult_0<TResult>
+        {
+            internal static IntPtr Pointer = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, true, "Run", "System.Threading.Tasks.Task`1[" + typeof(TResult).FullName + "]", "System.Func`1[System.Threading.Tasks.Task`1[" + typeof(TResult).FullName + "]]");
+        }
+
+        private sealed class MethodInfoStoreGeneric_Run_Public_Static_Task_1_TResult_Func_1_Task_1_TResult_CancellationToken_0<TResult>
+        {
+            internal static IntPtr Pointer = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<Task>.NativeClassPtr, true, "Run", "System.Threading.Tasks.Task`1[" + typeof(TResult).FullName + "]", "System.Func`1[System.Threading.Tasks.Task`1[" + typeof(TResult).FullName + "]]", "System.Threading.CancellationToken");
+        }
+
         [CallerCount(0)]
         public unsafe bool MarkStarted()
         {

@@ -1,0 +1,17 @@
+using UnhollowerBaseLib;
+
+namespace Il2CppSystem;
+
+public class Action : MulticastDelegate
+{
+	static Action()
+	{
+		Il2CppClassPointerStore<Action>.NativeClassPtr = IL2CPP.GetIl2CppClass("mscorlib.dll", "System", "Action");
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Action>.NativeClassPtr);
+	}
+
+	public Action(System.IntPtr pointer)
+		: base(pointer)
+	{
+	}
+}

@@ -3,10 +3,6 @@ using System.Runtime.CompilerServices;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
-using UnhollowerBaseLib.Runtime.VersionSpecific.Class;
-using UnhollowerBaseLib.Runtime.VersionSpecific.FieldInfo;
-using UnhollowerBaseLib.Runtime.VersionSpecific.MethodInfo;
-using UnhollowerBaseLib.Runtime.VersionSpecific.Type;
 
 namespace Il2CppSystem.IO
 {
@@ -16,6 +12,19 @@ namespace Il2CppSystem.IO
     {
     public sealed unsafe partial class ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsbuInStdeByCacaCoUnique : ValueType
     {
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Int32_0;
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_AsyncTaskMethodBuilder_0;
+        private static readonly IntPtr NativeFieldInfoPtr_bufferSize;
+        private static readonly IntPtr NativeFieldInfoPtr_destination;
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_ArrayOf_Byte_0;
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_Int32_0;
+        private static readonly IntPtr NativeFieldInfoPtr_cancellationToken;
+        private static readonly IntPtr NativeFieldInfoPtr_field_Public_Stream_1;
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_ConfiguredTaskAwaiter_0;
+        private static readonly IntPtr NativeFieldInfoPtr_field_Private_ConfiguredTaskAwaiter_Int32_0;
+        private static readonly IntPtr NativeMethodInfoPtr_MoveNext_Private_Virtual_Final_New_Void_0;
+        private static readonly IntPtr NativeMethodInfoPtr_SetStateMachine_Private_Virtual_Final_New_Void_IAsyncStateMachine_0;
+
         static ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsbuInStdeByCacaCoUnique()
         {
             // Binds this wrapper to the runtime's nested state-machine type for Stream's

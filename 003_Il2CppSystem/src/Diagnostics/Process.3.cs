@@ -5,7 +5,6 @@ using Il2CppSystem;
 using Il2CppSystem.Diagnostics;
 using Il2CppSystem.ComponentModel;
 using Il2CppSystem.Security;
-using Il2CppSystem.Security.Permissions;
 using Il2CppSystem.Threading;
 
 namespace Il2CppSystem.Diagnostics

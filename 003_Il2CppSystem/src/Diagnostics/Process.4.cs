@@ -360,7 +360,7 @@ namespace Il2CppSystem.Diagnostics
             System.IntPtr __exception = default;
             System.IntPtr* __args = stackalloc System.IntPtr[2];
             *(__args + 0UL) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(startInfo);
-            *(__args + 1UL) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(procInfo);
+            *(__args + 1UL) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(procInfo));
             // Slot order must match the native signature: start info first, then the by-reference
             // ProcInfo.
             var __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ShellExecuteEx_internal_Private_Static_Boolean_ProcessStartInfo_byref_ProcInfo_0, System.IntPtr.Zero, (void**)__args, ref __exception);
@@ -425,7 +425,7 @@ namespace Il2CppSystem.Diagnostics
             System.IntPtr __exception = default;
             System.IntPtr* __args = stackalloc System.IntPtr[2];
             *(__args + 0UL) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(startInfo);
-            *(__args + 1UL) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(procInfo);
+            *(__args + 1UL) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(procInfo));
             UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_FillUserInfo_Private_Static_Void_ProcessStartInfo_byref_ProcInfo_0, System.IntPtr.Zero, (void**)__args, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
         }

@@ -15,7 +15,6 @@ namespace Il2CppSystem.Diagnostics
         /// memory, and every property reads or writes that memory at the field's offset, so nothing
         /// is cached on the managed side.
         /// </summary>
-        [StructLayout(LayoutKind.Sequential)]
         public sealed class ProcInfo : Il2CppSystem.ValueType
         {
             [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

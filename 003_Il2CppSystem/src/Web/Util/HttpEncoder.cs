@@ -343,6 +343,7 @@ namespace Il2CppSystem.Web.Util
             // The class is looked up by assembly, namespace and name; if the native runtime lacks
             // it, every later lookup in this constructor receives a null class pointer.
             Il2CppClassPointerStore<HttpEncoder>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.dll", "System.Web.Util", "HttpEncoder");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HttpEncoder>.NativeClassPtr);
             // Fields are resolved by name, so renaming one on the native side breaks only the
             // matching property.
             HttpEncoder.NativeFieldInfoPtr_hexChars = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<HttpEncoder>.NativeClassPtr, "hexChars");

@@ -2,14 +2,42 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 
 namespace Il2CppSystem.Net
 {
     public partial class HttpWebRequest : WebRequest
     {
+        public enum NtlmAuthState
+        {
+            None = 0,
+            Challenge = 1,
+            Response = 2
+        }
+
         public sealed partial class AuthorizationState : ValueType
         {
+            private static readonly IntPtr NativeFieldInfoPtr_request;
+
+            private static readonly IntPtr NativeFieldInfoPtr_isProxy;
+
+            private static readonly IntPtr NativeFieldInfoPtr_isCompleted;
+
+            private static readonly IntPtr NativeFieldInfoPtr_ntlm_auth_state;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_IsCompleted_Public_get_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_NtlmAuthState_Public_get_NtlmAuthState_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_get_IsNtlmAuthenticated_Public_get_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_HttpWebRequest_Boolean_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_CheckAuthorization_Public_Boolean_WebResponse_HttpStatusCode_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Void_0;
+
+            private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
+
             /// <summary>
             /// Reads and writes go straight to the native object at an offset the runtime reports
             /// for the "request" field, so the wrapper holds no copy and always reflects the live

@@ -251,6 +251,36 @@ namespace Il2CppSystem.Net
             // allocated but not fully built.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
-        
+
+        static HttpWebRequest()
+        {
+            Il2CppClassPointerStore<HttpWebRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.dll", "System.Net", "HttpWebRequest");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HttpWebRequest>.NativeClassPtr);
+            IntPtr klass = Il2CppClassPointerStore<HttpWebRequest>.NativeClassPtr;
+            // The files give no tokens for this class: the handles are looked up by name and signature.
+            NativeMethodInfoPtr_GetObjectData_Protected_Virtual_Void_SerializationInfo_StreamingContext_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetObjectData", "System.Void", "System.Runtime.Serialization.SerializationInfo", "System.Runtime.Serialization.StreamingContext");
+            NativeMethodInfoPtr_CheckRequestStarted_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "CheckRequestStarted", "System.Void");
+            NativeMethodInfoPtr_RewriteRedirectToGet_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "RewriteRedirectToGet", "System.Void");
+            NativeMethodInfoPtr_GetHeaders_Private_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetHeaders", "System.String");
+            NativeMethodInfoPtr_DoPreAuthenticate_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "DoPreAuthenticate", "System.Void");
+            NativeMethodInfoPtr_GetRequestHeaders_Internal_ArrayOf_Byte_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetRequestHeaders", "System.Byte[]");
+            NativeMethodInfoPtr_SetWriteStream_Internal_Void_WebConnectionStream_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetWriteStream", "System.Void", "System.Net.WebConnectionStream");
+            NativeMethodInfoPtr_SetWriteStreamInner_Private_Void_SimpleAsyncCallback_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetWriteStreamInner", "System.Void", "System.Net.SimpleAsyncCallback");
+            NativeMethodInfoPtr_SetWriteStreamError_Private_Void_Exception_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetWriteStreamError", "System.Void", "System.Exception");
+            NativeMethodInfoPtr_CheckSendError_Private_Void_WebConnectionData_0 = IL2CPP.GetIl2CppMethod(klass, false, "CheckSendError", "System.Void", "System.Net.WebConnectionData");
+            NativeMethodInfoPtr_HandleNtlmAuth_Private_Boolean_WebAsyncResult_0 = IL2CPP.GetIl2CppMethod(klass, false, "HandleNtlmAuth", "System.Boolean", "System.Net.WebAsyncResult");
+            NativeMethodInfoPtr_SetResponseData_Internal_Void_WebConnectionData_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetResponseData", "System.Void", "System.Net.WebConnectionData");
+            NativeMethodInfoPtr_CheckFinalStatus_Private_Boolean_WebAsyncResult_0 = IL2CPP.GetIl2CppMethod(klass, false, "CheckFinalStatus", "System.Boolean", "System.Net.WebAsyncResult");
+            NativeMethodInfoPtr_get_ReuseConnection_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_ReuseConnection", "System.Boolean");
+            // The lambdas' native names are not in the files: they are looked up by their wrapper names.
+            NativeMethodInfoPtr_Method_Private_Void_SimpleAsyncResult_0 = IL2CPP.GetIl2CppMethod(klass, false, "Method_Private_Void_SimpleAsyncResult_0", "System.Void", "System.Net.SimpleAsyncResult");
+            NativeMethodInfoPtr_Method_Private_Void_SimpleAsyncResult_1 = IL2CPP.GetIl2CppMethod(klass, false, "Method_Private_Void_SimpleAsyncResult_1", "System.Void", "System.Net.SimpleAsyncResult");
+            NativeMethodInfoPtr_Method_Private_Boolean_SimpleAsyncResult_0 = IL2CPP.GetIl2CppMethod(klass, false, "Method_Private_Boolean_SimpleAsyncResult_0", "System.Boolean", "System.Net.SimpleAsyncResult");
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, ".ctor", "System.Void");
+        }
+
+        public HttpWebRequest(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 }

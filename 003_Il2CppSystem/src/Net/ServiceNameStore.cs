@@ -118,7 +118,7 @@ namespace Il2CppSystem.Net
 			IntPtr exception = IntPtr.Zero;
 			IntPtr* args = stackalloc IntPtr[1];
 			args[0] = IL2CPP.ManagedStringToIl2Cpp(uriPrefix);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServiceNameStore.NativeMethodInfoPtr_BuildServiceNames_Public_ArrayOf_String_0, self, (void**)args, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(ServiceNameStore.NativeMethodInfoPtr_BuildServiceNames_Public_ArrayOf_String_String_0, self, (void**)args, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native array is wrapped, not copied, so changes made through the wrapper reach
 			// the native array.
@@ -145,7 +145,7 @@ namespace Il2CppSystem.Net
 			ServiceNameStore.NativeMethodInfoPtr_Clear_Public_Void_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ServiceNameStore>.NativeClassPtr, 100669725);
 			ServiceNameStore.NativeMethodInfoPtr_ExtractHostname_Private_String_String_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ServiceNameStore>.NativeClassPtr, 100669726);
 			ServiceNameStore.NativeMethodInfoPtr_BuildSimpleServiceName_Public_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ServiceNameStore>.NativeClassPtr, 100669727);
-			ServiceNameStore.NativeMethodInfoPtr_BuildServiceNames_Public_ArrayOf_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ServiceNameStore>.NativeClassPtr, 100669728);
+			ServiceNameStore.NativeMethodInfoPtr_BuildServiceNames_Public_ArrayOf_String_String_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ServiceNameStore>.NativeClassPtr, 100669728);
 		}
 
 		/// <summary>
@@ -181,7 +181,7 @@ namespace Il2CppSystem.Net
 
 		private static IntPtr NativeMethodInfoPtr_BuildSimpleServiceName_Public_String_String_0;
 
-		private static IntPtr NativeMethodInfoPtr_BuildServiceNames_Public_ArrayOf_String_0;
+		private static IntPtr NativeMethodInfoPtr_BuildServiceNames_Public_ArrayOf_String_String_0;
 
 		[System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
 		public new static Type Il2CppType

@@ -2,9 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
-using UnhollowerBaseLib.Runtime.VersionSpecific.Field;
-using UnhollowerBaseLib.Runtime.VersionSpecific.Method;
-using UnhollowerBaseLib.Runtime.VersionSpecific.MethodInfo;
 
 namespace Il2CppSystem.Net.NetworkInformation;
 

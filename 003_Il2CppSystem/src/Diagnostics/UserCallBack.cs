@@ -6,7 +6,6 @@ using System.Security.Permissions;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerRuntimeLib;
-using UnhollowerRuntimeLib.XrefScans;
 using Il2CppSystem;
 
 namespace Il2CppSystem.Diagnostics

@@ -1,0 +1,6 @@
+namespace Il2CppSystem.Diagnostics;
+
+public enum OverflowAction
+{
+	OverwriteOlder = 1
+}

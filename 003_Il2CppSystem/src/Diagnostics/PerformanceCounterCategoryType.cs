@@ -1,0 +1,6 @@
+namespace Il2CppSystem.Diagnostics;
+
+public enum PerformanceCounterCategoryType
+{
+	MultiInstance = 1
+}

@@ -5,8 +5,8 @@ using UnhollowerBaseLib.Attributes;
 namespace Il2CppSystem.Diagnostics
 {
     /// <summary>
-    /// Managed proxy for one native counter definition; name, help text and kind are read and
-    /// written in the runtime object, not cached here.
+    /// Managed proxy for one native counter definition; name and help text are read and written,
+    /// and the kind read, in the runtime object, not cached here.
     /// </summary>
     [Serializable]
     public class CounterCreationData : Il2CppSystem.Object
@@ -14,7 +14,7 @@ namespace Il2CppSystem.Diagnostics
         private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
         /// <summary>
         /// Resolved in the static constructor, but no constructor in this wrapper invokes it, so
-        /// name, help and type are set through the properties.
+        /// name and help are set through the properties; the type keeps its native default.
         /// </summary>
         private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_String_String_PerformanceCounterType_0;
         private static readonly IntPtr NativeMethodInfoPtr_get_CounterHelp_Public_get_String_0;

@@ -77,8 +77,7 @@ namespace Il2CppSystem.Diagnostics
         }
 
         /// <summary>
-        /// Wraps an existing native object without running any native constructor. The
-        /// PermissionEntries getter uses this path for the collection it returns.
+        /// Wraps an existing native object without running any native constructor.
         /// </summary>
         public PerformanceCounterPermission(IntPtr value) : base(value)
         {

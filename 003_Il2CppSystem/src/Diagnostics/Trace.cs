@@ -463,9 +463,8 @@ namespace Il2CppSystem.Diagnostics
             // the game's System.dll, so the assembly, namespace and type name must match exactly
             // or every pointer below stays empty.
             Il2CppClassPointerStore<Trace>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.dll", "System.Diagnostics", "Trace");
-            // Runs the native static constructor before any static field is read, so the
-            // correlationManager field read below never sees a value from a class that has not yet
-            // been initialised.
+            // Runs the native static constructor first, so later reads of the correlationManager
+            // static field see an initialised class.
             IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<Trace>.NativeClassPtr);
             NativeFieldInfoPtr_correlationManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<Trace>.NativeClassPtr, "correlationManager");
             // Methods are looked up by metadata token rather than by name because several

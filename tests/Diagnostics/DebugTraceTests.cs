@@ -14,32 +14,18 @@ namespace Tests.Diagnostics
         private static void Writes<T>(int first, params string[] names)
         {
             for (int i = 0; i < names.Length; i++)
-            {
-                string name = names[i];
-                if (name != null)
-                    On(Host.Method<T>(first + i), (self, a) => Who(self) + " " + name + Describe(name, a));
-            }
-        }
-
-        // The argument kinds are read off the body's label: s = string, o = object, a = array.
-        private static string Describe(string name, NativeArgs a)
-        {
-            string kinds = name.Substring(name.IndexOf('(') + 1).TrimEnd(')');
-            string text = "";
-            for (int i = 0; i < kinds.Length; i++)
-                text += " " + (kinds[i] == 's' ? a.String(i) : Who(a[i]));
-            return text;
+                Call(Host.Method<T>(first + i), names[i]);
         }
 
         [Fact]
         public void DebugAndTraceCallsReachTheirOwnOverloads()
         {
             Writes<Debug>(100664980, "Flush()", "Close()");
-            Writes<Debug>(100664986, "Fail(s)", "Fail(ss)", "Print(s)", "Print(sa)", "Write(s)", "Write(o)", "Write(ss)", "Write(os)",
-                "WriteLine(s)", "WriteLine(o)", "WriteLine(ss)", "WriteLine(os)", "WriteLine(sa)");
+            Writes<Debug>(100664986, "Fail(s)", "Fail(ss)", "Print(s)", "Print(so)", "Write(s)", "Write(o)", "Write(ss)", "Write(os)",
+                "WriteLine(s)", "WriteLine(o)", "WriteLine(ss)", "WriteLine(os)", "WriteLine(so)");
             Writes<Debug>(100665007, "Indent()", "Unindent()");
             Writes<Trace>(100665100, "Flush()", "Close()");
-            Writes<Trace>(100665105, "Fail(s)", "Fail(ss)", "Refresh()", "Info(s)", "Info(sa)", "Warn(s)", "Warn(sa)", "Error(s)", "Error(sa)",
+            Writes<Trace>(100665105, "Fail(s)", "Fail(ss)", "Refresh()", "Info(s)", "Info(so)", "Warn(s)", "Warn(so)", "Error(s)", "Error(so)",
                 "Write(s)", "Write(o)", "Write(ss)", "Write(os)", "WriteLine(s)", "WriteLine(o)", "WriteLine(ss)", "WriteLine(os)");
             Writes<Trace>(100665130, "Indent()", "Unindent()");
             On(Host.Method<Trace>(100665089), (self, a) => Who(self) + " ctor");
@@ -53,8 +39,8 @@ namespace Tests.Diagnostics
             Assert.Equal(new[]
             {
                 "null Write(s) m", "null Write(o) value", "null Write(ss) m cat", "null Write(os) value cat", "null Write(o) null",
-                "null WriteLine(s) l", "null WriteLine(o) value", "null WriteLine(ss) l cat", "null WriteLine(os) value cat", "null WriteLine(sa) {0} args",
-                "null Print(s) p", "null Print(sa) {0} args", "null Fail(s) f", "null Fail(ss) f detail",
+                "null WriteLine(s) l", "null WriteLine(o) value", "null WriteLine(ss) l cat", "null WriteLine(os) value cat", "null WriteLine(so) {0} args",
+                "null Print(s) p", "null Print(so) {0} args", "null Fail(s) f", "null Fail(ss) f detail",
                 "null Indent()", "null Unindent()", "null Flush()", "null Close()",
             }, Take());
 
@@ -68,8 +54,8 @@ namespace Tests.Diagnostics
             {
                 "null Write(s) m", "null Write(o) value", "null Write(ss) m cat", "null Write(os) value cat",
                 "null WriteLine(s) l", "null WriteLine(o) value", "null WriteLine(ss) l cat", "null WriteLine(os) value cat",
-                "null Info(s) i", "null Info(sa) {0} args", "null Warn(s) w", "null Warn(sa) {0} args",
-                "null Error(s) e", "null Error(sa) {0} null", "null Fail(s) f", "null Fail(ss) f detail",
+                "null Info(s) i", "null Info(so) {0} args", "null Warn(s) w", "null Warn(so) {0} args",
+                "null Error(s) e", "null Error(so) {0} null", "null Fail(s) f", "null Fail(ss) f detail",
                 "null Indent()", "null Unindent()", "null Flush()", "null Close()", "null Refresh()",
                 "new System.Diagnostics.Trace ctor",
             }, Take());

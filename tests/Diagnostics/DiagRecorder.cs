@@ -24,6 +24,19 @@ namespace Tests.Diagnostics
             });
         }
 
+        /// <summary>
+        /// Logs "object name args": the argument kinds are read off the label's parentheses,
+        /// s = string, o = object (by name).
+        /// </summary>
+        public static void Call(IntPtr method, string name, System.Func<IntPtr> result = null) =>
+            On(method, (self, a) =>
+            {
+                string kinds = name.Substring(name.IndexOf('(') + 1).TrimEnd(')'), text = Who(self) + " " + name;
+                for (int i = 0; i < kinds.Length; i++)
+                    text += " " + (kinds[i] == 's' ? a.String(i) : Who(a[i]));
+                return text;
+            }, result);
+
         /// <summary>Names a native object so the log shows it by name.</summary>
         public static T Named<T>(T wrapper, string name) where T : Il2CppObjectBase
         {

@@ -12,18 +12,7 @@ namespace Tests.Diagnostics
     // Job P4: EventLog, its instances (create, properties, events, writes) and its static calls.
     public class EventLogTests
     {
-        private static void Calls(int token, string name, System.Func<IntPtr> result = null) =>
-            On(Host.Method<EventLog>(token), (self, a) => Who(self) + " " + name + Args(name, a), result);
-
-        // The argument kinds are read off the body's label: s = string, o = object.
-        private static string Args(string name, NativeArgs a)
-        {
-            string kinds = name.Substring(name.IndexOf('(') + 1).TrimEnd(')');
-            string text = "";
-            for (int i = 0; i < kinds.Length; i++)
-                text += " " + (kinds[i] == 's' ? a.String(i) : Who(a[i]));
-            return text;
-        }
+        private static void Calls(int token, string name, System.Func<IntPtr> result = null) => Call(Host.Method<EventLog>(token), name, result);
 
         [Fact]
         public void EventLogInstanceCallsReachTheirOwnNativeMembers()

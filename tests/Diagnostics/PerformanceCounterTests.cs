@@ -11,18 +11,7 @@ namespace Tests.Diagnostics
     // counter manager and the counter permission with its entry collection.
     public class PerformanceCounterTests
     {
-        private static void Calls<T>(int token, string name, System.Func<IntPtr> result = null) =>
-            On(Host.Method<T>(token), (self, a) => Who(self) + " " + name + Args(name, a), result);
-
-        // The argument kinds are read off the body's label: s = string, o = object.
-        private static string Args(string name, NativeArgs a)
-        {
-            string kinds = name.Substring(name.IndexOf('(') + 1).TrimEnd(')');
-            string text = "";
-            for (int i = 0; i < kinds.Length; i++)
-                text += " " + (kinds[i] == 's' ? a.String(i) : Who(a[i]));
-            return text;
-        }
+        private static void Calls<T>(int token, string name, System.Func<IntPtr> result = null) => Call(Host.Method<T>(token), name, result);
 
         private static System.Func<IntPtr> Text(string text) => () => IL2CPP.ManagedStringToIl2Cpp(text);
 

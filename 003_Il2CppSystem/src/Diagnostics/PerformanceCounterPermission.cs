@@ -2,9 +2,6 @@ using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
 using UnhollowerBaseLib.Runtime;
-using UnhollowerBaseLib.Runtime.VersionSpecific.MethodInfo;
-using UnhollowerBaseLib.Runtime.VersionSpecific.FieldInfo;
-using UnhollowerBaseLib.Runtime.VersionSpecific.PropertyInfo;
 using UnhollowerRuntimeLib;
 
 namespace Il2CppSystem.Diagnostics
@@ -80,8 +77,7 @@ namespace Il2CppSystem.Diagnostics
         }
 
         /// <summary>
-        /// Wraps an existing native object without running any native constructor. The
-        /// PermissionEntries getter uses this path for the collection it returns.
+        /// Wraps an existing native object without running any native constructor.
         /// </summary>
         public PerformanceCounterPermission(IntPtr value) : base(value)
         {

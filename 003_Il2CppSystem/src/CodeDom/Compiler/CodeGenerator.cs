@@ -8,6 +8,108 @@ namespace Il2CppSystem.CodeDom.Compiler
 {
 	public partial class CodeGenerator : Il2CppSystem.Object
 	{
+		private static readonly IntPtr NativeMethodInfoPtr_GenerateTypeEnd_Protected_Abstract_Virtual_New_Void_CodeTypeDeclaration_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GenerateTypeOfExpression_Protected_Virtual_New_Void_CodeTypeOfExpression_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GenerateTypeReferenceExpression_Protected_Virtual_New_Void_CodeTypeReferenceExpression_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GenerateTypes_Protected_Void_CodeNamespace_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GenerateTypeStart_Protected_Abstract_Virtual_New_Void_CodeTypeDeclaration_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GenerateVariableDeclarationStatement_Protected_Abstract_Virtual_New_Void_CodeVariableDeclarationStatement_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GenerateVariableReferenceExpression_Protected_Abstract_Virtual_New_Void_CodeVariableReferenceExpression_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_GetTypeOutput_Protected_Abstract_Virtual_New_String_CodeTypeReference_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_IsValidIdentifier_Protected_Abstract_Virtual_New_Boolean_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_IsValidLanguageIndependentIdentifier_Public_Static_Boolean_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OutputAttributeArgument_Protected_Virtual_New_Void_CodeAttributeArgument_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OutputAttributeDeclarations_Protected_Virtual_New_Void_CodeAttributeDeclarationCollection_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OutputExpressionList_Protected_Virtual_New_Void_CodeExpressionCollection_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OutputIdentifier_Protected_Virtual_New_Void_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OutputParameters_Protected_Virtual_New_Void_CodeParameterDeclarationExpressionCollection_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OutputType_Protected_Abstract_Virtual_New_Void_CodeTypeReference_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_OutputTypeNamePair_Protected_Virtual_New_Void_CodeTypeReference_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_QuoteSnippetString_Protected_Abstract_Virtual_New_String_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_String_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_String_String_1;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_CodeCompileUnit_TextWriter_CodeGeneratorOptions_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_CodeExpression_TextWriter_CodeGeneratorOptions_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_CodeNamespace_TextWriter_CodeGeneratorOptions_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_CodeStatement_TextWriter_CodeGeneratorOptions_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_CodeTypeDeclaration_TextWriter_CodeGeneratorOptions_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_String_CodeTypeReference_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ValidateIdentifier_Protected_Virtual_New_Void_String_0;
+
+		private static readonly IntPtr NativeMethodInfoPtr_ValidateIdentifiers_Public_Static_Void_CodeObject_0;
+
+		// The files give no tokens: the handles are looked up by native name and signature.
+		static CodeGenerator()
+		{
+			Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.dll", "System.CodeDom.Compiler", "CodeGenerator");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr);
+			NativeMethodInfoPtr_GenerateTypeEnd_Protected_Abstract_Virtual_New_Void_CodeTypeDeclaration_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "GenerateTypeEnd", "System.Void", "System.CodeDom.CodeTypeDeclaration");
+			NativeMethodInfoPtr_GenerateTypeOfExpression_Protected_Virtual_New_Void_CodeTypeOfExpression_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "GenerateTypeOfExpression", "System.Void", "System.CodeDom.CodeTypeOfExpression");
+			NativeMethodInfoPtr_GenerateTypeReferenceExpression_Protected_Virtual_New_Void_CodeTypeReferenceExpression_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "GenerateTypeReferenceExpression", "System.Void", "System.CodeDom.CodeTypeReferenceExpression");
+			NativeMethodInfoPtr_GenerateTypes_Protected_Void_CodeNamespace_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "GenerateTypes", "System.Void", "System.CodeDom.CodeNamespace");
+			NativeMethodInfoPtr_GenerateTypeStart_Protected_Abstract_Virtual_New_Void_CodeTypeDeclaration_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "GenerateTypeStart", "System.Void", "System.CodeDom.CodeTypeDeclaration");
+			NativeMethodInfoPtr_GenerateVariableDeclarationStatement_Protected_Abstract_Virtual_New_Void_CodeVariableDeclarationStatement_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "GenerateVariableDeclarationStatement", "System.Void", "System.CodeDom.CodeVariableDeclarationStatement");
+			NativeMethodInfoPtr_GenerateVariableReferenceExpression_Protected_Abstract_Virtual_New_Void_CodeVariableReferenceExpression_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "GenerateVariableReferenceExpression", "System.Void", "System.CodeDom.CodeVariableReferenceExpression");
+			NativeMethodInfoPtr_GetTypeOutput_Protected_Abstract_Virtual_New_String_CodeTypeReference_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "GetTypeOutput", "System.String", "System.CodeDom.CodeTypeReference");
+			NativeMethodInfoPtr_IsValidIdentifier_Protected_Abstract_Virtual_New_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "IsValidIdentifier", "System.Boolean", "System.String");
+			NativeMethodInfoPtr_IsValidLanguageIndependentIdentifier_Public_Static_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "IsValidLanguageIndependentIdentifier", "System.Boolean", "System.String");
+			NativeMethodInfoPtr_OutputAttributeArgument_Protected_Virtual_New_Void_CodeAttributeArgument_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "OutputAttributeArgument", "System.Void", "System.CodeDom.CodeAttributeArgument");
+			NativeMethodInfoPtr_OutputAttributeDeclarations_Protected_Virtual_New_Void_CodeAttributeDeclarationCollection_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "OutputAttributeDeclarations", "System.Void", "System.CodeDom.CodeAttributeDeclarationCollection");
+			NativeMethodInfoPtr_OutputExpressionList_Protected_Virtual_New_Void_CodeExpressionCollection_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "OutputExpressionList", "System.Void", "System.CodeDom.CodeExpressionCollection");
+			NativeMethodInfoPtr_OutputIdentifier_Protected_Virtual_New_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "OutputIdentifier", "System.Void", "System.String");
+			NativeMethodInfoPtr_OutputParameters_Protected_Virtual_New_Void_CodeParameterDeclarationExpressionCollection_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "OutputParameters", "System.Void", "System.CodeDom.CodeParameterDeclarationExpressionCollection");
+			NativeMethodInfoPtr_OutputType_Protected_Abstract_Virtual_New_Void_CodeTypeReference_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "OutputType", "System.Void", "System.CodeDom.CodeTypeReference");
+			NativeMethodInfoPtr_OutputTypeNamePair_Protected_Virtual_New_Void_CodeTypeReference_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "OutputTypeNamePair", "System.Void", "System.CodeDom.CodeTypeReference", "System.String");
+			NativeMethodInfoPtr_QuoteSnippetString_Protected_Abstract_Virtual_New_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "QuoteSnippetString", "System.String", "System.String");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_String_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "System.CodeDom.Compiler.ICodeGenerator.CreateEscapedIdentifier", "System.String", "System.String");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_String_String_1 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "System.CodeDom.Compiler.ICodeGenerator.CreateValidIdentifier", "System.String", "System.String");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_CodeCompileUnit_TextWriter_CodeGeneratorOptions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "System.CodeDom.Compiler.ICodeGenerator.GenerateCodeFromCompileUnit", "System.Void", "System.CodeDom.CodeCompileUnit", "System.IO.TextWriter", "System.CodeDom.Compiler.CodeGeneratorOptions");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_CodeExpression_TextWriter_CodeGeneratorOptions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "System.CodeDom.Compiler.ICodeGenerator.GenerateCodeFromExpression", "System.Void", "System.CodeDom.CodeExpression", "System.IO.TextWriter", "System.CodeDom.Compiler.CodeGeneratorOptions");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_CodeNamespace_TextWriter_CodeGeneratorOptions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "System.CodeDom.Compiler.ICodeGenerator.GenerateCodeFromNamespace", "System.Void", "System.CodeDom.CodeNamespace", "System.IO.TextWriter", "System.CodeDom.Compiler.CodeGeneratorOptions");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_CodeStatement_TextWriter_CodeGeneratorOptions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "System.CodeDom.Compiler.ICodeGenerator.GenerateCodeFromStatement", "System.Void", "System.CodeDom.CodeStatement", "System.IO.TextWriter", "System.CodeDom.Compiler.CodeGeneratorOptions");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_CodeTypeDeclaration_TextWriter_CodeGeneratorOptions_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "System.CodeDom.Compiler.ICodeGenerator.GenerateCodeFromType", "System.Void", "System.CodeDom.CodeTypeDeclaration", "System.IO.TextWriter", "System.CodeDom.Compiler.CodeGeneratorOptions");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_String_CodeTypeReference_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "System.CodeDom.Compiler.ICodeGenerator.GetTypeOutput", "System.String", "System.CodeDom.CodeTypeReference");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "System.CodeDom.Compiler.ICodeGenerator.IsValidIdentifier", "System.Boolean", "System.String");
+			NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "System.CodeDom.Compiler.ICodeGenerator.ValidateIdentifier", "System.Void", "System.String");
+			NativeMethodInfoPtr_ValidateIdentifier_Protected_Virtual_New_Void_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "ValidateIdentifier", "System.Void", "System.String");
+			NativeMethodInfoPtr_ValidateIdentifiers_Public_Static_Void_CodeObject_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CodeGenerator>.NativeClassPtr, false, "ValidateIdentifiers", "System.Void", "System.CodeDom.CodeObject");
+		}
+
+		public CodeGenerator(IntPtr pointer)
+			: base(pointer)
+		{
+		}
+
 		[CallerCount(0)]
 		public unsafe void GenerateTypeEnd(CodeTypeDeclaration e)
 		{

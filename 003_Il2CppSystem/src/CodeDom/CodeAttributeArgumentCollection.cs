@@ -92,13 +92,12 @@ namespace Il2CppSystem.CodeDom
 			[CallerCount(0)]
 			get
 			{
-				// Throws before any boxing if this wrapper has no native object behind it.
+				// Throws before any argument is marshalled if this wrapper has no native object behind it.
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				System.IntPtr exc = default(System.IntPtr);
 				System.IntPtr* ptr = stackalloc System.IntPtr[1];
-				// runtime_invoke takes every argument as an object pointer, so the int index is
-				// boxed into a native Int32 first.
-				ptr[0] = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (System.IntPtr)(&index));
+				// The int index is a value type, so its slot points at the raw value.
+				ptr[0] = (System.IntPtr)(&index);
 				System.IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CodeAttributeArgumentCollection.NativeMethodInfoPtr_get_Item_Public_get_CodeAttributeArgument_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// A zero pointer means the stored element is null. Any other pointer gets a new
@@ -113,7 +112,7 @@ namespace Il2CppSystem.CodeDom
 				System.IntPtr exc = default(System.IntPtr);
 				System.IntPtr* ptr = stackalloc System.IntPtr[2];
 				// The argument order (index, then value) must match the native setter's signature.
-				ptr[0] = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (System.IntPtr)(&index));
+				ptr[0] = (System.IntPtr)(&index);
 				ptr[1] = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IL2CPP.il2cpp_runtime_invoke(CodeAttributeArgumentCollection.NativeMethodInfoPtr_set_Item_Public_set_Void_Int32_CodeAttributeArgument_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);

@@ -159,8 +159,8 @@ namespace Il2CppSystem.CodeDom
 		}
 
 		/// <summary>
-		/// Wraps an existing native object without running any native constructor. Property getters
-		/// use this path.
+		/// Wraps an existing native object without running any native constructor. The public
+		/// constructors use this path.
 		/// </summary>
 		public CodeCatchClause(IntPtr pointer) : base(pointer)
 		{

@@ -130,8 +130,8 @@ namespace Il2CppSystem.CodeDom
 			CodeCatchClauseCollection.NativeMethodInfoPtr_get_Item_Public_get_CodeCatchClause_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CodeCatchClauseCollection>.NativeClassPtr, 100677184);
 			CodeCatchClauseCollection.NativeMethodInfoPtr_set_Item_Public_set_Void_Int32_CodeCatchClause_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CodeCatchClauseCollection>.NativeClassPtr, 100677185);
 			CodeCatchClauseCollection.NativeMethodInfoPtr_Add_Public_Int32_CodeCatchClause_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CodeCatchClauseCollection>.NativeClassPtr, 100677186);
-			// The trailing _1 distinguishes this overload's cached pointer from the other AddRange
-			// overload. The two must stay paired with their own tokens.
+			// The parameter part of the name tells this AddRange overload's cached pointer from the
+			// other's. The two must stay paired with their own tokens.
 			CodeCatchClauseCollection.NativeMethodInfoPtr_AddRange_Public_Void_CodeCatchClauseCollection_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CodeCatchClauseCollection>.NativeClassPtr, 100677187);
 			CodeCatchClauseCollection.NativeMethodInfoPtr_AddRange_Public_Void_ArrayOf_CodeCatchClause_1 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CodeCatchClauseCollection>.NativeClassPtr, 100677188);
 			CodeCatchClauseCollection.NativeMethodInfoPtr_Contains_Public_Boolean_CodeCatchClause_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CodeCatchClauseCollection>.NativeClassPtr, 100677189);

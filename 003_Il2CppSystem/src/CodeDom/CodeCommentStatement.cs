@@ -99,8 +99,8 @@ namespace Il2CppSystem.CodeDom
 		}
 
 		/// <summary>
-		/// Used to wrap an existing native pointer, for example when the Comment getter returns a
-		/// value. No native constructor runs.
+		/// Used to wrap an existing native pointer; the public constructors chain here. No native
+		/// constructor runs.
 		/// </summary>
 		public CodeCommentStatement(nint pointer)
 			: base(pointer)

@@ -284,6 +284,11 @@ namespace Il2CppSystem.Net.Sockets
         
         public sealed partial class SendFileHandler : MulticastDelegate
         {
+            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_Object_IntPtr_0;
+            private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_ArrayOf_Byte_ArrayOf_Byte_TransmitFileOptions_0;
+            private static readonly IntPtr NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_ArrayOf_Byte_ArrayOf_Byte_TransmitFileOptions_AsyncCallback_Object_0;
+            private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
+
             [CallerCount(3)]
             public unsafe void EndInvoke(Il2CppSystem.IAsyncResult result)
             {
@@ -384,7 +389,7 @@ namespace Il2CppSystem.Net.Sockets
             /// raised here as a managed exception.
             /// </summary>
             [CallerCount(0)]
-            public unsafe void Method_Internal_Void_IOAsyncResult_0(Il2CppSystem.Net.Sockets.IOAsyncResult s)
+            public unsafe void Method_Internal_Void_IOAsyncResult_0(Il2CppSystem.IOAsyncResult s)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
@@ -395,7 +400,7 @@ namespace Il2CppSystem.Net.Sockets
             }
             
             [CallerCount(0)]
-            public unsafe void Method_Internal_Void_IOAsyncResult_1(Il2CppSystem.Net.Sockets.IOAsyncResult s)
+            public unsafe void Method_Internal_Void_IOAsyncResult_1(Il2CppSystem.IOAsyncResult s)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
@@ -406,7 +411,7 @@ namespace Il2CppSystem.Net.Sockets
             }
             
             [CallerCount(0)]
-            public unsafe void Method_Internal_Void_IOAsyncResult_2(Il2CppSystem.Net.Sockets.IOAsyncResult s)
+            public unsafe void Method_Internal_Void_IOAsyncResult_2(Il2CppSystem.IOAsyncResult s)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
@@ -417,7 +422,7 @@ namespace Il2CppSystem.Net.Sockets
             }
             
             [CallerCount(0)]
-            public unsafe void Method_Internal_Void_IOAsyncResult_3(Il2CppSystem.Net.Sockets.IOAsyncResult s)
+            public unsafe void Method_Internal_Void_IOAsyncResult_3(Il2CppSystem.IOAsyncResult s)
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
@@ -456,7 +461,7 @@ namespace Il2CppSystem.Net.Sockets
             [FieldOffset(0)]
             public int len;
             
-            [FieldOffset(4)]
+            [FieldOffset(8)]
             public IntPtr buf;
             
             /// <summary>

@@ -1,0 +1,8 @@
+namespace Il2CppSystem.Net.Sockets;
+
+public enum TransmitFileOptions
+{
+	UseDefaultWorkerThread = 0,
+	Disconnect = 1,
+	ReuseSocket = 2,
+}

@@ -1,0 +1,7 @@
+namespace Il2CppSystem.Threading.Tasks;
+
+public enum TaskStatus
+{
+	RanToCompletion = 5,
+	Faulted = 7
+}

@@ -37,9 +37,9 @@ namespace Tests.Net
             Socket.SendFileHandler h2 = (System.Action<string, Il2CppStructArray<byte>, Il2CppStructArray<byte>, TransmitFileOptions>)((file, pre, post, options) => calls.Add("h2 " + file));
             Assert.Equal(Il2CppClassPointerStore<Socket.SendFileHandler>.NativeClassPtr, NativeRuntime.ClassOf(h1.Pointer));
             TransmitFileOptions options = TransmitFileOptions.Disconnect;
-            NativeRuntime.InvokeDelegate(h1.Pointer, IL2CPP.ManagedStringToIl2Cpp("a.bin"), SocketTests.Bytes(1, 2).Pointer, IntPtr.Zero, (IntPtr)(&options));
+            NativeRuntime.InvokeDelegate(h1.Pointer, IL2CPP.ManagedStringToIl2Cpp("a.bin"), new Il2CppStructArray<byte>(new byte[] { 1, 2 }).Pointer, IntPtr.Zero, (IntPtr)(&options));
             options = TransmitFileOptions.ReuseSocket;
-            NativeRuntime.InvokeDelegate(h1.Pointer, IL2CPP.ManagedStringToIl2Cpp("b.bin"), IntPtr.Zero, SocketTests.Bytes(5).Pointer, (IntPtr)(&options));
+            NativeRuntime.InvokeDelegate(h1.Pointer, IL2CPP.ManagedStringToIl2Cpp("b.bin"), IntPtr.Zero, new Il2CppStructArray<byte>(new byte[] { 5 }).Pointer, (IntPtr)(&options));
             NativeRuntime.InvokeDelegate(h2.Pointer, IL2CPP.ManagedStringToIl2Cpp("c.bin"), IntPtr.Zero, IntPtr.Zero, (IntPtr)(&options));
             Assert.Equal(new[] { "a.bin 2 - Disconnect", "b.bin - 5 ReuseSocket", "h2 c.bin" }, calls);
 

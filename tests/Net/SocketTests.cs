@@ -22,16 +22,6 @@ namespace Tests.Net
         internal static T New<T>() where T : Il2CppObjectBase =>
             (T)System.Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
-        // A native byte array. (The stub's Il2CppStructArray(T[]) binds its length to the
-        // (IntPtr) constructor, so the array is filled here.)
-        internal static Il2CppStructArray<byte> Bytes(params byte[] values)
-        {
-            var array = new Il2CppStructArray<byte>((long)values.Length);
-            for (int i = 0; i < values.Length; i++)
-                array[i] = values[i];
-            return array;
-        }
-
         private sealed class State
         {
             public IntPtr Handle, Linger, Local, Remote;
@@ -139,13 +129,13 @@ namespace Tests.Net
             On("Receive", "System.Int32", (self, x) => { sent.Add((self, "into " + x[0])); return NativeRuntime.Box(41); }, "System.Collections.Generic.IList<System.ArraySegment<System.Byte>>");
             On("SendFile", "System.Void", (self, x) => { sent.Add((self, "file " + x.String(0))); return IntPtr.Zero; }, "System.String");
 
-            Assert.Equal(3, a.Send(Bytes(1, 2, 3)));
-            Assert.Equal(1, b.Send(Bytes(4)));
+            Assert.Equal(3, a.Send(new Il2CppStructArray<byte>(new byte[] { 1, 2, 3 })));
+            Assert.Equal(1, b.Send(new Il2CppStructArray<byte>(new byte[] { 4 })));
             var into = new Il2CppStructArray<byte>(2L);
             Assert.Equal(1, b.Receive(into));
             Assert.Equal(9, into[0]);
             EndPoint to = New<IPEndPoint>();
-            Assert.Equal(2, a.SendTo(Bytes(5, 6), to));
+            Assert.Equal(2, a.SendTo(new Il2CppStructArray<byte>(new byte[] { 5, 6 }), to));
             Segments segments = New<Segments>();
             Assert.Equal(40, a.Send(segments));
             Assert.Equal(41, b.Receive(segments));
@@ -167,7 +157,7 @@ namespace Tests.Net
             On("EndAccept", "System.Net.Sockets.Socket", (self, x) =>
             {
                 Assert.Equal(acceptResult.Pointer, x[1]);
-                x.Ref<IntPtr>(0) = Bytes(8, 9).Pointer;
+                x.Ref<IntPtr>(0) = new Il2CppStructArray<byte>(new byte[] { 8, 9 }).Pointer;
                 return peer.Pointer;
             }, "System.Byte[]&", "System.IAsyncResult");
             On("EndSend", "System.Int32", (self, x) => NativeRuntime.Box(x[0] == fileResult.Pointer ? 11 : 12), "System.IAsyncResult");

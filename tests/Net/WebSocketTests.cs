@@ -36,6 +36,7 @@ namespace Tests.Net
         {
             ManagedWebSocket socket = New<ManagedWebSocket>();
             Recv recv = New<Recv>();
+            Assert.Equal("System.Net.WebSockets.ManagedWebSocket/<ReceiveAsyncPrivate>d__60", NativeRuntime.ClassName(NativeRuntime.ClassOf(recv.Pointer)));
             byte* h = At(recv, "<header>5__2");
             h[0] = 8;
             h[1] = 1;
@@ -106,6 +107,7 @@ namespace Tests.Net
         public void SendCloseFrameStepsRunOnTheUnboxedStruct()
         {
             SendClose send = New<SendClose>();
+            Assert.Equal("System.Net.WebSockets.ManagedWebSocket/<SendCloseFrameAsync>d__67", NativeRuntime.ClassName(NativeRuntime.ClassOf(send.Pointer)));
             IAsyncStateMachine boxed = new IAsyncStateMachine(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<SendClose>.NativeClassPtr));
             IntPtr moveNext = Host.Method<SendClose>("MoveNext", "System.Void");
             var seen = new System.Collections.Generic.List<IntPtr>();

@@ -17,6 +17,10 @@ namespace Tests
         public static IntPtr Method<T>(string name, string returnType, params string[] argTypes) =>
             IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<T>.NativeClassPtr, false, name, returnType, argTypes);
 
+        /// <summary>A new native object of T's class, wrapped as a mod gets one from native code.</summary>
+        public static T New<T>() where T : Il2CppObjectBase =>
+            (T)Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+
         /// <summary>A native exception object of mscorlib's System.<paramref name="name"/>.</summary>
         public static IntPtr Exception(string name, string message) =>
             NativeRuntime.NewException(IL2CPP.GetIl2CppClass("mscorlib.dll", "System", name), message);

@@ -66,7 +66,7 @@ internal static class Dom
 
     /// <summary>A native object of T's class, wrapped without running a constructor.</summary>
     public static T Make<T>() where T : Il2CppObjectBase =>
-        (T)System.Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
+        Host.New<T>();
 
     /// <summary>Asserts that the last recorded call ran on <paramref name="made"/>, an object of T's class, with these arguments.</summary>
     public static void Made<T>(T made, params object[] args) where T : Il2CppObjectBase

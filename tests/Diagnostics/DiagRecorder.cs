@@ -46,7 +46,7 @@ namespace Tests.Diagnostics
 
         /// <summary>A new native object of T's class, wrapped and named.</summary>
         public static T New<T>(string name) where T : Il2CppObjectBase =>
-            Named((T)System.Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr)), name);
+            Named(Host.New<T>(), name);
 
         /// <summary>"null" for no object (a static call), a given name, else the native class of a new object.</summary>
         public static string Who(IntPtr obj) =>

@@ -10,6 +10,7 @@ using IntPtr = System.IntPtr;
 using StreamReader = Il2CppSystem.IO.StreamReader;
 using StreamWriter = Il2CppSystem.IO.StreamWriter;
 using TimeSpan = Il2CppSystem.TimeSpan;
+using static Tests.Host;
 
 namespace Tests.Diagnostics
 {
@@ -23,8 +24,6 @@ namespace Tests.Diagnostics
         private static IntPtr M(string name, string returnType, params string[] argTypes) => Host.Method<Process>(name, returnType, argTypes);
 
         private static IntPtr NewObject<T>() => IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr);
-
-        private static T New<T>() where T : Il2CppObjectBase => (T)System.Activator.CreateInstance(typeof(T), NewObject<T>());
 
         // A blittable struct boxed in its own class.
         private static IntPtr BoxStruct<T>(T value) where T : unmanaged

@@ -4,6 +4,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using Xunit;
 using IntPtr = System.IntPtr;
+using static Tests.Host;
 
 namespace Tests.Discord
 {
@@ -13,9 +14,6 @@ namespace Tests.Discord
         private delegate void Call(LobbyManager manager, Il2CppObjectBase handler);
 
         private sealed record Accessor(string Name, string HandlerClass, Il2CppObjectBase Handler, Call Invoke);
-
-        private static T New<T>() where T : Il2CppObjectBase =>
-            (T)System.Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
         private static IEnumerable<Accessor> Pair<T>(string evt, System.Action<LobbyManager, T> add, System.Action<LobbyManager, T> remove) where T : Il2CppObjectBase
         {

@@ -5,6 +5,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using Xunit;
 using IntPtr = System.IntPtr;
+using static Tests.Host;
 
 namespace Tests.Media
 {
@@ -28,9 +29,6 @@ namespace Tests.Media
             Give(set, (IntPtr self, NativeArgs args, ref IntPtr exc) => { store[(self, get)] = args[0]; return IntPtr.Zero; });
             Give(get, (IntPtr self, NativeArgs args, ref IntPtr exc) => store.TryGetValue((self, get), out IntPtr v) ? v : IntPtr.Zero);
         }
-
-        private static T New<T>() where T : Il2CppObjectBase =>
-            (T)System.Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
         [Fact]
         public void SoundPlayerMembersReachTheirNativeMethods()

@@ -7,6 +7,7 @@ using Il2CppSystem.Text;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using Xunit;
+using static Tests.Host;
 
 namespace Tests.Net
 {
@@ -31,9 +32,6 @@ namespace Tests.Net
                 seen.Add(Call(name, self, got));
                 return result == null ? IntPtr.Zero : result(self, args);
             });
-
-        private static T New<T>() where T : Il2CppObjectBase =>
-            (T)System.Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
         private static string P(Il2CppObjectBase obj) => obj.Pointer.ToString("x");
 

@@ -7,6 +7,7 @@ using UnhollowerBaseLib.Runtime;
 using Xunit;
 using NativeException = Il2CppSystem.Exception;
 using NativeObject = Il2CppSystem.Object;
+using static Tests.Host;
 
 namespace Tests.Net
 {
@@ -14,8 +15,6 @@ namespace Tests.Net
     // by BeginInvoke/EndInvoke); Win32IPAddressCollection made three ways and its static Empty.
     public unsafe class CompletionDelegateTests
     {
-        private static T New<T>() where T : Il2CppObjectBase =>
-            (T)System.Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
         [Fact]
         public void ManagedFunctionRunsAsCompletionDelegate()

@@ -5,6 +5,7 @@ using Il2CppSystem.Runtime.Serialization;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using Xunit;
+using static Tests.Host;
 
 namespace Tests.Net
 {
@@ -23,9 +24,6 @@ namespace Tests.Net
                 seen.Add((name, self, argCount > 0 ? args[0] : IntPtr.Zero));
                 return result == null ? IntPtr.Zero : result(self);
             });
-
-        private static T New<T>() where T : Il2CppObjectBase =>
-            (T)System.Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
         [Fact]
         public void RequestCallsReachTheirOwnNativeMethods()

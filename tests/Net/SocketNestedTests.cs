@@ -11,6 +11,7 @@ using SendClosure = Il2CppSystem.Net.Sockets.Socket.ObjectCompilerGeneratedNPriv
 using ReceiveClosure = Il2CppSystem.Net.Sockets.Socket.ObjectCompilerGeneratedNPrivateSealedInseVosVoIO1;
 using FileClosure = Il2CppSystem.Net.Sockets.Socket.ObjectCompilerGeneratedNPrivateSealedAscaSehaUnique;
 using TaskClosure = Il2CppSystem.Net.Sockets.Socket.ObjectCompilerGeneratedNPrivateSealedSoIOjoInhaUnique;
+using static Tests.Host;
 
 namespace Tests.Net
 {
@@ -25,8 +26,6 @@ namespace Tests.Net
         // The native object's field, where the host's code reads and writes it.
         private static ref IntPtr Field<T>(IntPtr obj, string name) =>
             ref *(IntPtr*)((byte*)obj + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, name)));
-
-        private static T New<T>() where T : Il2CppObjectBase => SocketTests.New<T>();
 
         [Fact]
         public void SendFileHandlerAndResult()

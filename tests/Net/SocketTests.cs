@@ -7,6 +7,7 @@ using UnhollowerBaseLib.Runtime;
 using Xunit;
 using IntPtr = System.IntPtr;
 using Segments = Il2CppSystem.Collections.Generic.IList<Il2CppSystem.ArraySegment<byte>>;
+using static Tests.Host;
 
 namespace Tests.Net
 {
@@ -18,9 +19,6 @@ namespace Tests.Net
 
         private static void On(string name, string ret, Body body, params string[] args) =>
             NativeRuntime.SetBody(Host.Method<Socket>(name, ret, args), (IntPtr self, NativeArgs a, ref IntPtr exc) => body(self, a));
-
-        internal static T New<T>() where T : Il2CppObjectBase =>
-            (T)System.Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
         private sealed class State
         {

@@ -10,6 +10,7 @@ using PingPong = Il2CppSystem.Net.WebSockets.ManagedWebSocket.ValueTypeCompilerG
 using ErrorClose = Il2CppSystem.Net.WebSockets.ManagedWebSocket.ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsMaWeclCacaerWeExUnique;
 using CloseAsync = Il2CppSystem.Net.WebSockets.ManagedWebSocket.ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsMaWeclStstCacaByUnique;
 using SendClose = Il2CppSystem.Net.WebSockets.ManagedWebSocket.ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsStclWeMaclCacaByUnique;
+using static Tests.Host;
 
 namespace Tests.Net
 {
@@ -17,8 +18,6 @@ namespace Tests.Net
     // native boxed struct at each field's offset; struct fields come back as boxed copies.
     public unsafe class WebSocketTests
     {
-        private static T New<T>() where T : Il2CppObjectBase =>
-            (T)System.Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
         private static byte* At<T>(T machine, string field) where T : Il2CppObjectBase =>
             (byte*)machine.Pointer + IL2CPP.il2cpp_field_get_offset(IL2CPP.GetIl2CppField(Il2CppClassPointerStore<T>.NativeClassPtr, field));

@@ -6,6 +6,7 @@ using UnhollowerBaseLib;
 using UnhollowerBaseLib.Runtime;
 using Xunit;
 using IntPtr = System.IntPtr;
+using static Tests.Host;
 
 namespace Tests.Web
 {
@@ -14,9 +15,6 @@ namespace Tests.Web
     public unsafe class TlsAndUriTests
     {
         private static System.Collections.Generic.List<(IntPtr self, string text, IntPtr arg)> made;
-
-        private static T New<T>() where T : Il2CppObjectBase =>
-            (T)System.Activator.CreateInstance(typeof(T), IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<T>.NativeClassPtr));
 
         private static void Constructor<T>(int token, int argCount) =>
             NativeRuntime.SetBody(Host.Method<T>(token), (IntPtr self, NativeArgs args, ref IntPtr exc) =>

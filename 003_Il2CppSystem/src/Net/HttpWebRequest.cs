@@ -1,391 +1,286 @@
-using System;
 using UnhollowerBaseLib;
 using UnhollowerBaseLib.Attributes;
-using UnhollowerRuntimeLib;
 
 namespace Il2CppSystem.Net
 {
+    using IntPtr = System.IntPtr;
+
     public partial class HttpWebRequest : WebRequest
     {
-        public enum NtlmAuthState
-        {
-            None = 0,
-            Challenge = 1,
-            Response = 2
+        private static readonly IntPtr NativeMethodInfoPtr_GetObjectData_Protected_Virtual_Void_SerializationInfo_StreamingContext_0;
+        [CallerCount(0)]
+        public unsafe void GetObjectData(Runtime.Serialization.SerializationInfo serializationInfo, Runtime.Serialization.StreamingContext streamingContext) {
+            // Only checks that the wrapper still points at a native object; the pointer itself is
+            // fetched again when building the argument block.
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = IntPtr.Zero;
+            IntPtr* intPtr = stackalloc IntPtr[2];
+            // 0
+            *(((IntPtr*)intPtr)+0) = (IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(serializationInfo);
+            // 1
+            *(((IntPtr*)intPtr)+1) = (IntPtr)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(streamingContext));
+            // The method is resolved virtually on the native object, so a native override of
+            // GetObjectData runs instead of the HttpWebRequest slot itself.
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), (IntPtr)Il2CppSystem.Net.HttpWebRequest.NativeMethodInfoPtr_GetObjectData_Protected_Virtual_Void_SerializationInfo_StreamingContext_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            // Any exception thrown natively comes back through ptr and is rethrown here as a
+            // managed exception, so no return value is read after a failure.
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
-
-        public sealed partial class AuthorizationState : ValueType
-        {
-            private static readonly IntPtr NativeFieldInfoPtr_request;
-
-            private static readonly IntPtr NativeFieldInfoPtr_isProxy;
-
-            private static readonly IntPtr NativeFieldInfoPtr_isCompleted;
-
-            private static readonly IntPtr NativeFieldInfoPtr_ntlm_auth_state;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_IsCompleted_Public_get_Boolean_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_NtlmAuthState_Public_get_NtlmAuthState_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_get_IsNtlmAuthenticated_Public_get_Boolean_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_HttpWebRequest_Boolean_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_CheckAuthorization_Public_Boolean_WebResponse_HttpStatusCode_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Reset_Public_Void_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_ToString_Public_Virtual_String_0;
-
-            /// <summary>
-            /// Reads and writes go straight to the native object at an offset the runtime reports
-            /// for the "request" field, so the wrapper holds no copy and always reflects the live
-            /// native value.
-            /// </summary>
-            public unsafe HttpWebRequest request
-            {
-                get
-                {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                             (ulong)((long)IL2CPP.il2cpp_field_get_offset(
-                                                 HttpWebRequest.AuthorizationState.NativeFieldInfoPtr_request)));
-                    // The field holds a raw native object pointer; a zero pointer means the native
-                    // field is empty and maps to null rather than to a wrapper around nothing.
-                    IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
-                    HttpWebRequest result;
-                    if (intPtr2 == IntPtr.Zero)
-                    {
-                        result = null;
-                    }
-                    else
-                    {
-                        // Each read builds a new managed wrapper over the same native pointer, so
-                        // two reads give distinct wrapper objects for one native request.
-                        result = new HttpWebRequest(intPtr2);
-                    }
-
-                    return result;
-                }
-                // Storing null writes a zero pointer, because the value goes through the pointer
-                // conversion that accepts null, while "this" must never be null.
-                set
-                {
-                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                               (ulong)((long)IL2CPP.il2cpp_field_get_offset(HttpWebRequest.AuthorizationState
-                                   .NativeFieldInfoPtr_request))) =
-                        IL2CPP.Il2CppObjectBaseToPtr(value);
-                }
-            }
-
-            public unsafe bool isProxy
-            {
-                get
-                {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                             (ulong)((long)IL2CPP.il2cpp_field_get_offset(
-                                                 HttpWebRequest.AuthorizationState.NativeFieldInfoPtr_isProxy)));
-                    // The field is read as a one-byte bool at its native offset; the layout comes
-                    // from the runtime, so the read stays correct only while the field info
-                    // pointer set in the static constructor is valid.
-                    return *(bool*) ((void*) intPtr);
-                }
-                set
-                {
-                    *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong) ((long) IL2CPP.il2cpp_field_get_offset(HttpWebRequest.AuthorizationState.NativeFieldInfoPtr_isProxy))) = value;
-                }
-            }
-
-            public unsafe bool isCompleted
-            {
-                get
-                {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                             (ulong)((long)IL2CPP.il2cpp_field_get_offset(
-                                                 HttpWebRequest.AuthorizationState.NativeFieldInfoPtr_isCompleted)));
-                    return *(bool*) ((void*) intPtr);
-                }
-                set
-                {
-                    *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong) ((long) IL2CPP.il2cpp_field_get_offset(HttpWebRequest.AuthorizationState.NativeFieldInfoPtr_isCompleted))) = value;
-                }
-            }
-
-            public unsafe HttpWebRequest.NtlmAuthState ntlm_auth_state
-            {
-                get
-                {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                             (ulong)((long)IL2CPP.il2cpp_field_get_offset(HttpWebRequest
-                                                 .AuthorizationState.NativeFieldInfoPtr_ntlm_auth_state)));
-                    // The enum is copied by value straight out of native memory, so its managed
-                    // definition must match the native underlying type and size.
-                    return *(HttpWebRequest.NtlmAuthState*) ((void*) intPtr);
-                }
-                set
-                {
-                    *(HttpWebRequest.NtlmAuthState*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong) ((long) IL2CPP.il2cpp_field_get_offset(HttpWebRequest.AuthorizationState.NativeFieldInfoPtr_ntlm_auth_state))) = value;
-                }
-            }
-
-            /// <summary>
-            /// Order matters here: the class pointer must be resolved and the native class
-            /// initialised before any field or method lookup, because every lookup below uses that
-            /// class pointer.
-            /// </summary>
-            static AuthorizationState()
-            {
-                Il2CppClassPointerStore<HttpWebRequest.AuthorizationState>.NativeClassPtr =
-                    IL2CPP.GetIl2CppNestedType(
-                        Il2CppClassPointerStore<HttpWebRequest>.NativeClassPtr, "AuthorizationState");
-                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HttpWebRequest.AuthorizationState>
-                    .NativeClassPtr);
-                HttpWebRequest.AuthorizationState.NativeFieldInfoPtr_request =
-                    IL2CPP.GetIl2CppField(
-                        Il2CppClassPointerStore<HttpWebRequest.AuthorizationState>.NativeClassPtr, "request");
-                HttpWebRequest.AuthorizationState.NativeFieldInfoPtr_isProxy =
-                    IL2CPP.GetIl2CppField(
-                        Il2CppClassPointerStore<HttpWebRequest.AuthorizationState>.NativeClassPtr, "isProxy");
-                HttpWebRequest.AuthorizationState.NativeFieldInfoPtr_isCompleted =
-                    IL2CPP.GetIl2CppField(
-                        Il2CppClassPointerStore<HttpWebRequest.AuthorizationState>.NativeClassPtr, "isCompleted");
-                HttpWebRequest.AuthorizationState.NativeFieldInfoPtr_ntlm_auth_state =
-                    IL2CPP.GetIl2CppField(
-                        Il2CppClassPointerStore<HttpWebRequest.AuthorizationState>.NativeClassPtr,
-                        "ntlm_auth_state");
-                // Methods are found by metadata token rather than by name, so these numbers tie
-                // the wrapper to one exact native build; a rebuilt native assembly with different
-                // tokens would bind the wrong methods or none.
-                HttpWebRequest.AuthorizationState.NativeMethodInfoPtr_get_IsCompleted_Public_get_Boolean_0 =
-                    IL2CPP.GetIl2CppMethodByToken(
-                        Il2CppClassPointerStore<HttpWebRequest.AuthorizationState>.NativeClassPtr, 100671286);
-                HttpWebRequest.AuthorizationState
-                        .NativeMethodInfoPtr_get_NtlmAuthState_Public_get_NtlmAuthState_0 =
-                    IL2CPP.GetIl2CppMethodByToken(
-                        Il2CppClassPointerStore<HttpWebRequest.AuthorizationState>.NativeClassPtr, 100671287);
-                HttpWebRequest.AuthorizationState.NativeMethodInfoPtr_get_IsNtlmAuthenticated_Public_get_Boolean_0 =
-                    IL2CPP.GetIl2CppMethodByToken(
-                        Il2CppClassPointerStore<HttpWebRequest.AuthorizationState>.NativeClassPtr, 100671288);
-                HttpWebRequest.AuthorizationState.NativeMethodInfoPtr_Method_Public_Void_HttpWebRequest_Boolean_0 =
-                    IL2CPP.GetIl2CppMethodByToken(
-                        Il2CppClassPointerStore<HttpWebRequest.AuthorizationState>.NativeClassPtr, 100671289);
-                HttpWebRequest.AuthorizationState
-                        .NativeMethodInfoPtr_CheckAuthorization_Public_Boolean_WebResponse_HttpStatusCode_0 =
-                    IL2CPP.GetIl2CppMethodByToken(
-                        Il2CppClassPointerStore<HttpWebRequest.AuthorizationState>.NativeClassPtr, 100671290);
-                HttpWebRequest.AuthorizationState.NativeMethodInfoPtr_Reset_Public_Void_0 =
-                    IL2CPP.GetIl2CppMethodByToken(
-                        Il2CppClassPointerStore<HttpWebRequest.AuthorizationState>.NativeClassPtr, 100671291);
-                HttpWebRequest.AuthorizationState.NativeMethodInfoPtr_ToString_Public_Virtual_String_0 =
-                    IL2CPP.GetIl2CppMethodByToken(
-                        Il2CppClassPointerStore<HttpWebRequest.AuthorizationState>.NativeClassPtr, 100671292);
-            }
-
-            /// <summary>
-            /// Wraps an existing native object at the given pointer without allocating or running
-            /// any native constructor.
-            /// </summary>
-            public AuthorizationState(IntPtr a) : base(a)
-            {
-            }
-
-            /// <summary>
-            /// Resolves the runtime type object from the cached native class pointer on each call.
-            /// </summary>
-            [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-            public static Type Il2CppType
-            {
-                get
-                {
-                    return Type.internal_from_handle(
-                        IL2CPP.il2cpp_class_get_type(
-                            Il2CppClassPointerStore<HttpWebRequest.AuthorizationState>.NativeClassPtr));
-                }
-            }
+        
+        private static readonly IntPtr NativeMethodInfoPtr_CheckRequestStarted_Private_Void_0;
+        [CallerCount(0)]
+        public unsafe void CheckRequestStarted() {
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = IntPtr.Zero;
+            IntPtr* intPtr = null;
+            // No arguments, so a null argument block is passed; the call is bound directly to this
+            // method info, not dispatched virtually.
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(HttpWebRequest.NativeMethodInfoPtr_CheckRequestStarted_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
         }
-
+        
+        private static readonly IntPtr NativeMethodInfoPtr_RewriteRedirectToGet_Private_Void_0;
+        [CallerCount(1)]
+        public unsafe void RewriteRedirectToGet() {
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = IntPtr.Zero;
+            IntPtr* intPtr = null;
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(HttpWebRequest.NativeMethodInfoPtr_RewriteRedirectToGet_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        }
+        
+        private static readonly IntPtr NativeMethodInfoPtr_GetHeaders_Private_String_0;
+        [CallerCount(1)]
+        public unsafe string GetHeaders() {
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = IntPtr.Zero;
+            IntPtr* intPtr = null;
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(HttpWebRequest.NativeMethodInfoPtr_GetHeaders_Private_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            // The native string is copied into a managed string; a native null comes back as null.
+            return UnhollowerBaseLib.IL2CPP.Il2CppStringToManaged(obj);
+        }
+        
+        private static readonly IntPtr NativeMethodInfoPtr_DoPreAuthenticate_Private_Void_0;
+        [CallerCount(0)]
+        public unsafe void DoPreAuthenticate() {
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = IntPtr.Zero;
+            IntPtr* intPtr = null;
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(HttpWebRequest.NativeMethodInfoPtr_DoPreAuthenticate_Private_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        }
+        
+        private static readonly IntPtr NativeMethodInfoPtr_GetRequestHeaders_Internal_ArrayOf_Byte_0;
+        [CallerCount(1)]
+        public unsafe UnhollowerBaseLib.Il2CppStructArray<byte> GetRequestHeaders() {
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = IntPtr.Zero;
+            IntPtr* intPtr = null;
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(HttpWebRequest.NativeMethodInfoPtr_GetRequestHeaders_Internal_ArrayOf_Byte_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr intPtr2 = obj;
+            UnhollowerBaseLib.Il2CppStructArray<byte> result;
+            // A zero result means the native side returned null, and null is passed on instead of
+            // wrapping a zero pointer.
+            if (obj == IntPtr.Zero)
+            {
+                result = null;
+            }
+            else
+            {
+                // The wrapper refers to the native byte array, so reads go to native memory.
+                result = new UnhollowerBaseLib.Il2CppStructArray<byte>(intPtr2);
+            }
+            return result;
+        }
+        
+        private static readonly IntPtr NativeMethodInfoPtr_SetWriteStream_Internal_Void_WebConnectionStream_0;
+        [CallerCount(1)]
+        public unsafe void SetWriteStream(WebConnectionStream stream) {
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = IntPtr.Zero;
+            IntPtr* intPtr = stackalloc IntPtr[1];
+            *(((IntPtr*)intPtr) + 0) = (IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(stream);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(HttpWebRequest.NativeMethodInfoPtr_SetWriteStream_Internal_Void_WebConnectionStream_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        }
+        
+        private static readonly IntPtr NativeMethodInfoPtr_SetWriteStreamInner_Private_Void_SimpleAsyncCallback_0;
+        [CallerCount(0)]
+        public unsafe void SetWriteStreamInner(SimpleAsyncCallback callback) {
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = IntPtr.Zero;
+            IntPtr* intPtr = stackalloc IntPtr[1];
+            *(((IntPtr*)intPtr) + 0) = (IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(callback);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(HttpWebRequest.NativeMethodInfoPtr_SetWriteStreamInner_Private_Void_SimpleAsyncCallback_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        }
+        
+        private static readonly IntPtr NativeMethodInfoPtr_SetWriteStreamError_Private_Void_Exception_0;
+        [CallerCount(0)]
+        public unsafe void SetWriteStreamError(Exception exc) {
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = IntPtr.Zero;
+            IntPtr* intPtr = stackalloc IntPtr[1];
+            *(((IntPtr*)intPtr) + 0) = (IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(exc);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(HttpWebRequest.NativeMethodInfoPtr_SetWriteStreamError_Private_Void_Exception_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        }
+        
+        private static readonly IntPtr NativeMethodInfoPtr_CheckSendError_Private_Void_WebConnectionData_0;
+        [CallerCount(0)]
+        public unsafe void CheckSendError(WebConnectionData data) {
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = IntPtr.Zero;
+            IntPtr* intPtr = stackalloc IntPtr[1];
+            *(((IntPtr*)intPtr) + 0) = (IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(data);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(HttpWebRequest.NativeMethodInfoPtr_CheckSendError_Private_Void_WebConnectionData_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        }
+        
+        private static readonly IntPtr NativeMethodInfoPtr_HandleNtlmAuth_Private_Boolean_WebAsyncResult_0;
+        [CallerCount(0)]
+        public unsafe bool HandleNtlmAuth(WebAsyncResult r) {
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = IntPtr.Zero;
+            IntPtr* intPtr = stackalloc IntPtr[1];
+            *(((IntPtr*)intPtr) + 0) = (IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(r);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(HttpWebRequest.NativeMethodInfoPtr_HandleNtlmAuth_Private_Boolean_WebAsyncResult_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            // Boolean results come back boxed; unboxing reads the value in place. A null result
+            // object would mean dereferencing a zero pointer, so this relies on the native method
+            // always returning a boxed value.
+            return *(bool*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(obj);
+        }
+        
+        private static readonly IntPtr NativeMethodInfoPtr_SetResponseData_Internal_Void_WebConnectionData_0;
+        [CallerCount(0)]
+        public unsafe void SetResponseData(WebConnectionData data) {
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = IntPtr.Zero;
+            IntPtr* intPtr = stackalloc IntPtr[1];
+            *(((IntPtr*)intPtr) + 0) = (IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(data);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(HttpWebRequest.NativeMethodInfoPtr_SetResponseData_Internal_Void_WebConnectionData_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        }
+        
+        private static readonly IntPtr NativeMethodInfoPtr_CheckFinalStatus_Private_Boolean_WebAsyncResult_0;
+        [CallerCount(0)]
+        public unsafe bool CheckFinalStatus(WebAsyncResult result) {
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = IntPtr.Zero;
+            IntPtr* intPtr = stackalloc IntPtr[1];
+            *(((IntPtr*)intPtr) + 0) = (IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(HttpWebRequest.NativeMethodInfoPtr_CheckFinalStatus_Private_Boolean_WebAsyncResult_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            // Same boxed-boolean handling as HandleNtlmAuth.
+            return *(bool*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(obj);
+        }
+        
         /// <summary>
-        /// Wraps a closure class the native compiler generated inside HttpWebRequest; it captures
-        /// an asynchronous read result and the request that owns it.
+        /// Method info for the native getter; null until the static constructor fills it in.
         /// </summary>
-        [ObfuscatedName("System.Net.HttpWebRequest/<>c__DisplayClass238_0")]
-        public sealed class ObjectCompilerGeneratedNPrivateSealedWearHtUnique : Il2CppSystem.Object
-        {
-            /// <summary>
-            /// Field and method info pointers are filled once by the static constructor and stay
-            /// constant afterwards.
-            /// </summary>
-            private static readonly IntPtr NativeFieldInfoPtr_aread;
-
-            private static readonly IntPtr NativeFieldInfoPtr_field_Public_HttpWebRequest_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
-
-            private static readonly IntPtr NativeMethodInfoPtr_Method_Internal_Void_SimpleAsyncResult_0;
-
-            public unsafe WebAsyncResult aread
-            {
-                get
-                {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                             (ulong)((long)IL2CPP.il2cpp_field_get_offset(
-                                                 HttpWebRequest.ObjectCompilerGeneratedNPrivateSealedWearHtUnique
-                                                     .NativeFieldInfoPtr_aread)));
-                    // A zero pointer in "aread" yields null; otherwise a fresh wrapper is made
-                    // around the native result each time.
-                    IntPtr intPtr2 = *(IntPtr*) ((void*) intPtr);
-                    WebAsyncResult result;
-                    if (intPtr2 == IntPtr.Zero)
-                    {
-                        result = null;
-                    }
-                    else
-                    {
-                        result = new WebAsyncResult(intPtr2);
-                    }
-
-                    return result;
-                }
-                set
-                {
-                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                               (ulong)((long)IL2CPP.il2cpp_field_get_offset(HttpWebRequest
-                                   .ObjectCompilerGeneratedNPrivateSealedWearHtUnique
-                                   .NativeFieldInfoPtr_aread))) = IL2CPP.Il2CppObjectBaseToPtr(value);
-                }
-            }
-
-            /// <summary>
-            /// This maps to the native "&lt;&gt;4__this" field, the closure's captured reference to
-            /// its owning request.
-            /// </summary>
-            public unsafe HttpWebRequest field_Public_HttpWebRequest_0
-            {
-                get
-                {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                             (ulong)((long)IL2CPP.il2cpp_field_get_offset(HttpWebRequest
-                                                 .ObjectCompilerGeneratedNPrivateSealedWearHtUnique
-                                                 .NativeFieldInfoPtr_field_Public_HttpWebRequest_0)));
-                    IntPtr intPtr2 = *(IntPtr*) ((void*) intPtr);
-                    HttpWebRequest result;
-                    if (intPtr2 == IntPtr.Zero)
-                    {
-                        result = null;
-                    }
-                    else
-                    {
-                        result = new HttpWebRequest(intPtr2);
-                    }
-
-                    return result;
-                }
-                set
-                {
-                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                               (ulong)((long)IL2CPP.il2cpp_field_get_offset(HttpWebRequest
-                                   .ObjectCompilerGeneratedNPrivateSealedWearHtUnique
-                                   .NativeFieldInfoPtr_field_Public_HttpWebRequest_0))) =
-                        IL2CPP.Il2CppObjectBaseToPtr(value);
-                }
-            }
-
-            /// <summary>
-            /// Allocates a new native object first, then runs its native constructor through the
-            /// runtime, so the object exists before its constructor body runs.
-            /// </summary>
-            [CallerCount(1632)]
-            public unsafe ObjectCompilerGeneratedNPrivateSealedWearHtUnique() : this(IL2CPP.il2cpp_object_new(
-                Il2CppClassPointerStore<HttpWebRequest.ObjectCompilerGeneratedNPrivateSealedWearHtUnique>
-                    .NativeClassPtr))
-            {
-                IntPtr exc = IntPtr.Zero;
-                IntPtr ptr =
-                    IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr intPtr =
-                    IL2CPP.il2cpp_runtime_invoke(
-                        HttpWebRequest.ObjectCompilerGeneratedNPrivateSealedWearHtUnique
-                            .NativeMethodInfoPtr_Method_Public_Void_0, ptr, (void**) null, ref exc);
-                // Any exception thrown in native code comes back through "exc" and is raised here
-                // as a managed exception.
-                Il2CppException.RaiseExceptionIfNecessary(exc);
-            }
-
+        private static readonly IntPtr NativeMethodInfoPtr_get_ReuseConnection_Internal_get_Boolean_0;
+        // Get only for: ReuseConnection
+        public unsafe bool ReuseConnection {
             [CallerCount(0)]
-            public unsafe void Method_Internal_Void_SimpleAsyncResult_0(SimpleAsyncResult inner)
-            {
-                // Called only to throw if this wrapper has no native object; the pointer is
-                // fetched again for the invoke below.
-                IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr exc = IntPtr.Zero;
-                // The native invoke takes an array of argument pointers; this one-slot stack array
-                // carries the single argument.
-                IntPtr* value = stackalloc IntPtr[1];
-                // A null argument is passed as a zero pointer instead of failing here.
-                value[0] = IL2CPP.Il2CppObjectBaseToPtr(inner);
-                IntPtr intPtr =
-                    IL2CPP.il2cpp_runtime_invoke(
-                        HttpWebRequest.ObjectCompilerGeneratedNPrivateSealedWearHtUnique
-                            .NativeMethodInfoPtr_Method_Internal_Void_SimpleAsyncResult_0,
-                        IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) value,
-                        ref exc);
-                Il2CppException.RaiseExceptionIfNecessary(exc);
+            get {
+                UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                IntPtr ptr = IntPtr.Zero;
+                IntPtr* intPtr = null;
+                IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(HttpWebRequest.NativeMethodInfoPtr_get_ReuseConnection_Internal_get_Boolean_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+                UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+                // The flag is read fresh from native state on every get and never cached on the
+                // managed side.
+                return *(bool*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(obj);
             }
+        }
+        
+        /// <summary>
+        /// Method info pointers with numeric suffixes tell apart native overloads that share the
+        /// same signature shape.
+        /// </summary>
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_SimpleAsyncResult_0;
+        [CallerCount(0)]
+        public unsafe void Method_Private_Void_SimpleAsyncResult_0(SimpleAsyncResult result) {
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = IntPtr.Zero;
+            IntPtr* intPtr = stackalloc IntPtr[1];
+            *(((IntPtr*)intPtr) + 0) = (IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
+            // The call is bound to this exact native method, so it is not confused with the _1
+            // variant, which takes the same parameter type.
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(HttpWebRequest.NativeMethodInfoPtr_Method_Private_Void_SimpleAsyncResult_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        }
+        
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Void_SimpleAsyncResult_1;
+        [CallerCount(0)]
+        public unsafe void Method_Private_Void_SimpleAsyncResult_1(SimpleAsyncResult inner) {
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = IntPtr.Zero;
+            IntPtr* intPtr = stackalloc IntPtr[1];
+            *(((IntPtr*)intPtr) + 0) = (IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(inner);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(HttpWebRequest.NativeMethodInfoPtr_Method_Private_Void_SimpleAsyncResult_1, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        }
+        
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Private_Boolean_SimpleAsyncResult_0;
+        [CallerCount(0)]
+        public unsafe bool Method_Private_Boolean_SimpleAsyncResult_0(SimpleAsyncResult result) {
+            UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+            IntPtr ptr = IntPtr.Zero;
+            IntPtr* intPtr = stackalloc IntPtr[1];
+            *(((IntPtr*)intPtr) + 0) = (IntPtr)UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(HttpWebRequest.NativeMethodInfoPtr_Method_Private_Boolean_SimpleAsyncResult_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+            // Returns the native boolean result, unboxed the same way as the other boolean
+            // wrappers.
+            return *(bool*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(obj);
+        }
+        
+        private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;
+        [CallerCount(0)]
+        public unsafe HttpWebRequest() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HttpWebRequest>.NativeClassPtr)) {
+            IntPtr ptr = IntPtr.Zero;
+            IntPtr* intPtr = null;
+            // this already wraps the new native object here, so the NotNull conversion cannot fail
+            // unless allocation returned zero.
+            IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(HttpWebRequest.NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
+            // If the native constructor throws, the wrapper still points at an object that was
+            // allocated but not fully built.
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
+        }
 
-            static ObjectCompilerGeneratedNPrivateSealedWearHtUnique()
-            {
-                // The nested type is looked up by its generated name, so this binding depends on
-                // that exact name existing in the native assembly.
-                Il2CppClassPointerStore<
-                        HttpWebRequest.ObjectCompilerGeneratedNPrivateSealedWearHtUnique>.NativeClassPtr =
-                    IL2CPP.GetIl2CppNestedType(
-                        Il2CppClassPointerStore<HttpWebRequest>.NativeClassPtr, "<>c__DisplayClass238_0");
-                IL2CPP.il2cpp_runtime_class_init(
-                    Il2CppClassPointerStore<HttpWebRequest.ObjectCompilerGeneratedNPrivateSealedWearHtUnique>
-                        .NativeClassPtr);
-                HttpWebRequest.ObjectCompilerGeneratedNPrivateSealedWearHtUnique.NativeFieldInfoPtr_aread =
-                    IL2CPP.GetIl2CppField(
-                        Il2CppClassPointerStore<HttpWebRequest.ObjectCompilerGeneratedNPrivateSealedWearHtUnique>
-                            .NativeClassPtr, "aread");
-                // The native field name differs from the managed property name; the lookup must
-                // use the native name.
-                HttpWebRequest.ObjectCompilerGeneratedNPrivateSealedWearHtUnique
-                        .NativeFieldInfoPtr_field_Public_HttpWebRequest_0 =
-                    IL2CPP.GetIl2CppField(
-                        Il2CppClassPointerStore<HttpWebRequest.ObjectCompilerGeneratedNPrivateSealedWearHtUnique>
-                            .NativeClassPtr, "<>4__this");
-                HttpWebRequest.ObjectCompilerGeneratedNPrivateSealedWearHtUnique
-                        .NativeMethodInfoPtr_Method_Public_Void_0 =
-                    IL2CPP.GetIl2CppMethodByToken(
-                        Il2CppClassPointerStore<
-                                HttpWebRequest.ObjectCompilerGeneratedNPrivateSealedWearHtUnique>
-                            .NativeClassPtr, 100671293);
-                HttpWebRequest.ObjectCompilerGeneratedNPrivateSealedWearHtUnique
-                        .NativeMethodInfoPtr_Method_Internal_Void_SimpleAsyncResult_0 =
-                    IL2CPP.GetIl2CppMethodByToken(
-                        Il2CppClassPointerStore<
-                                HttpWebRequest.ObjectCompilerGeneratedNPrivateSealedWearHtUnique>
-                            .NativeClassPtr, 100671294);
-            }
+        static HttpWebRequest()
+        {
+            Il2CppClassPointerStore<HttpWebRequest>.NativeClassPtr = IL2CPP.GetIl2CppClass("System.dll", "System.Net", "HttpWebRequest");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<HttpWebRequest>.NativeClassPtr);
+            IntPtr klass = Il2CppClassPointerStore<HttpWebRequest>.NativeClassPtr;
+            // The files give no tokens for this class: the handles are looked up by name and signature.
+            NativeMethodInfoPtr_GetObjectData_Protected_Virtual_Void_SerializationInfo_StreamingContext_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetObjectData", "System.Void", "System.Runtime.Serialization.SerializationInfo", "System.Runtime.Serialization.StreamingContext");
+            NativeMethodInfoPtr_CheckRequestStarted_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "CheckRequestStarted", "System.Void");
+            NativeMethodInfoPtr_RewriteRedirectToGet_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "RewriteRedirectToGet", "System.Void");
+            NativeMethodInfoPtr_GetHeaders_Private_String_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetHeaders", "System.String");
+            NativeMethodInfoPtr_DoPreAuthenticate_Private_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, "DoPreAuthenticate", "System.Void");
+            NativeMethodInfoPtr_GetRequestHeaders_Internal_ArrayOf_Byte_0 = IL2CPP.GetIl2CppMethod(klass, false, "GetRequestHeaders", "System.Byte[]");
+            NativeMethodInfoPtr_SetWriteStream_Internal_Void_WebConnectionStream_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetWriteStream", "System.Void", "System.Net.WebConnectionStream");
+            NativeMethodInfoPtr_SetWriteStreamInner_Private_Void_SimpleAsyncCallback_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetWriteStreamInner", "System.Void", "System.Net.SimpleAsyncCallback");
+            NativeMethodInfoPtr_SetWriteStreamError_Private_Void_Exception_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetWriteStreamError", "System.Void", "System.Exception");
+            NativeMethodInfoPtr_CheckSendError_Private_Void_WebConnectionData_0 = IL2CPP.GetIl2CppMethod(klass, false, "CheckSendError", "System.Void", "System.Net.WebConnectionData");
+            NativeMethodInfoPtr_HandleNtlmAuth_Private_Boolean_WebAsyncResult_0 = IL2CPP.GetIl2CppMethod(klass, false, "HandleNtlmAuth", "System.Boolean", "System.Net.WebAsyncResult");
+            NativeMethodInfoPtr_SetResponseData_Internal_Void_WebConnectionData_0 = IL2CPP.GetIl2CppMethod(klass, false, "SetResponseData", "System.Void", "System.Net.WebConnectionData");
+            NativeMethodInfoPtr_CheckFinalStatus_Private_Boolean_WebAsyncResult_0 = IL2CPP.GetIl2CppMethod(klass, false, "CheckFinalStatus", "System.Boolean", "System.Net.WebAsyncResult");
+            NativeMethodInfoPtr_get_ReuseConnection_Internal_get_Boolean_0 = IL2CPP.GetIl2CppMethod(klass, false, "get_ReuseConnection", "System.Boolean");
+            // The lambdas' native names are not in the files: they are looked up by their wrapper names.
+            NativeMethodInfoPtr_Method_Private_Void_SimpleAsyncResult_0 = IL2CPP.GetIl2CppMethod(klass, false, "Method_Private_Void_SimpleAsyncResult_0", "System.Void", "System.Net.SimpleAsyncResult");
+            NativeMethodInfoPtr_Method_Private_Void_SimpleAsyncResult_1 = IL2CPP.GetIl2CppMethod(klass, false, "Method_Private_Void_SimpleAsyncResult_1", "System.Void", "System.Net.SimpleAsyncResult");
+            NativeMethodInfoPtr_Method_Private_Boolean_SimpleAsyncResult_0 = IL2CPP.GetIl2CppMethod(klass, false, "Method_Private_Boolean_SimpleAsyncResult_0", "System.Boolean", "System.Net.SimpleAsyncResult");
+            NativeMethodInfoPtr_Method_Public_Void_0 = IL2CPP.GetIl2CppMethod(klass, false, ".ctor", "System.Void");
+        }
 
-            /// <summary>
-            /// Wraps an existing native closure object without calling its native constructor.
-            /// </summary>
-            public ObjectCompilerGeneratedNPrivateSealedWearHtUnique(IntPtr a) : base(a)
-            {
-            }
-
-            [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
-            public static Type Il2CppType
-            {
-                get
-                {
-                    return Type.internal_from_handle(
-                        IL2CPP.il2cpp_class_get_type(
-                            Il2CppClassPointerStore<HttpWebRequest.ObjectCompilerGeneratedNPrivateSealedWearHtUnique>
-                                .NativeClassPtr));
-                }
-            }
+        public HttpWebRequest(IntPtr pointer) : base(pointer)
+        {
         }
     }
 }

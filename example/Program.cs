@@ -1,4 +1,4 @@
-// The README's example: plays the host of the stand-in runtime for one job (M4), giving the
+// The README's example: plays the host of the stand-in runtime for one call, giving the
 // native body of NativeObjectSecurity.Win32FixName, then calls the wrapper as a mod would.
 using Il2CppSystem.Security.AccessControl;
 using UnhollowerBaseLib;

@@ -1,6 +1,6 @@
 // Replacement of UnhollowerBaseLib's IL2CPP class, written from its callers: the lookups, the
 // il2cpp_* exports the wrappers call, and the string and pointer helpers. The exports go to the
-// runtime stand-in (Runtime/NativeRuntime.cs) instead of GameAssembly.
+// runtime stand-in (NativeRuntime.cs) instead of GameAssembly.
 using System;
 using UnhollowerBaseLib.Runtime;
 

@@ -8,7 +8,7 @@ using IntPtr = System.IntPtr;
 
 namespace Tests.CodeDom;
 
-// Job C3: the CodeDom collections; the host keeps each native collection as a list of object
+// The CodeDom collections; the host keeps each native collection as a list of object
 // pointers.
 public class CollectionTests
 {

@@ -9,7 +9,7 @@ using IntPtr = System.IntPtr;
 
 namespace Tests.CodeDom;
 
-// Jobs C5 and C6: the code generator, the parser and the compiler results.
+// The code generator, the parser and the compiler results.
 public class CompilerTests
 {
     private const string Generator = "System.CodeDom.Compiler.ICodeGenerator.";

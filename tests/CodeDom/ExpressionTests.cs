@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests.CodeDom;
 
-// Jobs C1 and C2: create the CodeDom expressions and statements, each through its own native
+// Create the CodeDom expressions and statements, each through its own native
 // constructor with its arguments, and get/set their parts through their own accessors.
 public class ExpressionTests
 {

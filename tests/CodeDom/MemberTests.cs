@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Tests.CodeDom;
 
-// Job C4: CodeDom members and references, each made through its own native constructor, with
+// CodeDom members and references, each made through its own native constructor, with
 // their parts got and set through their own accessors.
 public class MemberTests
 {

@@ -8,7 +8,7 @@ using Obj = Il2CppSystem.Object;
 
 namespace Tests.Diagnostics
 {
-    // Job P3: Debug and Trace, static calls on the native classes.
+    // Debug and Trace, static calls on the native classes.
     public class DebugTraceTests
     {
         private static void Writes<T>(int first, params string[] names)

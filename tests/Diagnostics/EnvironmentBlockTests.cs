@@ -6,7 +6,7 @@ using IntPtr = System.IntPtr;
 
 namespace Tests.Diagnostics
 {
-    // Job P6, EnvironmentBlock: its class is looked up and initialised once, wrapped objects keep
+    // EnvironmentBlock: its class is looked up and initialised once, wrapped objects keep
     // their pointer, and Il2CppType resolves the class's type through the runtime.
     public class EnvironmentBlockTests
     {

@@ -9,7 +9,7 @@ using Obj = Il2CppSystem.Object;
 
 namespace Tests.Diagnostics
 {
-    // Job P4: EventLog, its instances (create, properties, events, writes) and its static calls.
+    // EventLog, its instances (create, properties, events, writes) and its static calls.
     public class EventLogTests
     {
         private static void Calls(int token, string name, System.Func<IntPtr> result = null) => Call(Host.Method<EventLog>(token), name, result);

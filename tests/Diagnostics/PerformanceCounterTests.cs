@@ -7,7 +7,7 @@ using IntPtr = System.IntPtr;
 
 namespace Tests.Diagnostics
 {
-    // Job P5: performance counter categories, counter definitions and their collections, the
+    // Performance counter categories, counter definitions and their collections, the
     // counter manager and the counter permission with its entry collection.
     public class PerformanceCounterTests
     {

@@ -14,7 +14,7 @@ using static Tests.Host;
 
 namespace Tests.Diagnostics
 {
-    // Jobs P1 and P2: Process found by name and signature (the files give no tokens).
+    // Process found by name and signature (the files give no tokens).
     public unsafe class ProcessTests
     {
         private const string S = "System.String", B = "System.Boolean", V = "System.Void", Proc = "System.Diagnostics.Process";

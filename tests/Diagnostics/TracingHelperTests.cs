@@ -8,7 +8,7 @@ using IntPtr = System.IntPtr;
 
 namespace Tests.Diagnostics
 {
-    // Job P6 (all but EnvironmentBlock): EventTypeFilter, XmlWriterTraceListener, UserCallBack and
+    // EventTypeFilter, XmlWriterTraceListener, UserCallBack and
     // OrdinalCaseInsensitiveComparer.
     public class TracingHelperTests
     {

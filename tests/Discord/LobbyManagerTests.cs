@@ -8,7 +8,7 @@ using static Tests.Host;
 
 namespace Tests.Discord
 {
-    // Jobs D1 and D2: LobbyManager's event accessors and its calls, through the wrappers.
+    // LobbyManager's event accessors and its calls, through the wrappers.
     public class LobbyManagerTests
     {
         private delegate void Call(LobbyManager manager, Il2CppObjectBase handler);

@@ -9,7 +9,7 @@ using static Tests.Host;
 
 namespace Tests.Media
 {
-    // Job W1: SoundPlayer's constructors, properties, events, raisers, loading and playing reach
+    // SoundPlayer's constructors, properties, events, raisers, loading and playing reach
     // their own native methods on their own object, with their arguments.
     public class SoundPlayerTests
     {

@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Tests.Mscorlib
 {
-    // Job M1: create the exceptions; each constructor allocates an object of its class and runs
+    // Create the exceptions; each constructor allocates an object of its class and runs
     // its own native constructor with the arguments.
     public class ExceptionTests
     {

@@ -7,7 +7,7 @@ using IntPtr = System.IntPtr;
 
 namespace Tests.Mscorlib
 {
-    // Job M4: NativeObjectSecurity's calls and fields, its delegates made from managed functions,
+    // NativeObjectSecurity's calls and fields, its delegates made from managed functions,
     // and its closure classes' fields.
     public unsafe class NativeObjectSecurityTests
     {

@@ -9,7 +9,7 @@ using CopyState = Il2CppSystem.IO.Stream.ValueTypeCompilerGeneratedNPrivateSeale
 
 namespace Tests.Mscorlib
 {
-    // Job M5: the fields of Stream's CopyToAsyncInternal state machine, each at its own native
+    // The fields of Stream's CopyToAsyncInternal state machine, each at its own native
     // field; scalars and references in place, value fields as boxed copies of their class.
     public unsafe class StreamTests
     {

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Tests.Mscorlib
 {
-    // Jobs M2 (Task state) and M3 (making, waiting on and continuing tasks): each member reaches
+    // Task state, and making, waiting on and continuing tasks: each member reaches
     // its own native method with the task and the arguments, and turns the result back.
     public unsafe class TaskTests
     {

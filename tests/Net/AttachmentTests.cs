@@ -11,7 +11,7 @@ using static Tests.Host;
 
 namespace Tests.Net
 {
-    // Job N6: mail attachments made from files, streams and text; their Name, NameEncoding and
+    // Mail attachments made from files, streams and text; their Name, NameEncoding and
     // ContentDisposition; the raw contentDisposition and nameEncoding fields.
     public unsafe class AttachmentTests
     {

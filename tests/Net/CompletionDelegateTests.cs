@@ -11,7 +11,7 @@ using static Tests.Host;
 
 namespace Tests.Net
 {
-    // Job N8: CompletionDelegate made from a managed function and called (by the host, by Invoke,
+    // CompletionDelegate made from a managed function and called (by the host, by Invoke,
     // by BeginInvoke/EndInvoke); Win32IPAddressCollection made three ways and its static Empty.
     public unsafe class CompletionDelegateTests
     {

@@ -9,7 +9,7 @@ using static Tests.Host;
 
 namespace Tests.Net
 {
-    // Job N4: HttpWebRequest's plumbing (headers, pre-authentication, write stream, response
+    // HttpWebRequest's plumbing (headers, pre-authentication, write stream, response
     // checks, NTLM, redirects, its lambdas), AuthorizationState's fields and the closure class.
     public unsafe class HttpWebRequestTests
     {

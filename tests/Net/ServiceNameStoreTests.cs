@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Tests.Net
 {
-    // Job N7: ServiceNameStore edits its SPN list, builds SPNs from URI prefixes, hands out its
+    // ServiceNameStore edits its SPN list, builds SPNs from URI prefixes, hands out its
     // collection, and its raw fields read and write the native object.
     public unsafe class ServiceNameStoreTests
     {

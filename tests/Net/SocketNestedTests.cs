@@ -15,7 +15,7 @@ using static Tests.Host;
 
 namespace Tests.Net
 {
-    // Job N3 (Socket nested types), and a WSABUF laid out by native code.
+    // Socket's nested types, and a WSABUF laid out by native code.
     public unsafe class SocketNestedTests
     {
         private delegate IntPtr Body(IntPtr self, NativeArgs args);

@@ -11,7 +11,7 @@ using static Tests.Host;
 
 namespace Tests.Net
 {
-    // Jobs N1 (Socket basics) and N2 (Socket data): each wrapper reaches the native member found
+    // Socket's basics and its data: each wrapper reaches the native member found
     // by its name and signature, with its object and arguments, and turns the result back.
     public class SocketTests
     {

@@ -14,7 +14,7 @@ using static Tests.Host;
 
 namespace Tests.Net
 {
-    // Job N5: ManagedWebSocket's state machines' fields and MessageHeader, read and written in the
+    // ManagedWebSocket's state machines' fields and MessageHeader, read and written in the
     // native boxed struct at each field's offset; struct fields come back as boxed copies.
     public unsafe class WebSocketTests
     {

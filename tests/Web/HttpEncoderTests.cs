@@ -7,7 +7,7 @@ using IntPtr = System.IntPtr;
 
 namespace Tests.Web
 {
-    // Job W2: HttpEncoder's static and instance calls, its static fields and its <>c closure class.
+    // HttpEncoder's static and instance calls, its static fields and its <>c closure class.
     public unsafe class HttpEncoderTests
     {
         private const int Base = 100667900;

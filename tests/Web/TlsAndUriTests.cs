@@ -10,7 +10,7 @@ using static Tests.Host;
 
 namespace Tests.Web
 {
-    // Job W3: create LegacyTlsProvider, NetTcpStyleUriParser and UriFormatException, and read the
+    // Create LegacyTlsProvider, NetTcpStyleUriParser and UriFormatException, and read the
     // provider's values, each from its own native method on its own object.
     public unsafe class TlsAndUriTests
     {

@@ -36,8 +36,8 @@ namespace Il2CppSystem.CodeDom
 			// first, then the size expression. Swapping them would pass a type where an expression
 			// is expected.
 			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(intPtr + sizeof(IntPtr) * (long)0 / (long)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(createType);
-			*(intPtr + sizeof(IntPtr) * (long)1 / (long)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(size);
+			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(createType);
+			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(size);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_CodeTypeReference_CodeExpression_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -47,8 +47,8 @@ namespace Il2CppSystem.CodeDom
 		{
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(intPtr + sizeof(IntPtr) * (long)0 / (long)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(createType);
-			*(intPtr + sizeof(IntPtr) * (long)1 / (long)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(initializers);
+			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(createType);
+			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(initializers);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_CodeTypeReference_ArrayOf_CodeExpression_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -58,8 +58,8 @@ namespace Il2CppSystem.CodeDom
 		{
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(intPtr + sizeof(IntPtr) * (long)0 / (long)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(createType);
-			*(intPtr + sizeof(IntPtr) * (long)1 / (long)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(size);
+			intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(createType);
+			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(size);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_String_CodeExpression_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -69,8 +69,8 @@ namespace Il2CppSystem.CodeDom
 		{
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(intPtr + sizeof(IntPtr) * (long)0 / (long)sizeof(IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(createType);
-			*(intPtr + sizeof(IntPtr) * (long)1 / (long)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(initializers);
+			intPtr[0] = IL2CPP.ManagedStringToIl2Cpp(createType);
+			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(initializers);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_String_ArrayOf_CodeExpression_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -80,8 +80,8 @@ namespace Il2CppSystem.CodeDom
 		{
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(intPtr + sizeof(IntPtr) * (long)0 / (long)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(createType);
-			*(intPtr + sizeof(IntPtr) * (long)1 / (long)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(size);
+			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(createType);
+			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(size);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Type_CodeExpression_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -91,8 +91,8 @@ namespace Il2CppSystem.CodeDom
 		{
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* intPtr = stackalloc IntPtr[2];
-			*(intPtr + sizeof(IntPtr) * (long)0 / (long)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(createType);
-			*(intPtr + sizeof(IntPtr) * (long)1 / (long)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(initializers);
+			intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(createType);
+			intPtr[1] = IL2CPP.Il2CppObjectBaseToPtr(initializers);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Type_ArrayOf_CodeExpression_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -117,7 +117,7 @@ namespace Il2CppSystem.CodeDom
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
 				IntPtr* intPtr = stackalloc IntPtr[1];
-				*(intPtr + sizeof(IntPtr) * (long)0 / (long)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_CreateType_Public_set_Void_CodeTypeReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
             }
@@ -169,7 +169,7 @@ namespace Il2CppSystem.CodeDom
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
 				IntPtr* intPtr = stackalloc IntPtr[1];
-				*(intPtr + sizeof(IntPtr) * (long)0 / (long)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SizeExpression_Public_set_Void_CodeExpression_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
             }

@@ -24,7 +24,7 @@ namespace Il2CppSystem.Diagnostics
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default;
             System.IntPtr* param = stackalloc System.IntPtr[1];
-            *(System.IntPtr*)((ulong)param + (ulong)0 * (ulong)sizeof(System.IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(data);
+            param[0] = IL2CPP.ManagedStringToIl2Cpp(data);
             // Dispatch goes through the object's virtual method lookup, so an override on the
             // runtime class is called rather than only the base declaration.
             System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), UserCallBack.NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_String_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
@@ -40,9 +40,9 @@ namespace Il2CppSystem.Diagnostics
             // The slot order must match the native signature: text, callback, then state. A null
             // callback or state is passed as a zero pointer.
             System.IntPtr* param = stackalloc System.IntPtr[3];
-            *(System.IntPtr*)((ulong)param + (ulong)0 * (ulong)sizeof(System.IntPtr)) = IL2CPP.ManagedStringToIl2Cpp(data);
-            *(System.IntPtr*)((ulong)param + (ulong)1 * (ulong)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(callback);
-            *(System.IntPtr*)((ulong)param + (ulong)2 * (ulong)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(@object);
+            param[0] = IL2CPP.ManagedStringToIl2Cpp(data);
+            param[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(callback);
+            param[2] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(@object);
             System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), UserCallBack.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_AsyncCallback_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
             System.IntPtr resultPtr = intPtr;
@@ -65,7 +65,7 @@ namespace Il2CppSystem.Diagnostics
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr exc = default;
             System.IntPtr* param = stackalloc System.IntPtr[1];
-            *(System.IntPtr*)((ulong)param + (ulong)0 * (ulong)sizeof(System.IntPtr)) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
+            param[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(result);
             System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), UserCallBack.NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
         }

@@ -86,7 +86,7 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
         // One slot per argument. The array lives on the stack and is only valid for the duration
         // of the invoke call.
         void** ptr = stackalloc void*[1];
-        *(nint*)((nuint)ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(nint)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(stream);
+        ((nint*)ptr)[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(stream);
         nint intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Stream_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -99,8 +99,8 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
         // Two argument slots are needed: the first holds the serialization info reference, the
         // second holds the context.
         void** ptr = stackalloc void*[2];
-        *(nint*)((nuint)ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(nint)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(serializationInfo);
-        *(nint*)((nuint)ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(nint)))) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
+        ((nint*)ptr)[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(serializationInfo);
+        ((nint*)ptr)[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
         nint intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Protected_Void_SerializationInfo_StreamingContext_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -111,7 +111,7 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
     {
         nint exc = default(nint);
         void** ptr = stackalloc void*[1];
-        *(nint*)((nuint)ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(nint)))) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(soundLocation);
+        ((nint*)ptr)[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(soundLocation);
         nint intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -170,7 +170,7 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             void** ptr = stackalloc void*[1];
-            *(nint*)((nuint)ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(nint)))) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value);
+            ((nint*)ptr)[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(value);
             nint intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SoundLocation_Public_set_Void_String_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -210,7 +210,7 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             void** ptr = stackalloc void*[1];
-            *(nint*)((nuint)ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(nint)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+            ((nint*)ptr)[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             nint intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Stream_Public_set_Void_Stream_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -247,7 +247,7 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint exc = default(nint);
             void** ptr = stackalloc void*[1];
-            *(nint*)((nuint)ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(nint)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+            ((nint*)ptr)[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             nint intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Tag_Public_set_Void_Object_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
         }
@@ -260,7 +260,7 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
         UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         void** ptr = stackalloc void*[1];
-        *(nint*)((nuint)ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(nint)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+        ((nint*)ptr)[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
         nint intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_LoadCompleted_Public_add_Void_AsyncCompletedEventHandler_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -272,7 +272,7 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
         UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         void** ptr = stackalloc void*[1];
-        *(nint*)((nuint)ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(nint)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+        ((nint*)ptr)[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
         nint intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_LoadCompleted_Public_rem_Void_AsyncCompletedEventHandler_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -284,7 +284,7 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
         UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         void** ptr = stackalloc void*[1];
-        *(nint*)((nuint)ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(nint)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+        ((nint*)ptr)[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
         nint intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_SoundLocationChanged_Public_add_Void_EventHandler_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -296,7 +296,7 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
         UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         void** ptr = stackalloc void*[1];
-        *(nint*)((nuint)ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(nint)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+        ((nint*)ptr)[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
         nint intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_SoundLocationChanged_Public_rem_Void_EventHandler_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -308,7 +308,7 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
         UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         void** ptr = stackalloc void*[1];
-        *(nint*)((nuint)ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(nint)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+        ((nint*)ptr)[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
         nint intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_StreamChanged_Public_add_Void_EventHandler_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -320,7 +320,7 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
         UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         void** ptr = stackalloc void*[1];
-        *(nint*)((nuint)ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(nint)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+        ((nint*)ptr)[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
         nint intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_StreamChanged_Public_rem_Void_EventHandler_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
         UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
     }
@@ -355,7 +355,7 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
         UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         void** ptr = stackalloc void*[1];
-        *(nint*)((nuint)ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(nint)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
+        ((nint*)ptr)[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
         // The method is looked up in the object's own vtable, so an override in a native subclass
         // is the one that runs, not the base version named by the stored pointer.
         nint intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnLoadCompleted_Protected_Virtual_New_Void_AsyncCompletedEventArgs_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
@@ -368,7 +368,7 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
         UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         void** ptr = stackalloc void*[1];
-        *(nint*)((nuint)ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(nint)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
+        ((nint*)ptr)[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
         // Virtual dispatch works as in OnLoadCompleted: a native override of this handler is
         // honoured.
         nint intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnSoundLocationChanged_Protected_Virtual_New_Void_EventArgs_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
@@ -381,7 +381,7 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
         UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
         nint exc = default(nint);
         void** ptr = stackalloc void*[1];
-        *(nint*)((nuint)ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(nint)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
+        ((nint*)ptr)[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
         // Virtual dispatch works as in OnLoadCompleted: a native override of this handler is
         // honoured.
         nint intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_OnStreamChanged_Protected_Virtual_New_Void_EventArgs_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
@@ -443,8 +443,8 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
         // The argument layout matches the serialization constructor: an info reference first, then
         // an unboxed context.
         void** ptr = stackalloc void*[2];
-        *(nint*)((nuint)ptr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(nint)))) = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(info);
-        *(nint*)((nuint)ptr + checked((nuint)1u * (nuint)unchecked((uint)sizeof(nint)))) = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
+        ((nint*)ptr)[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(info);
+        ((nint*)ptr)[1] = UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
         // This is resolved through the vtable, like the On... methods, so the implementation the
         // object actually has is the one invoked.
         nint intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_SerializationInfo_StreamingContext_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);

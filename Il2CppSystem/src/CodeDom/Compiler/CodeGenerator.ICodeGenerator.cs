@@ -23,9 +23,9 @@ namespace Il2CppSystem.CodeDom.Compiler
 			// One pointer slot per parameter, in declared order. The native method reads its
 			// arguments from this array, so the count and order must match its signature.
 			void* intPtr2 = stackalloc IntPtr[3];
-			*(IntPtr*)((ulong)intPtr2 + checked((nuint)0u *(nuint)sizeof(IntPtr)))=IL2CPP.Il2CppObjectBaseToPtr(e);
-			*(IntPtr*)((ulong)intPtr2 + checked((nuint)1u *(nuint)sizeof(IntPtr)))=IL2CPP.Il2CppObjectBaseToPtr(w);
-			*(IntPtr*)((ulong)intPtr2 + checked((nuint)2u *(nuint)sizeof(IntPtr)))=IL2CPP.Il2CppObjectBaseToPtr(o);
+			((IntPtr*)intPtr2)[0]=IL2CPP.Il2CppObjectBaseToPtr(e);
+			((IntPtr*)intPtr2)[1]=IL2CPP.Il2CppObjectBaseToPtr(w);
+			((IntPtr*)intPtr2)[2]=IL2CPP.Il2CppObjectBaseToPtr(o);
 			// The method is looked up on the native object's runtime class, so a native override
 			// of this virtual runs rather than the base body. A thrown exception comes back
 			// through intPtr, not as a managed throw.
@@ -41,9 +41,9 @@ namespace Il2CppSystem.CodeDom.Compiler
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void* intPtr2 = stackalloc IntPtr[3];
-			*(IntPtr*)((ulong)intPtr2 + checked((nuint)0u *(nuint)sizeof(IntPtr)))=IL2CPP.Il2CppObjectBaseToPtr(e);
-			*(IntPtr*)((ulong)intPtr2 + checked((nuint)1u *(nuint)sizeof(IntPtr)))=IL2CPP.Il2CppObjectBaseToPtr(w);
-			*(IntPtr*)((ulong)intPtr2 + checked((nuint)2u *(nuint)sizeof(IntPtr)))=IL2CPP.Il2CppObjectBaseToPtr(o);
+			((IntPtr*)intPtr2)[0]=IL2CPP.Il2CppObjectBaseToPtr(e);
+			((IntPtr*)intPtr2)[1]=IL2CPP.Il2CppObjectBaseToPtr(w);
+			((IntPtr*)intPtr2)[2]=IL2CPP.Il2CppObjectBaseToPtr(o);
 			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_CodeStatement_TextWriter_CodeGeneratorOptions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -54,9 +54,9 @@ namespace Il2CppSystem.CodeDom.Compiler
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void* intPtr2 = stackalloc IntPtr[3];
-			*(IntPtr*)((ulong)intPtr2 + checked((nuint)0u *(nuint)sizeof(IntPtr)))=IL2CPP.Il2CppObjectBaseToPtr(e);
-			*(IntPtr*)((ulong)intPtr2 + checked((nuint)1u *(nuint)sizeof(IntPtr)))=IL2CPP.Il2CppObjectBaseToPtr(w);
-			*(IntPtr*)((ulong)intPtr2 + checked((nuint)2u *(nuint)sizeof(IntPtr)))=IL2CPP.Il2CppObjectBaseToPtr(o);
+			((IntPtr*)intPtr2)[0]=IL2CPP.Il2CppObjectBaseToPtr(e);
+			((IntPtr*)intPtr2)[1]=IL2CPP.Il2CppObjectBaseToPtr(w);
+			((IntPtr*)intPtr2)[2]=IL2CPP.Il2CppObjectBaseToPtr(o);
 			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_CodeTypeDeclaration_TextWriter_CodeGeneratorOptions_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -67,7 +67,7 @@ namespace Il2CppSystem.CodeDom.Compiler
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void* intPtr2 = stackalloc IntPtr[1];
-			*(IntPtr*)((ulong)intPtr2 + checked((nuint)0u *(nuint)sizeof(IntPtr)))=IL2CPP.Il2CppObjectBaseToPtr(type);
+			((IntPtr*)intPtr2)[0]=IL2CPP.Il2CppObjectBaseToPtr(type);
 			// The exception check must come before the string conversion, so a failed call never
 			// converts a result.
 			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_String_CodeTypeReference_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
@@ -82,7 +82,7 @@ namespace Il2CppSystem.CodeDom.Compiler
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void* intPtr2 = stackalloc IntPtr[1];
-			*(IntPtr*)((ulong)intPtr2 + checked((nuint)0u *(nuint)sizeof(IntPtr)))=IL2CPP.ManagedStringToIl2Cpp(value);
+			((IntPtr*)intPtr2)[0]=IL2CPP.ManagedStringToIl2Cpp(value);
 			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Boolean_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The result comes back as a boxed boolean. It is unboxed only after the exception
@@ -96,7 +96,7 @@ namespace Il2CppSystem.CodeDom.Compiler
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void* intPtr2 = stackalloc IntPtr[1];
-			*(IntPtr*)((ulong)intPtr2 + checked((nuint)0u *(nuint)sizeof(IntPtr)))=IL2CPP.ManagedStringToIl2Cpp(value);
+			((IntPtr*)intPtr2)[0]=IL2CPP.ManagedStringToIl2Cpp(value);
 			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -107,7 +107,7 @@ namespace Il2CppSystem.CodeDom.Compiler
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
 			void* intPtr2 = stackalloc IntPtr[1];
-			*(IntPtr*)((ulong)intPtr2 + checked((nuint)0u *(nuint)sizeof(IntPtr)))=IL2CPP.ManagedStringToIl2Cpp(value);
+			((IntPtr*)intPtr2)[0]=IL2CPP.ManagedStringToIl2Cpp(value);
 			// This resolves the protected virtual native method, so subclasses' identifier rules
 			// apply.
 			IntPtr val = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_ValidateIdentifier_Protected_Virtual_New_Void_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
@@ -121,7 +121,7 @@ namespace Il2CppSystem.CodeDom.Compiler
 			// pointer is invoked with IntPtr.Zero as the target.
 			IntPtr intPtr = default;
 			void* intPtr2 = stackalloc IntPtr[1];
-			*(IntPtr*)((ulong)intPtr2 + checked((nuint)0u *(nuint)sizeof(IntPtr)))=IL2CPP.Il2CppObjectBaseToPtr(e);
+			((IntPtr*)intPtr2)[0]=IL2CPP.Il2CppObjectBaseToPtr(e);
 			IntPtr val = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ValidateIdentifiers_Public_Static_Void_CodeObject_0, IntPtr.Zero, (void**)intPtr2, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

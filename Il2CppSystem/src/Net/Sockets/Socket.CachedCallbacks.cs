@@ -114,8 +114,8 @@ public partial class Socket : Object
 			// The argument block is one pointer-sized slot holding the native object pointer for
 			// ares; il2cpp_runtime_invoke reads its parameters from this array in order, so the
 			// slot count must match the native method's parameter count.
-			void** ptr = stackalloc void*[(int)(1U * (uint)sizeof(IntPtr))];
-			*(IntPtr*)((ulong)ptr + 0UL * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(ares);
+			void** ptr = stackalloc void*[1];
+			((IntPtr*)ptr)[0] = IL2CPP.Il2CppObjectBaseToPtr(ares);
 			// The native exception, if any, is written into intPtr rather than thrown; the
 			// returned object pointer is unused because the method returns void.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_IOAsyncResult_4, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
@@ -129,8 +129,8 @@ public partial class Socket : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			void** ptr = stackalloc void*[(int)(1U * (uint)sizeof(IntPtr))];
-			*(IntPtr*)((ulong)ptr + 0UL * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(ares);
+			void** ptr = stackalloc void*[1];
+			((IntPtr*)ptr)[0] = IL2CPP.Il2CppObjectBaseToPtr(ares);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_IOAsyncResult_5, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -140,8 +140,8 @@ public partial class Socket : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			void** ptr = stackalloc void*[(int)(1U * (uint)sizeof(IntPtr))];
-			*(IntPtr*)((ulong)ptr + 0UL * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(ares);
+			void** ptr = stackalloc void*[1];
+			((IntPtr*)ptr)[0] = IL2CPP.Il2CppObjectBaseToPtr(ares);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_IAsyncResult_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -151,8 +151,8 @@ public partial class Socket : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			void** ptr = stackalloc void*[(int)(1U * (uint)sizeof(IntPtr))];
-			*(IntPtr*)((ulong)ptr + 0UL * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(ares);
+			void** ptr = stackalloc void*[1];
+			((IntPtr*)ptr)[0] = IL2CPP.Il2CppObjectBaseToPtr(ares);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_IOAsyncResult_6, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -162,8 +162,8 @@ public partial class Socket : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			void** ptr = stackalloc void*[(int)(1U * (uint)sizeof(IntPtr))];
-			*(IntPtr*)((ulong)ptr + 0UL * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(ares);
+			void** ptr = stackalloc void*[1];
+			((IntPtr*)ptr)[0] = IL2CPP.Il2CppObjectBaseToPtr(ares);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_IAsyncResult_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -173,8 +173,8 @@ public partial class Socket : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			void** ptr = stackalloc void*[(int)(1U * (uint)sizeof(IntPtr))];
-			*(IntPtr*)((ulong)ptr + 0UL * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(ares);
+			void** ptr = stackalloc void*[1];
+			((IntPtr*)ptr)[0] = IL2CPP.Il2CppObjectBaseToPtr(ares);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_IOAsyncResult_7, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -184,8 +184,8 @@ public partial class Socket : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			void** ptr = stackalloc void*[(int)(1U * (uint)sizeof(IntPtr))];
-			*(IntPtr*)((ulong)ptr + 0UL * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(ares);
+			void** ptr = stackalloc void*[1];
+			((IntPtr*)ptr)[0] = IL2CPP.Il2CppObjectBaseToPtr(ares);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_IAsyncResult_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -195,8 +195,8 @@ public partial class Socket : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			void** ptr = stackalloc void*[(int)(1U * (uint)sizeof(IntPtr))];
-			*(IntPtr*)((ulong)ptr + 0UL * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(ares);
+			void** ptr = stackalloc void*[1];
+			((IntPtr*)ptr)[0] = IL2CPP.Il2CppObjectBaseToPtr(ares);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_IOAsyncResult_8, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -206,8 +206,8 @@ public partial class Socket : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			void** ptr = stackalloc void*[(int)(1U * (uint)sizeof(IntPtr))];
-			*(IntPtr*)((ulong)ptr + 0UL * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(ares);
+			void** ptr = stackalloc void*[1];
+			((IntPtr*)ptr)[0] = IL2CPP.Il2CppObjectBaseToPtr(ares);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_IOAsyncResult_9, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -217,8 +217,8 @@ public partial class Socket : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			void** ptr = stackalloc void*[(int)(1U * (uint)sizeof(IntPtr))];
-			*(IntPtr*)((ulong)ptr + 0UL * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(ares);
+			void** ptr = stackalloc void*[1];
+			((IntPtr*)ptr)[0] = IL2CPP.Il2CppObjectBaseToPtr(ares);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_IAsyncResult_4, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -228,8 +228,8 @@ public partial class Socket : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			void** ptr = stackalloc void*[(int)(1U * (uint)sizeof(IntPtr))];
-			*(IntPtr*)((ulong)ptr + 0UL * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(ares);
+			void** ptr = stackalloc void*[1];
+			((IntPtr*)ptr)[0] = IL2CPP.Il2CppObjectBaseToPtr(ares);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_IOAsyncResult_10, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -239,8 +239,8 @@ public partial class Socket : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			void** ptr = stackalloc void*[(int)(1U * (uint)sizeof(IntPtr))];
-			*(IntPtr*)((ulong)ptr + 0UL * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(ares);
+			void** ptr = stackalloc void*[1];
+			((IntPtr*)ptr)[0] = IL2CPP.Il2CppObjectBaseToPtr(ares);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_IAsyncResult_5, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -250,8 +250,8 @@ public partial class Socket : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			void** ptr = stackalloc void*[(int)(1U * (uint)sizeof(IntPtr))];
-			*(IntPtr*)((ulong)ptr + 0UL * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(ares);
+			void** ptr = stackalloc void*[1];
+			((IntPtr*)ptr)[0] = IL2CPP.Il2CppObjectBaseToPtr(ares);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_IOAsyncResult_11, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
@@ -261,8 +261,8 @@ public partial class Socket : Object
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = default(IntPtr);
-			void** ptr = stackalloc void*[(int)(1U * (uint)sizeof(IntPtr))];
-			*(IntPtr*)((ulong)ptr + 0UL * (ulong)sizeof(IntPtr)) = IL2CPP.Il2CppObjectBaseToPtr(ares);
+			void** ptr = stackalloc void*[1];
+			((IntPtr*)ptr)[0] = IL2CPP.Il2CppObjectBaseToPtr(ares);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_Void_IAsyncResult_6, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}

@@ -34,7 +34,7 @@ namespace Il2CppSystem.Net.Sockets
                 // One pointer slot per native parameter, filled in the native signature's order
                 // (d, then ares); swapping them would pass each object where the other type is
                 // expected.
-                void** ptr = stackalloc void*[2 * 1];
+                void** ptr = stackalloc void*[2];
                 *(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(d);
                 *(IntPtr*)(ptr + 1) = IL2CPP.Il2CppObjectBaseToPtr(ares);
                 // The runtime reports a thrown native exception through intPtr instead of
@@ -295,7 +295,7 @@ namespace Il2CppSystem.Net.Sockets
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
                 // A single slot for the single parameter, result.
-                void** ptr = stackalloc void*[1 * 1];
+                void** ptr = stackalloc void*[1];
                 *(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(result);
                 // EndInvoke is virtual on the native delegate, so it is resolved against the
                 // object's runtime class before invoking.
@@ -393,7 +393,7 @@ namespace Il2CppSystem.Net.Sockets
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                void** ptr = stackalloc void*[1 * 1];
+                void** ptr = stackalloc void*[1];
                 *(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(s);
                 IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.ObjectCompilerGeneratedNPrivateSealedObIOIOIOIOUnique.NativeMethodInfoPtr_Method_Internal_Void_IOAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -404,7 +404,7 @@ namespace Il2CppSystem.Net.Sockets
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                void** ptr = stackalloc void*[1 * 1];
+                void** ptr = stackalloc void*[1];
                 *(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(s);
                 IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.ObjectCompilerGeneratedNPrivateSealedObIOIOIOIOUnique.NativeMethodInfoPtr_Method_Internal_Void_IOAsyncResult_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -415,7 +415,7 @@ namespace Il2CppSystem.Net.Sockets
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                void** ptr = stackalloc void*[1 * 1];
+                void** ptr = stackalloc void*[1];
                 *(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(s);
                 IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.ObjectCompilerGeneratedNPrivateSealedObIOIOIOIOUnique.NativeMethodInfoPtr_Method_Internal_Void_IOAsyncResult_2, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -426,7 +426,7 @@ namespace Il2CppSystem.Net.Sockets
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                void** ptr = stackalloc void*[1 * 1];
+                void** ptr = stackalloc void*[1];
                 *(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(s);
                 IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.ObjectCompilerGeneratedNPrivateSealedObIOIOIOIOUnique.NativeMethodInfoPtr_Method_Internal_Void_IOAsyncResult_3, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
@@ -441,7 +441,7 @@ namespace Il2CppSystem.Net.Sockets
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                 IntPtr intPtr = default(IntPtr);
-                void** ptr = stackalloc void*[1 * 1];
+                void** ptr = stackalloc void*[1];
                 *(IntPtr*)(ptr + 0) = IL2CPP.Il2CppObjectBaseToPtr(ares);
                 IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.ObjectCompilerGeneratedNPrivateSealedObIOIOIOIOUnique.NativeMethodInfoPtr_Method_Internal_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);

@@ -114,7 +114,7 @@ namespace Il2CppSystem.Web.Util
                 // One slot per native parameter; the block lives on the stack and is only valid
                 // for the duration of this call.
                 void** ptr = stackalloc void*[1];
-                *(IntPtr*)((ulong)ptr + checked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                ((IntPtr*)ptr)[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Current_Public_Static_set_Void_HttpEncoder_0, IntPtr.Zero, (void**)ptr, ref zero);
                 Il2CppException.RaiseExceptionIfNecessary(zero);
             }
@@ -165,7 +165,7 @@ namespace Il2CppSystem.Web.Util
         {
             IntPtr zero = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
-            *(IntPtr*)((ulong)ptr + checked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(input);
+            ((IntPtr*)ptr)[0] = IL2CPP.ManagedStringToIl2Cpp(input);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EncodeHeaderString_Private_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -179,8 +179,8 @@ namespace Il2CppSystem.Web.Util
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void** ptr = stackalloc void*[2];
-            *(IntPtr*)((ulong)ptr + checked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(value);
-            *(IntPtr*)((ulong)ptr + checked((ulong)1u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(output);
+            ((IntPtr*)ptr)[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+            ((IntPtr*)ptr)[1] = IL2CPP.Il2CppObjectBaseToPtr(output);
             // The method pointer is resolved against the object's own runtime class before the
             // call, so a subclass that overrides HtmlAttributeEncode in the native runtime runs
             // its override rather than the base body.
@@ -196,8 +196,8 @@ namespace Il2CppSystem.Web.Util
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void** ptr = stackalloc void*[2];
-            *(IntPtr*)((ulong)ptr + checked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(value);
-            *(IntPtr*)((ulong)ptr + checked((ulong)1u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(output);
+            ((IntPtr*)ptr)[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+            ((IntPtr*)ptr)[1] = IL2CPP.Il2CppObjectBaseToPtr(output);
             // Dispatch is virtual, so an override in a native subclass is the one that decodes.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HtmlDecode_FamOrAssem_Virtual_New_Void_String_TextWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -211,8 +211,8 @@ namespace Il2CppSystem.Web.Util
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void** ptr = stackalloc void*[2];
-            *(IntPtr*)((ulong)ptr + checked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(value);
-            *(IntPtr*)((ulong)ptr + checked((ulong)1u * (ulong)sizeof(IntPtr))) = IL2CPP.Il2CppObjectBaseToPtr(output);
+            ((IntPtr*)ptr)[0] = IL2CPP.ManagedStringToIl2Cpp(value);
+            ((IntPtr*)ptr)[1] = IL2CPP.Il2CppObjectBaseToPtr(output);
             // Dispatch is virtual, so an override in a native subclass is the one that encodes.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HtmlEncode_FamOrAssem_Virtual_New_Void_String_TextWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -249,7 +249,7 @@ namespace Il2CppSystem.Web.Util
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
-            *(IntPtr*)((ulong)ptr + checked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(value);
+            ((IntPtr*)ptr)[0] = IL2CPP.ManagedStringToIl2Cpp(value);
             // Virtual dispatch: the path encoding comes from whichever class the native object
             // really is.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UrlPathEncode_FamOrAssem_Virtual_New_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
@@ -269,7 +269,7 @@ namespace Il2CppSystem.Web.Util
         {
             IntPtr zero = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
-            *(IntPtr*)((ulong)ptr + checked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(s);
+            ((IntPtr*)ptr)[0] = IL2CPP.ManagedStringToIl2Cpp(s);
             // Static call, so no instance pointer is passed and no override is consulted.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HtmlEncode_Internal_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
@@ -285,7 +285,7 @@ namespace Il2CppSystem.Web.Util
         {
             IntPtr zero = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
-            *(IntPtr*)((ulong)ptr + checked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(s);
+            ((IntPtr*)ptr)[0] = IL2CPP.ManagedStringToIl2Cpp(s);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HtmlAttributeEncode_Internal_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -299,7 +299,7 @@ namespace Il2CppSystem.Web.Util
         {
             IntPtr zero = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
-            *(IntPtr*)((ulong)ptr + checked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(s);
+            ((IntPtr*)ptr)[0] = IL2CPP.ManagedStringToIl2Cpp(s);
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HtmlDecode_Internal_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref zero);
             Il2CppException.RaiseExceptionIfNecessary(zero);
             return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -326,7 +326,7 @@ namespace Il2CppSystem.Web.Util
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             IntPtr zero = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
-            *(IntPtr*)((ulong)ptr + checked((ulong)0u * (ulong)sizeof(IntPtr))) = IL2CPP.ManagedStringToIl2Cpp(value);
+            ((IntPtr*)ptr)[0] = IL2CPP.ManagedStringToIl2Cpp(value);
             // Virtual dispatch: the escaping comes from whichever class the native object really
             // is.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_JavaScriptStringEncode_FamOrAssem_Virtual_New_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);

@@ -117,7 +117,7 @@ namespace Il2CppSystem.Security.AccessControl
                 // The native invoke takes an array of argument pointers; one slot holds the native
                 // pointer of the async result, and a null result is passed as a zero pointer.
                 IntPtr* intPtr = stackalloc IntPtr[1];
-                *(IntPtr*)((nuint)(nint)intPtr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(result);
+                intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
                 // The method pointer is resolved through the object's virtual table before the
                 // call, so an override in a native subclass runs instead of the base EndInvoke.
                 IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Exception_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);
@@ -215,7 +215,7 @@ namespace Il2CppSystem.Security.AccessControl
                 // One argument slot holds the native pointer of the async result; a null result
                 // becomes a zero pointer.
                 IntPtr* intPtr = stackalloc IntPtr[1];
-                *(IntPtr*)((nuint)(nint)intPtr + checked((nuint)0u * (nuint)unchecked((uint)sizeof(IntPtr)))) = IL2CPP.Il2CppObjectBaseToPtr(result);
+                intPtr[0] = IL2CPP.Il2CppObjectBaseToPtr(result);
                 // The method is looked up virtually on this instance, so a native override of
                 // EndInvoke is the one that runs.
                 IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Int32_IAsyncResult_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref exc);

@@ -147,7 +147,7 @@ namespace Il2CppSystem.CodeDom
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// Size is returned by unboxing the native result as an int; there is no null check
 				// here, so a null boxed result would be dereferenced rather than mapped to 0.
-				return *(int*)(void*) IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
             }
         }
         public unsafe CodeExpression SizeExpression

@@ -132,7 +132,7 @@ namespace Il2CppSystem.CodeDom
 			System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CodeAttributeArgumentCollection.NativeMethodInfoPtr_Add_Public_Int32_CodeAttributeArgument_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native int result comes back boxed, so it is read through the unboxed payload.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		/// <summary>
@@ -178,7 +178,7 @@ namespace Il2CppSystem.CodeDom
 			System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CodeAttributeArgumentCollection.NativeMethodInfoPtr_Contains_Public_Boolean_CodeAttributeArgument_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed native bool is read from its payload.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		/// <summary>
@@ -194,7 +194,7 @@ namespace Il2CppSystem.CodeDom
 			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
 			System.IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CodeAttributeArgumentCollection.NativeMethodInfoPtr_IndexOf_Public_Int32_CodeAttributeArgument_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		/// <summary>

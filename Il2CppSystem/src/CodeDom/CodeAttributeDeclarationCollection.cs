@@ -53,7 +53,7 @@ public class CodeAttributeDeclarationCollection : CollectionBase
 		// Invoke arguments are an array of pointers, one slot per parameter; a single stack slot
 		// holds the argument for this one-parameter method.
 		nint* ptr = stackalloc nint[1];
-		*(nint*)(void*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_CodeAttributeDeclarationCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -63,7 +63,7 @@ public class CodeAttributeDeclarationCollection : CollectionBase
 	{
 		nint exception = default;
 		nint* ptr = stackalloc nint[1];
-		*(nint*)(void*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_ArrayOf_CodeAttributeDeclaration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -76,12 +76,12 @@ public class CodeAttributeDeclarationCollection : CollectionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
 		nint* ptr = stackalloc nint[1];
-		*(nint*)(void*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		// Native methods run through il2cpp_runtime_invoke return boxed results, so the int index
 		// must be unboxed from the returned object rather than used as the pointer value.
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Int32_CodeAttributeDeclaration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -90,7 +90,7 @@ public class CodeAttributeDeclarationCollection : CollectionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
 		nint* ptr = stackalloc nint[1];
-		*(nint*)(void*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		// AddRange appends the other collection's entries in the native runtime; this wrapper does
 		// not see or copy individual items.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRange_Public_Void_CodeAttributeDeclarationCollection_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
@@ -103,7 +103,7 @@ public class CodeAttributeDeclarationCollection : CollectionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
 		nint* ptr = stackalloc nint[1];
-		*(nint*)(void*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRange_Public_Void_ArrayOf_CodeAttributeDeclaration_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
@@ -114,12 +114,12 @@ public class CodeAttributeDeclarationCollection : CollectionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
 		nint* ptr = stackalloc nint[1];
-		*(nint*)(void*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Boolean_CodeAttributeDeclaration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		// The boolean result comes back boxed like every invoke result; reading it through the
 		// unbox pointer yields the native bool stored in the box.
-		return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -128,12 +128,12 @@ public class CodeAttributeDeclarationCollection : CollectionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
 		nint* ptr = stackalloc nint[1];
-		*(nint*)(void*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		// The returned index follows the native IndexOf result, including its value for an entry
 		// not found.
 		nint intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOf_Public_Int32_CodeAttributeDeclaration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
-		return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[CallerCount(0)]
@@ -142,7 +142,7 @@ public class CodeAttributeDeclarationCollection : CollectionBase
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		nint exception = default;
 		nint* ptr = stackalloc nint[1];
-		*(nint*)(void*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+		*(nint*)ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 		// Remove passes the declaration by native pointer, so which entry is removed and what
 		// happens for an absent one are decided in the native runtime.
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Void_CodeAttributeDeclaration_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);

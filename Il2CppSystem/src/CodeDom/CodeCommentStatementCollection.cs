@@ -80,7 +80,7 @@ namespace Il2CppSystem.CodeDom
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native result comes back as a boxed integer. It is unboxed and read directly as
 			// a 32-bit int.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
 		}
 
 		[CallerCount(0)]
@@ -117,7 +117,7 @@ namespace Il2CppSystem.CodeDom
 			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Boolean_CodeCommentStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A boxed native boolean is read as one byte. Any nonzero value counts as true.
-			return *(byte*)(void*)IL2CPP.il2cpp_object_unbox(ptr2) != 0;
+			return *(byte*)IL2CPP.il2cpp_object_unbox(ptr2) != 0;
 		}
 
 		[CallerCount(0)]
@@ -130,7 +130,7 @@ namespace Il2CppSystem.CodeDom
 			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOf_Public_Int32_CodeCommentStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The index comes back boxed, just like the result of Add.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(ptr2);
+			return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
 		}
 
 		[CallerCount(0)]

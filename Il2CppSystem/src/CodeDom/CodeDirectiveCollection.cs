@@ -99,7 +99,7 @@ namespace Il2CppSystem.CodeDom
             // meaningful after a failed call.
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // Value-type returns come back boxed. Unboxing yields a pointer to the raw int.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
         
         // Count: 0
@@ -138,7 +138,7 @@ namespace Il2CppSystem.CodeDom
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(CodeDirectiveCollection.NativeMethodInfoPtr_Contains_Public_Boolean_CodeDirective_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The boxed native bool is read in place after unboxing.
-            return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)IL2CPP.il2cpp_object_unbox(result);
         }
         
         // Count: 0
@@ -152,7 +152,7 @@ namespace Il2CppSystem.CodeDom
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(CodeDirectiveCollection.NativeMethodInfoPtr_IndexOf_Public_Int32_CodeDirective_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The position is whatever the native IndexOf reports, unboxed as an int.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
         }
         
         // Count: 0

@@ -96,7 +96,7 @@ public class CodeExpressionCollection : Il2CppSystem.Collections.CollectionBase
 		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The runtime returns the int boxed, so it must be unboxed and read as four bytes. For
 		// example, a boxed 3 yields 3, the index the item was stored at.
-		return *(int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -131,7 +131,7 @@ public class CodeExpressionCollection : Il2CppSystem.Collections.CollectionBase
 		nint intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Boolean_CodeExpression_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The boxed boolean is read as a single byte, and any nonzero byte means true.
-		return *(byte*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr) != 0;
+		return *(byte*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr) != 0;
 	}
 
 	[UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -145,7 +145,7 @@ public class CodeExpressionCollection : Il2CppSystem.Collections.CollectionBase
 		UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
 		// The index comes back boxed like Add's result. The runtime decides what is returned when
 		// the item is absent.
-		return *(int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+		return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
 	}
 
 	[UnhollowerBaseLib.Attributes.CallerCount(0)]

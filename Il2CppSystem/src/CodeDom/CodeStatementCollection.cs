@@ -81,7 +81,7 @@ namespace Il2CppSystem.CodeDom
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native int comes back boxed; unboxing gives a pointer to its payload, read here
             // as the index where the item landed.
-            return *(int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+            return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
         }
         
         // Parameter: value
@@ -94,7 +94,7 @@ namespace Il2CppSystem.CodeDom
             arguments[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
             System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(CodeStatementCollection.NativeMethodInfoPtr_Add_Public_Int32_CodeStatement_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
-            return *(int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+            return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
         }
         
         // Parameter: value
@@ -134,7 +134,7 @@ namespace Il2CppSystem.CodeDom
             System.IntPtr result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(CodeStatementCollection.NativeMethodInfoPtr_Contains_Public_Boolean_CodeStatement_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, ref exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native boolean comes back boxed and is read straight from its payload.
-            return *(bool*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
         }
         
         // Parameter: value
@@ -149,7 +149,7 @@ namespace Il2CppSystem.CodeDom
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The index is read from the boxed native result; the native IndexOf decides what is
             // returned when the statement is absent.
-            return *(int*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
+            return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(result);
         }
         
         // Parameter: value

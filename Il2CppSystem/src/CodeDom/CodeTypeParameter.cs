@@ -75,7 +75,7 @@ namespace Il2CppSystem.CodeDom
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native bool comes back boxed. It is unboxed and read in place, so this
                 // assumes a non-zero pointer whenever no exception was raised.
-                return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(pointer);
+                return *(bool*) IL2CPP.il2cpp_object_unbox(pointer);
             }
         }
         

@@ -164,7 +164,7 @@ public class CodeTypeReference : CodeObject
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The value type comes back boxed, so it is unboxed and read as an int; the exception
 			// check above has already run, so an error never reaches this unbox.
-			return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 
@@ -205,7 +205,7 @@ public class CodeTypeReference : CodeObject
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Options_Public_get_CodeTypeReferenceOptions_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Same unboxing as ArrayRank, read as the options enum instead of an int.
-			return *(CodeTypeReferenceOptions*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(CodeTypeReferenceOptions*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 	}
 

@@ -72,7 +72,7 @@ namespace Il2CppSystem.CodeDom
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native Add returns the index of the new entry as a boxed int. For example,
             // adding to a list that already holds 2 entries returns 2.
-            return *(int*) (void*) IL2CPP.il2cpp_object_unbox(result);
+            return *(int*) IL2CPP.il2cpp_object_unbox(result);
         }
         
         [CallerCount(0)]
@@ -127,7 +127,7 @@ namespace Il2CppSystem.CodeDom
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Boolean_CodeTypeReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The result is unboxed the same way as in the Add that returns an index.
-            return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(result);
+            return *(bool*) IL2CPP.il2cpp_object_unbox(result);
         }
         
         [CallerCount(0)]
@@ -139,7 +139,7 @@ namespace Il2CppSystem.CodeDom
             IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOf_Public_Int32_CodeTypeReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) args, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             // The position comes from the native IndexOf, unboxed from an int.
-            return *(int*) (void*) IL2CPP.il2cpp_object_unbox(result);
+            return *(int*) IL2CPP.il2cpp_object_unbox(result);
         }
         
         [CallerCount(0)]

@@ -148,7 +148,7 @@ namespace Il2CppSystem.Diagnostics
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				// The native call returns a boxed bool; unboxing yields a pointer into that box,
 				// which is read immediately, while the returned object is still referenced.
-				return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -242,7 +242,7 @@ namespace Il2CppSystem.Diagnostics
 				IntPtr* param = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaximumKilobytes_Public_get_Int64_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(long*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(long*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -256,7 +256,7 @@ namespace Il2CppSystem.Diagnostics
 				IntPtr* param = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MinimumRetentionDays_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(int*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -270,7 +270,7 @@ namespace Il2CppSystem.Diagnostics
 				IntPtr* param = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OverflowAction_Public_get_OverflowAction_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(OverflowAction*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(OverflowAction*)IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -535,7 +535,7 @@ namespace Il2CppSystem.Diagnostics
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed native bool is read directly; this only holds because the exception check
 			// above has already thrown on failure.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -547,7 +547,7 @@ namespace Il2CppSystem.Diagnostics
 			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)1 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(machineName);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Exists_Public_Static_Boolean_String_String_0, (IntPtr)0, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -600,7 +600,7 @@ namespace Il2CppSystem.Diagnostics
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SourceExists_Public_Static_Boolean_String_0, (IntPtr)0, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result is a boxed bool read in place after the exception check.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]
@@ -612,7 +612,7 @@ namespace Il2CppSystem.Diagnostics
 			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)1 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(machineName);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SourceExists_Public_Static_Boolean_String_String_0, (IntPtr)0, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
 
 		[CallerCount(0)]

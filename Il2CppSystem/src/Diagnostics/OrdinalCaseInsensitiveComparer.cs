@@ -33,7 +33,7 @@ namespace Il2CppSystem.Diagnostics
             // the returned pointer holds no usable result.
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
             // The int comes back boxed, so it is read from the box's payload.
-            return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+            return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
         [CallerCount(1632)]

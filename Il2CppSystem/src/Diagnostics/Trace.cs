@@ -174,7 +174,7 @@ namespace Il2CppSystem.Diagnostics
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // The native invoke returns value types boxed, so the result is unboxed and read
                 // in place; reading it as any type other than bool would misread the bytes.
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -186,7 +186,7 @@ namespace Il2CppSystem.Diagnostics
                 IntPtr exception = default(IntPtr);
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseGlobalLock_Public_Static_get_Boolean_0, IntPtr.Zero, null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(bool*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -219,7 +219,7 @@ namespace Il2CppSystem.Diagnostics
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 // Boxed Int32 result, read as a 4-byte integer; the value can be negative if the
                 // native side allows it, since no range check is made here.
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 
@@ -231,7 +231,7 @@ namespace Il2CppSystem.Diagnostics
                 IntPtr exception = default(IntPtr);
                 IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IndentSize_Public_Static_get_Int32_0, IntPtr.Zero, null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                return *(int*)(void*)IL2CPP.il2cpp_object_unbox(result);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
 

@@ -151,7 +151,7 @@ namespace Il2CppSystem.Net
             // Boolean results come back boxed; unboxing reads the value in place. A null result
             // object would mean dereferencing a zero pointer, so this relies on the native method
             // always returning a boxed value.
-            return *(bool*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(obj);
+            return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(obj);
         }
         
         private static readonly IntPtr NativeMethodInfoPtr_SetResponseData_Internal_Void_WebConnectionData_0;
@@ -175,7 +175,7 @@ namespace Il2CppSystem.Net
             IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(HttpWebRequest.NativeMethodInfoPtr_CheckFinalStatus_Private_Boolean_WebAsyncResult_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Same boxed-boolean handling as HandleNtlmAuth.
-            return *(bool*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(obj);
+            return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(obj);
         }
         
         /// <summary>
@@ -193,7 +193,7 @@ namespace Il2CppSystem.Net
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
                 // The flag is read fresh from native state on every get and never cached on the
                 // managed side.
-                return *(bool*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(obj);
+                return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(obj);
             }
         }
         
@@ -236,7 +236,7 @@ namespace Il2CppSystem.Net
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
             // Returns the native boolean result, unboxed the same way as the other boolean
             // wrappers.
-            return *(bool*)(void*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(obj);
+            return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(obj);
         }
         
         private static readonly IntPtr NativeMethodInfoPtr_Method_Public_Void_0;

@@ -87,7 +87,7 @@ namespace Il2CppSystem.CodeDom.Compiler
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The result comes back as a boxed boolean. It is unboxed only after the exception
 			// check, because a failed call gives no box to read.
-			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(val);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(val);
 		}
 
 		[CallerCount(0)]

@@ -268,14 +268,14 @@ namespace Il2CppSystem.Net.Mail
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Attachment.NativeFieldInfoPtr_contentDisposition));
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Attachment.NativeFieldInfoPtr_contentDisposition));
 				return (intPtr == IntPtr.Zero) ? null : new ContentDisposition(intPtr);
 			}
 			// Writes the raw object pointer into the native field, bypassing the native setter. A
 			// null value stores a zero pointer.
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Attachment.NativeFieldInfoPtr_contentDisposition)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Attachment.NativeFieldInfoPtr_contentDisposition)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 
@@ -283,14 +283,14 @@ namespace Il2CppSystem.Net.Mail
 		{
 			get
 			{
-				IntPtr intPtr = *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Attachment.NativeFieldInfoPtr_nameEncoding));
+				IntPtr intPtr = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Attachment.NativeFieldInfoPtr_nameEncoding));
 				return (intPtr == IntPtr.Zero) ? null : new Encoding(intPtr);
 			}
 			// Stores the pointer straight into the native field; no native setter code runs, so
 			// any checks it makes are skipped.
 			set
 			{
-				*(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Attachment.NativeFieldInfoPtr_nameEncoding)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Attachment.NativeFieldInfoPtr_nameEncoding)) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			}
 		}
 

@@ -199,12 +199,12 @@ namespace Il2CppSystem.Net.Sockets
                     // The native field offset is looked up on every access rather than cached; the
                     // value is read straight from object memory as a 32-bit int, so a non-null
                     // wrapper pointer is required and ToPtrNotNull enforces it.
-                    IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sent_so_far));
-                    return *(int*)(void*)ptr;
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sent_so_far));
+                    return *(int*)ptr;
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sent_so_far)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sent_so_far)) = value;
                 }
             }
 
@@ -270,12 +270,12 @@ namespace Il2CppSystem.Net.Sockets
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sent_so_far));
-                    return *(int*)(void*)ptr;
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sent_so_far));
+                    return *(int*)ptr;
                 }
                 set
                 {
-                    *(int*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sent_so_far)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sent_so_far)) = value;
                 }
             }
 
@@ -339,11 +339,11 @@ namespace Il2CppSystem.Net.Sockets
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_callback));
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_callback));
                     Il2CppSystem.AsyncCallback result;
                     // The stored slot is read as a raw object pointer; zero means no callback was
                     // set and yields null.
-                    if (*(IntPtr*)(void*)ptr == IntPtr.Zero)
+                    if (*(IntPtr*)ptr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -351,13 +351,13 @@ namespace Il2CppSystem.Net.Sockets
                     {
                         // The wrapper is created around the pointer found in the field, so it
                         // refers to the same native delegate the runtime holds.
-                        result = new Il2CppSystem.AsyncCallback(*(IntPtr*)(void*)ptr);
+                        result = new Il2CppSystem.AsyncCallback(*(IntPtr*)ptr);
                     }
                     return result;
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_callback)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_callback)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -368,9 +368,9 @@ namespace Il2CppSystem.Net.Sockets
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler));
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler));
                     Socket.SendFileHandler result;
-                    if (*(IntPtr*)(void*)ptr == IntPtr.Zero)
+                    if (*(IntPtr*)ptr == IntPtr.Zero)
                     {
                         result = null;
                     }
@@ -378,13 +378,13 @@ namespace Il2CppSystem.Net.Sockets
                     {
                         // As with callback, a fresh wrapper is built per read around the stored
                         // native handler.
-                        result = new Socket.SendFileHandler(*(IntPtr*)(void*)ptr);
+                        result = new Socket.SendFileHandler(*(IntPtr*)ptr);
                     }
                     return result;
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 

@@ -116,7 +116,7 @@ namespace Il2CppSystem.Net.Sockets
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
                     // The invoke returns the bool boxed as a native object; unboxing yields a
                     // pointer to its payload, which is read as a bool.
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
             
@@ -129,7 +129,7 @@ namespace Il2CppSystem.Net.Sockets
                     IntPtr intPtr = default(IntPtr);
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Il2CppSystem.Net.Sockets.Socket.SendFileAsyncResult.NativeMethodInfoPtr_get_IsCompleted_Public_Virtual_Final_New_get_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
+                    return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
                 }
             }
             
@@ -229,10 +229,10 @@ namespace Il2CppSystem.Net.Sockets
                 {
                     // Address of the field slot, made from the object's base pointer plus the
                     // field's offset in the native layout.
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Il2CppSystem.Net.Sockets.Socket.SendFileAsyncResult.NativeFieldInfoPtr_ares));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Il2CppSystem.Net.Sockets.Socket.SendFileAsyncResult.NativeFieldInfoPtr_ares));
                     // The slot holds a reference, so the pointer read here is the referenced
                     // object itself, not a copy.
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                    IntPtr intPtr2 = *(IntPtr*)intPtr;
                     Il2CppSystem.IAsyncResult result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -260,8 +260,8 @@ namespace Il2CppSystem.Net.Sockets
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Il2CppSystem.Net.Sockets.Socket.SendFileAsyncResult.NativeFieldInfoPtr_d));
-                    IntPtr intPtr2 = *(IntPtr*)(void*)intPtr;
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Il2CppSystem.Net.Sockets.Socket.SendFileAsyncResult.NativeFieldInfoPtr_d));
+                    IntPtr intPtr2 = *(IntPtr*)intPtr;
                     Il2CppSystem.Net.Sockets.Socket.SendFileHandler result;
                     if (intPtr2 == IntPtr.Zero)
                     {

@@ -50,8 +50,8 @@ namespace Il2CppSystem.Net.WebSockets
                 // Each access recomputes the address as object base plus the field's native
                 // offset, so reads and writes go straight to native memory with no copy kept on
                 // the managed side.
-                get => *(int*) (void*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Int32_0));
-                set => *(int*) (void*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Int32_0)) = value;
+                get => *(int*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Int32_0));
+                set => *(int*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Int32_0)) = value;
             }
 
             private static readonly IntPtr NativeFieldInfoPtr_field_Public_AsyncTaskMethodBuilder_0;
@@ -70,8 +70,8 @@ namespace Il2CppSystem.Net.WebSockets
                 // The header is read and written by raw struct copy at the field offset, which
                 // relies on the managed MessageHeader layout matching the native one byte for
                 // byte.
-                get => *(ManagedWebSocket.MessageHeader*) (void*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_header));
-                set => *(ManagedWebSocket.MessageHeader*) (void*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_header)) = value;
+                get => *(ManagedWebSocket.MessageHeader*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_header));
+                set => *(ManagedWebSocket.MessageHeader*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_header)) = value;
             }
 
             private static readonly IntPtr NativeFieldInfoPtr_field_Public_ManagedWebSocket_0;
@@ -80,13 +80,13 @@ namespace Il2CppSystem.Net.WebSockets
             {
                 get
                 {
-                    IntPtr obj = *(IntPtr*) (void*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_ManagedWebSocket_0));
+                    IntPtr obj = *(IntPtr*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_ManagedWebSocket_0));
                     // A zero pointer in the field maps to null; otherwise a new wrapper is created
                     // around the same native object on every read.
                     return obj == IntPtr.Zero ? null : new Il2CppSystem.Net.WebSockets.ManagedWebSocket(obj);
                 }
                 // Assigning null writes a zero pointer into the field.
-                set => *(IntPtr*) (void*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_ManagedWebSocket_0)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                set => *(IntPtr*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_ManagedWebSocket_0)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
 
             private static readonly IntPtr NativeFieldInfoPtr_cancellationToken;
@@ -176,8 +176,8 @@ namespace Il2CppSystem.Net.WebSockets
 
             public unsafe System.Int32 field_Public_Int32_0
             {
-                get => *(int*) (void*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Int32_0));
-                set => *(int*) (void*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Int32_0)) = value;
+                get => *(int*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Int32_0));
+                set => *(int*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Int32_0)) = value;
             }
 
             private static readonly IntPtr NativeFieldInfoPtr_field_Public_AsyncTaskMethodBuilder_0;
@@ -195,13 +195,13 @@ namespace Il2CppSystem.Net.WebSockets
             {
                 get
                 {
-                    IntPtr obj = *(IntPtr*) (void*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_ManagedWebSocket_0));
+                    IntPtr obj = *(IntPtr*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_ManagedWebSocket_0));
                     // A zero field becomes null; each read creates a fresh wrapper over the same
                     // native socket.
                     return obj == IntPtr.Zero ? null : new Il2CppSystem.Net.WebSockets.ManagedWebSocket(obj);
                 }
                 // Writing null stores a zero pointer.
-                set => *(IntPtr*) (void*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_ManagedWebSocket_0)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                set => *(IntPtr*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_ManagedWebSocket_0)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
 
             private static readonly IntPtr NativeFieldInfoPtr_closeStatus;
@@ -210,8 +210,8 @@ namespace Il2CppSystem.Net.WebSockets
             {
                 // The close status is copied as the raw enum value, so its size must match the
                 // native field.
-                get => *(WebSocketCloseStatus*) (void*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_closeStatus));
-                set => *(WebSocketCloseStatus*) (void*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_closeStatus)) = value;
+                get => *(WebSocketCloseStatus*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_closeStatus));
+                set => *(WebSocketCloseStatus*) ((IntPtr) (void*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_closeStatus)) = value;
             }
 
             /// <summary>

@@ -369,7 +369,7 @@ namespace Il2CppSystem.Net.WebSockets
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
                 // Unboxes the returned object and reads the enum straight from it. This relies on
                 // the native and managed WebSocketState having the same size and values.
-                return *(WebSocketState*)(void*)IL2CPP.il2cpp_object_unbox(intPtr3);
+                return *(WebSocketState*)IL2CPP.il2cpp_object_unbox(intPtr3);
             }
         }
 

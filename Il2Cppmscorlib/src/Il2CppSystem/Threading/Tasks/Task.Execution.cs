@@ -59,7 +59,7 @@ namespace Il2CppSystem.Threading.Tasks
 				// The getter returns a boxed bool, which is unboxed after the exception check.
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_get_IsExceptionObservedByParent_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*) IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -73,7 +73,7 @@ namespace Il2CppSystem.Threading.Tasks
 				IntPtr* num = null;
 				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_get_IsDelegateInvoked_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(intPtr);
+				return *(bool*) IL2CPP.il2cpp_object_unbox(intPtr);
 			}
 		}
 
@@ -146,7 +146,7 @@ namespace Il2CppSystem.Threading.Tasks
 			// The runtime hands back value-type results boxed, so the bool is read from the
 			// unboxed data. This must come after the exception check, because a failed call leaves
 			// no result to unbox.
-			return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(num2);
+			return *(bool*) IL2CPP.il2cpp_object_unbox(num2);
 		}
 
 		public unsafe Object SavedStateForNextReplica
@@ -333,7 +333,7 @@ namespace Il2CppSystem.Threading.Tasks
 			IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WrappedTryRunInline_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxed only after the exception check, since a failed call returns no value.
-			return *(bool*) (void*) IL2CPP.il2cpp_object_unbox(num1);
+			return *(bool*) IL2CPP.il2cpp_object_unbox(num1);
 		}
 
 		[CallerCount(2)]

@@ -23,10 +23,10 @@ namespace Il2CppSystem.CodeDom
 			get
 			{
 				// Fails early if this instance is null, before the native getter is called.
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = default;
 				// The getter takes no arguments, so a null argument array is passed.
-				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Comment_Public_get_CodeComment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+				nint ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Comment_Public_get_CodeComment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 				Il2CppException.RaiseExceptionIfNecessary(exception);
 				// A zero native pointer maps to null. Otherwise each call creates a new wrapper,
 				// so two reads are not guaranteed to return the same managed reference.
@@ -35,11 +35,11 @@ namespace Il2CppSystem.CodeDom
 			[CallerCount(0)]
 			set
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				nint exception = default;
 				nint* ptr = stackalloc nint[1];
-				*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Comment_Public_set_Void_CodeComment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
+				*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Comment_Public_set_Void_CodeComment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 				// An error from the native setter becomes a managed exception here, after the
 				// native call has returned.
 				Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -53,7 +53,7 @@ namespace Il2CppSystem.CodeDom
 			nint exception = default;
 			// Runs the native parameterless constructor on the freshly allocated object. Without
 			// it, the object stays uninitialized.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -66,7 +66,7 @@ namespace Il2CppSystem.CodeDom
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)comment);
 			// The comment is passed by native reference. The new statement refers to the same
 			// native comment object as the wrapper passed in.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_CodeComment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_CodeComment_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -77,7 +77,7 @@ namespace Il2CppSystem.CodeDom
 			nint exception = default;
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.ManagedStringToIl2Cpp(text);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

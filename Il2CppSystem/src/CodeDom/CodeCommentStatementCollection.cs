@@ -32,7 +32,7 @@ namespace Il2CppSystem.CodeDom
 			nint exception = default;
 			// The native object was allocated by the chained constructor but not yet initialized.
 			// This call runs its native parameterless constructor.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)null, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
 			// Rethrows a native error as a managed exception, so a failed native constructor never
 			// returns quietly.
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -46,10 +46,10 @@ namespace Il2CppSystem.CodeDom
 			// The native call takes an array of argument pointers. A single stack slot holds the
 			// one reference argument and needs no cleanup.
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// The argument may be null, because it was converted without the not-null check. Only
 			// the target instance must be non-null.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_CodeCommentStatementCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_CodeCommentStatementCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -59,10 +59,10 @@ namespace Il2CppSystem.CodeDom
 		{
 			nint exception = default;
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Same pattern as the constructor above, but it runs the native overload that takes an
 			// array.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_ArrayOf_CodeCommentStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_ArrayOf_CodeCommentStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
@@ -72,11 +72,11 @@ namespace Il2CppSystem.CodeDom
 		{
 			// Checks the instance before any argument is marshalled. The result is discarded,
 			// since the call below repeats the conversion.
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Int32_CodeCommentStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Add_Public_Int32_CodeCommentStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The native result comes back as a boxed integer. It is unboxed and read directly as
 			// a 32-bit int.
@@ -86,35 +86,35 @@ namespace Il2CppSystem.CodeDom
 		[CallerCount(0)]
 		public unsafe void AddRange(CodeCommentStatementCollection value)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// Only one native call is made and its result is checked once, so a native failure
 			// surfaces as a single managed exception.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRange_Public_Void_CodeCommentStatementCollection_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRange_Public_Void_CodeCommentStatementCollection_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe void AddRange(Il2CppReferenceArray<CodeCommentStatement> value)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRange_Public_Void_ArrayOf_CodeCommentStatement_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AddRange_Public_Void_ArrayOf_CodeCommentStatement_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[CallerCount(0)]
 		public unsafe bool Contains(CodeCommentStatement value)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Boolean_CodeCommentStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Contains_Public_Boolean_CodeCommentStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// A boxed native boolean is read as one byte. Any nonzero value counts as true.
 			return *(byte*)IL2CPP.il2cpp_object_unbox(ptr2) != 0;
@@ -123,11 +123,11 @@ namespace Il2CppSystem.CodeDom
 		[CallerCount(0)]
 		public unsafe int IndexOf(CodeCommentStatement value)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
-			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOf_Public_Int32_CodeCommentStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
+			nint ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_IndexOf_Public_Int32_CodeCommentStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			// The index comes back boxed, just like the result of Add.
 			return *(int*)IL2CPP.il2cpp_object_unbox(ptr2);
@@ -136,12 +136,12 @@ namespace Il2CppSystem.CodeDom
 		[CallerCount(0)]
 		public unsafe void Remove(CodeCommentStatement value)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			nint exception = default;
 			nint* ptr = stackalloc nint[1];
-			*ptr = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*ptr = IL2CPP.Il2CppObjectBaseToPtr(value);
 			// The native method returns nothing, so only the exception slot is checked.
-			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Void_CodeCommentStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)this), (void**)ptr, ref exception);
+			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Remove_Public_Void_CodeCommentStatement_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 

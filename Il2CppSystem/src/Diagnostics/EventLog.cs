@@ -383,7 +383,7 @@ namespace Il2CppSystem.Diagnostics
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EntryWritten_Public_add_Void_EntryWrittenEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -395,7 +395,7 @@ namespace Il2CppSystem.Diagnostics
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EntryWritten_Public_rem_Void_EntryWrittenEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

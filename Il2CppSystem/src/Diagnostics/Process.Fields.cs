@@ -111,7 +111,7 @@ namespace Il2CppSystem.Diagnostics
                     // Stores the pointer held by the given wrapper, so the native field and the
                     // caller then refer to the same array.
                     IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_envVariables));
-                    *(IntPtr*)((void*)num) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                    *(IntPtr*)((void*)num) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -241,7 +241,7 @@ namespace Il2CppSystem.Diagnostics
             set
             {
                 IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OutputDataReceived));
-                *(IntPtr*)((void*)num) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                *(IntPtr*)((void*)num) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -265,7 +265,7 @@ namespace Il2CppSystem.Diagnostics
             set
             {
                 IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ErrorDataReceived));
-                *(IntPtr*)((void*)num) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                *(IntPtr*)((void*)num) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -293,7 +293,7 @@ namespace Il2CppSystem.Diagnostics
             set
             {
                 IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_output));
-                *(IntPtr*)((void*)num) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                *(IntPtr*)((void*)num) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -317,7 +317,7 @@ namespace Il2CppSystem.Diagnostics
             set
             {
                 IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_error));
-                *(IntPtr*)((void*)num) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value);
+                *(IntPtr*)((void*)num) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -376,7 +376,7 @@ namespace Il2CppSystem.Diagnostics
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_processTracing, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_processTracing, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
 
@@ -418,7 +418,7 @@ namespace Il2CppSystem.Diagnostics
             }
             set
             {
-                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_current_main_module, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_current_main_module, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
             }
         }
     }

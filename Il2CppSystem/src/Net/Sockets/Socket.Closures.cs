@@ -45,7 +45,7 @@ namespace Il2CppSystem.Net.Sockets
                     {
                         // Assigning null stores a zero pointer, which clears the field; the next
                         // read then returns null.
-                        IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Public_Static_IOAsyncCallback_0, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Public_Static_IOAsyncCallback_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }
@@ -74,7 +74,7 @@ namespace Il2CppSystem.Net.Sockets
                 {
                     unsafe
                     {
-                        IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Public_Static_IOAsyncCallback_1, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Public_Static_IOAsyncCallback_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }
@@ -103,7 +103,7 @@ namespace Il2CppSystem.Net.Sockets
                 {
                     unsafe
                     {
-                        IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Public_Static_IOAsyncCallback_2, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Public_Static_IOAsyncCallback_2, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }
@@ -132,7 +132,7 @@ namespace Il2CppSystem.Net.Sockets
                 {
                     unsafe
                     {
-                        IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Public_Static_IOAsyncCallback_3, (void*)IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)value));
+                        IL2CPP.il2cpp_field_static_set_value(NativeFieldInfoPtr_field_Public_Static_IOAsyncCallback_3, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                     }
                 }
             }

@@ -14,7 +14,7 @@ namespace Il2CppSystem.Net.Sockets
                     global::System.IntPtr num = *(global::System.IntPtr *) ptr;
                     // A zero pointer yields null instead of a wrapper around zero. Each read
                     // builds a new Socket wrapper, so two reads are not reference-equal.
-                    return num == global::System.IntPtr.Zero ? (Socket) null : new Socket(num);
+                    return num == global::System.IntPtr.Zero ? null : new Socket(num);
                 }
                 // Assigning null stores a zero pointer in the native field.
                 set
@@ -30,7 +30,7 @@ namespace Il2CppSystem.Net.Sockets
                     global::System.IntPtr ptr = (global::System.IntPtr) ((byte*) global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Socket.ObjectCompilerGeneratedNPrivateSealedSoIOjoInhaUnique.NativeFieldInfoPtr_job));
                     global::System.IntPtr num = *(global::System.IntPtr *) ptr;
                     // Same as the socket getter: null for zero, otherwise a new wrapper per read.
-                    return num == global::System.IntPtr.Zero ? (IOSelectorJob) null : new IOSelectorJob(num);
+                    return num == global::System.IntPtr.Zero ? null : new IOSelectorJob(num);
                 }
                 set
                 {

@@ -11,11 +11,11 @@ namespace Il2CppSystem.Threading.Tasks
 		[CallerCount(3)]
 		public unsafe Il2CppSystem.Collections.ObjectModel.ReadOnlyCollection<Il2CppSystem.Runtime.ExceptionServices.ExceptionDispatchInfo> GetExceptionDispatchInfos()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num1 = null;
 			// A null argument array is passed because the native method takes no parameters.
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_GetExceptionDispatchInfos_Internal_ReadOnlyCollection_1_ExceptionDispatchInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num1, ref exc);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_GetExceptionDispatchInfos_Internal_ReadOnlyCollection_1_ExceptionDispatchInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num1, ref exc);
 			// A native exception is rethrown as a managed one before the result is used, so a
 			// failure never yields a half-built collection.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
@@ -28,10 +28,10 @@ namespace Il2CppSystem.Threading.Tasks
 		[CallerCount(3)]
 		public unsafe Il2CppSystem.Runtime.ExceptionServices.ExceptionDispatchInfo GetCancellationExceptionDispatchInfo()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num1 = null;
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_GetCancellationExceptionDispatchInfo_Internal_ExceptionDispatchInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num1, ref exc);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_GetCancellationExceptionDispatchInfo_Internal_ExceptionDispatchInfo_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num1, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr num3 = num2;
 			// A zero pointer means there is no cancellation info and maps to null.
@@ -41,10 +41,10 @@ namespace Il2CppSystem.Threading.Tasks
 		[CallerCount(0)]
 		public unsafe void UpdateExceptionObservedStatus()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num = null;
-			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_UpdateExceptionObservedStatus_Internal_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_UpdateExceptionObservedStatus_Internal_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -53,11 +53,11 @@ namespace Il2CppSystem.Threading.Tasks
 			[CallerCount(0)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
 				IntPtr* num = null;
 				// The getter returns a boxed bool, which is unboxed after the exception check.
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_get_IsExceptionObservedByParent_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_get_IsExceptionObservedByParent_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*) IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -68,10 +68,10 @@ namespace Il2CppSystem.Threading.Tasks
 			[CallerCount(0)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
 				IntPtr* num = null;
-				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_get_IsDelegateInvoked_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+				IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_get_IsDelegateInvoked_Internal_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				return *(bool*) IL2CPP.il2cpp_object_unbox(intPtr);
 			}
@@ -80,68 +80,68 @@ namespace Il2CppSystem.Threading.Tasks
 		[CallerCount(1)]
 		public unsafe void FinishStageTwo()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num = null;
 			// Native failures propagate as managed exceptions, so a caller never continues past a
 			// failed stage.
-			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FinishStageTwo_Internal_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FinishStageTwo_Internal_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(2)]
 		public unsafe void FinishStageThree()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num = null;
 			// The same exception propagation applies as for stage two.
-			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FinishStageThree_Internal_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FinishStageThree_Internal_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(1)]
 		public unsafe void ProcessChildCompletion(Task childTask)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num = stackalloc IntPtr[1];
 			// A null child task becomes a zero pointer and is not rejected on the managed side.
 			num[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) childTask);
-			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_ProcessChildCompletion_Internal_Void_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_ProcessChildCompletion_Internal_Void_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(1)]
 		public unsafe void AddExceptionsFromChildren()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num = null;
-			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_AddExceptionsFromChildren_Internal_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_AddExceptionsFromChildren_Internal_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(2)]
 		public unsafe void Execute()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num = null;
-			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_Execute_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_Execute_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(65)]
 		public unsafe bool ShouldReplicate()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num1 = null;
 			// Resolves the override on the object's runtime type before invoking, so a subclass
 			// that overrides ShouldReplicate is honoured; invoking the base method pointer
 			// directly would skip that override.
-			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Task.NativeMethodInfoPtr_ShouldReplicate_Internal_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num1, ref exc);
+			IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Task.NativeMethodInfoPtr_ShouldReplicate_Internal_Virtual_New_Boolean_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num1, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The runtime hands back value-type results boxed, so the bool is read from the
 			// unboxed data. This must come after the exception check, because a failed call leaves
@@ -154,17 +154,17 @@ namespace Il2CppSystem.Threading.Tasks
 			[CallerCount(30)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
 				IntPtr* num1 = null;
 				// The getter is dispatched virtually on the runtime type. A zero result maps to
 				// null.
-				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Task.NativeMethodInfoPtr_get_SavedStateForNextReplica_Internal_Virtual_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num1, ref exc);
+				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Task.NativeMethodInfoPtr_get_SavedStateForNextReplica_Internal_Virtual_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num1, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr num3 = num2;
 				// The result is wrapped as a plain Object whatever its runtime type, so callers
 				// needing a specific type must convert it.
-				return num2 == IntPtr.Zero ? (Object) null : new Object(num3);
+				return num2 == IntPtr.Zero ? null : new Object(num3);
 			}
 		}
 
@@ -173,13 +173,13 @@ namespace Il2CppSystem.Threading.Tasks
 			[CallerCount(9828)]
 			set
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
 				IntPtr* num = stackalloc IntPtr[1];
-				num[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+				num[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// Dispatch is virtual, so the setter of the runtime type runs. A null value is
 				// passed as a zero pointer and not rejected here.
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Task.NativeMethodInfoPtr_set_SavedStateFromPreviousReplica_Internal_Virtual_New_set_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Task.NativeMethodInfoPtr_set_SavedStateFromPreviousReplica_Internal_Virtual_New_set_Void_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -189,26 +189,26 @@ namespace Il2CppSystem.Threading.Tasks
 			[CallerCount(30)]
 			get
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
 				IntPtr* num1 = null;
 				// Virtual dispatch as with the other replica members. A zero result means there is
 				// no child replica and yields null.
-				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Task.NativeMethodInfoPtr_get_HandedOverChildReplica_Internal_Virtual_New_get_Task_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num1, ref exc);
+				IntPtr num2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Task.NativeMethodInfoPtr_get_HandedOverChildReplica_Internal_Virtual_New_get_Task_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num1, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 				IntPtr num3 = num2;
-				return num2 == IntPtr.Zero ? (Task) null : new Task(num3);
+				return num2 == IntPtr.Zero ? null : new Task(num3);
 			}
 			[CallerCount(9828)]
 			set
 			{
-				IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = IntPtr.Zero;
 				IntPtr* num = stackalloc IntPtr[1];
-				num[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) value);
+				num[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
 				// A null replica is passed through as a zero pointer, which lets callers clear the
 				// handed-over child.
-				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Task.NativeMethodInfoPtr_set_HandedOverChildReplica_Internal_Virtual_New_set_Void_Task_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+				IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Task.NativeMethodInfoPtr_set_HandedOverChildReplica_Internal_Virtual_New_set_Void_Task_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
 		}
@@ -228,24 +228,24 @@ namespace Il2CppSystem.Threading.Tasks
 		[CallerCount(0)]
 		public unsafe void Method_Private_Virtual_Final_New_Void_0()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num = null;
 			// Virtual dispatch runs the implementation on the object's runtime type, with no
 			// arguments.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Task.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Task.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
 		public unsafe void Method_Private_Virtual_Final_New_Void_ThreadAbortException_0(ThreadAbortException tae)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num = stackalloc IntPtr[1];
 			// A null abort exception is passed as a zero pointer.
 			num[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) tae);
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Task.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_ThreadAbortException_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Task.NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_ThreadAbortException_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
@@ -263,49 +263,49 @@ namespace Il2CppSystem.Threading.Tasks
 		[CallerCount(0)]
 		public unsafe void InnerInvoke()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num = null;
 			// Dispatched virtually, so an override of InnerInvoke on the runtime type is the one
 			// that runs.
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) this), Task.NativeMethodInfoPtr_InnerInvoke_Internal_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Task.NativeMethodInfoPtr_InnerInvoke_Internal_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(1)]
 		public unsafe void InnerInvokeWithArg(Task childTask)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num = stackalloc IntPtr[1];
 			// The child task is the only argument. Null becomes a zero pointer.
 			num[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) childTask);
-			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_InnerInvokeWithArg_Internal_Void_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_InnerInvokeWithArg_Internal_Void_Task_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(1)]
 		public unsafe void HandleException(Exception unhandledException)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num = stackalloc IntPtr[1];
 			// The exception is passed as a reference. Null becomes a zero pointer and is not
 			// rejected here.
 			num[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) unhandledException);
-			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_HandleException_Private_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_HandleException_Private_Void_Exception_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(823)]
 		public unsafe Il2CppSystem.Runtime.CompilerServices.TaskAwaiter GetAwaiter()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num = null;
 			// TaskAwaiter is a value type, so the result is not checked for zero before it is
 			// wrapped.
-			IntPtr il2CppMethodResult = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_GetAwaiter_Public_TaskAwaiter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+			IntPtr il2CppMethodResult = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_GetAwaiter_Public_TaskAwaiter_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The wrapper is built from the raw pointer returned by the runtime.
 			return new Il2CppSystem.Runtime.CompilerServices.TaskAwaiter(il2CppMethodResult);
@@ -314,23 +314,23 @@ namespace Il2CppSystem.Threading.Tasks
 		[CallerCount(7)]
 		public unsafe void Wait()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num = null;
 			// Blocks until the native wait returns. Any exception it raises, including failure of
 			// the task itself, surfaces as a managed throw on the next line.
-			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_Wait_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_Wait_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(1)]
 		public unsafe bool WrappedTryRunInline()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num = null;
 			// The result is a boxed bool indicating whether the inline run happened.
-			IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WrappedTryRunInline_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+			IntPtr num1 = IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_WrappedTryRunInline_Private_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// Unboxed only after the exception check, since a failed call returns no value.
 			return *(bool*) IL2CPP.il2cpp_object_unbox(num1);
@@ -339,32 +339,32 @@ namespace Il2CppSystem.Threading.Tasks
 		[CallerCount(2)]
 		public unsafe void RecordInternalCancellationRequest()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num = null;
 			// This overload takes no arguments, unlike the token overloads below, which need an
 			// argument array.
-			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_RecordInternalCancellationRequest_Internal_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_RecordInternalCancellationRequest_Internal_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
 		public unsafe void RecordInternalCancellationRequest(CancellationToken tokenToRecord)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num = stackalloc IntPtr[1];
 			// CancellationToken is a value type, so the runtime expects a pointer to its unboxed
 			// data rather than to the object itself. The token wrapper must therefore be non-null.
 			num[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) tokenToRecord));
-			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_RecordInternalCancellationRequest_Internal_Void_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_RecordInternalCancellationRequest_Internal_Void_CancellationToken_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
 		public unsafe void RecordInternalCancellationRequest(CancellationToken tokenToRecord, Object cancellationException)
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			// Slot order must match the native parameter order: token first, then exception
 			// object.
@@ -373,40 +373,40 @@ namespace Il2CppSystem.Threading.Tasks
 			// object reference, and a null exception becomes a zero pointer.
 			num[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) tokenToRecord));
 			num[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase) cancellationException);
-			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_RecordInternalCancellationRequest_Internal_Void_CancellationToken_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_RecordInternalCancellationRequest_Internal_Void_CancellationToken_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(1)]
 		public unsafe void CancellationCleanupLogic()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num = null;
 			// Parameterless native call. Any native failure is rethrown immediately.
-			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_CancellationCleanupLogic_Internal_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_CancellationCleanupLogic_Internal_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(0)]
 		public unsafe void SetCancellationAcknowledged()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num = null;
-			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_SetCancellationAcknowledged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_SetCancellationAcknowledged_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 
 		[CallerCount(1)]
 		public unsafe void FinishContinuations()
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = IntPtr.Zero;
 			IntPtr* num = null;
 			// Any exception raised while finishing continuations is rethrown here as a managed
 			// exception.
-			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FinishContinuations_Internal_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase) this), (void**) num, ref exc);
+			IL2CPP.il2cpp_runtime_invoke(Task.NativeMethodInfoPtr_FinishContinuations_Internal_Void_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**) num, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
 	}

@@ -219,8 +219,8 @@ namespace Il2CppSystem.CodeDom
         /// Wraps an existing native object without calling any native constructor; every public
         /// constructor above chains here after allocating.
         /// </summary>
-        public CodeArrayCreateExpression(IntPtr intPtr)
-            : base(intPtr)
+        public CodeArrayCreateExpression(IntPtr pointer)
+            : base(pointer)
         {
 
         }

@@ -103,8 +103,8 @@ public class CodeArrayIndexerExpression : CodeExpression
 		NativeMethodInfoPtr_set_TargetObject_Public_set_Void_CodeExpression_0 = UnhollowerBaseLib.IL2CPP.GetIl2CppMethodByToken(UnhollowerBaseLib.Il2CppClassPointerStore<CodeArrayIndexerExpression>.NativeClassPtr, 100677135);
 	}
 
-	public CodeArrayIndexerExpression(nint a)
-		: base(a)
+	public CodeArrayIndexerExpression(nint pointer)
+		: base(pointer)
 	{
 	}
 

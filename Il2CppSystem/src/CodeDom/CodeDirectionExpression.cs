@@ -51,7 +51,7 @@ namespace Il2CppSystem.CodeDom
         /// <summary>
         /// Wraps an existing native object without running any native constructor.
         /// </summary>
-        public CodeDirectionExpression(System.IntPtr handle) : base(handle) { }
+        public CodeDirectionExpression(System.IntPtr pointer) : base(pointer) { }
 
         public unsafe FieldDirection Direction
         {

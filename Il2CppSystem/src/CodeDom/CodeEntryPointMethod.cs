@@ -36,7 +36,7 @@ namespace Il2CppSystem.CodeDom
         /// <summary>
         /// Adopts an existing native object; no native constructor runs.
         /// </summary>
-        public CodeEntryPointMethod(System.IntPtr handle) : base(handle) { }
+        public CodeEntryPointMethod(System.IntPtr pointer) : base(pointer) { }
 
         [System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Type Il2CppType

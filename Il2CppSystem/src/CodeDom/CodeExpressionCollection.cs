@@ -188,8 +188,8 @@ public class CodeExpressionCollection : Il2CppSystem.Collections.CollectionBase
 	/// Wraps an existing native pointer without calling any native constructor. Getters use this to
 	/// surface objects the runtime already owns.
 	/// </summary>
-	public CodeExpressionCollection(nint a)
-		: base(a)
+	public CodeExpressionCollection(nint pointer)
+		: base(pointer)
 	{
 	}
 

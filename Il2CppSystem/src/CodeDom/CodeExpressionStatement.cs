@@ -53,7 +53,7 @@ namespace Il2CppSystem.CodeDom
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
-        public CodeExpressionStatement(System.IntPtr handle) : base(handle) { }
+        public CodeExpressionStatement(System.IntPtr pointer) : base(pointer) { }
 
         public unsafe CodeExpression Expression
         {

@@ -57,7 +57,7 @@ namespace Il2CppSystem.CodeDom
             Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
-        public CodeFieldReferenceExpression(System.IntPtr handle) : base(handle) { }
+        public CodeFieldReferenceExpression(System.IntPtr pointer) : base(pointer) { }
 
         public unsafe CodeExpression TargetObject
         {

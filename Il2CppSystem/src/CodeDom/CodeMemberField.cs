@@ -149,7 +149,7 @@ namespace Il2CppSystem.CodeDom
         /// Wraps an existing native object without running any native constructor. The allocating
         /// constructors chain through it.
         /// </summary>
-        public CodeMemberField(System.IntPtr ptr) : base(ptr) {}
+        public CodeMemberField(System.IntPtr pointer) : base(pointer) {}
         
         [System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         new public static Il2CppSystem.Type Il2CppType => Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<CodeMemberField>.NativeClassPtr));

@@ -31,7 +31,7 @@ namespace Il2CppSystem.CodeDom
         /// Wraps an existing native pointer without running any native constructor; properties use
         /// this to wrap returned objects.
         /// </summary>
-        public CodeMethodInvokeExpression(System.IntPtr obj1) : base(obj1)
+        public CodeMethodInvokeExpression(System.IntPtr pointer) : base(pointer)
         {
         }
 

@@ -30,7 +30,7 @@ namespace Il2CppSystem.CodeDom
         /// Adopts an existing native object without running its constructor; used when a getter
         /// returns a native pointer.
         /// </summary>
-        public CodeMethodReferenceExpression(System.IntPtr obj1) : base(obj1)
+        public CodeMethodReferenceExpression(System.IntPtr pointer) : base(pointer)
         {
         }
 

@@ -29,7 +29,7 @@ namespace Il2CppSystem.CodeDom
         /// <summary>
         /// Wraps an existing native pointer and does not call the native constructor.
         /// </summary>
-        public CodeMethodReturnStatement(System.IntPtr obj1) : base(obj1)
+        public CodeMethodReturnStatement(System.IntPtr pointer) : base(pointer)
         {
         }
 

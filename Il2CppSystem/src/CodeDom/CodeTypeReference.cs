@@ -248,8 +248,8 @@ public class CodeTypeReference : CodeObject
 
 	// Constructors
 
-	public CodeTypeReference(IntPtr value)
-		: base(value)
+	public CodeTypeReference(IntPtr pointer)
+		: base(pointer)
 	{
 	}
 }

@@ -53,7 +53,7 @@ namespace Il2CppSystem.Diagnostics
             NativeMethodInfoPtr_Method_Private_Virtual_Final_New_Void_Int32_IntPtr_IntPtr_Int32_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<PerformanceCounterManager>.NativeClassPtr, 100676878);
         }
 
-        public PerformanceCounterManager(IntPtr value) : base(value)
+        public PerformanceCounterManager(IntPtr pointer) : base(pointer)
         {
 
         }

@@ -79,7 +79,7 @@ namespace Il2CppSystem.Diagnostics
         /// <summary>
         /// Wraps an existing native object without running any native constructor.
         /// </summary>
-        public PerformanceCounterPermission(IntPtr value) : base(value)
+        public PerformanceCounterPermission(IntPtr pointer) : base(pointer)
         {
 
         }

@@ -154,7 +154,7 @@ namespace Il2CppSystem.Diagnostics
         /// <summary>
         /// Wraps an existing native collection without running a native constructor.
         /// </summary>
-        public PerformanceCounterPermissionEntryCollection(IntPtr value) : base(value)
+        public PerformanceCounterPermissionEntryCollection(IntPtr pointer) : base(pointer)
         {
 
         }

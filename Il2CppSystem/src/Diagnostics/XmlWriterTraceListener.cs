@@ -128,7 +128,7 @@ namespace Il2CppSystem.Diagnostics
         /// Wraps an existing native object without running any native constructor. The public
         /// constructors chain here right after allocating.
         /// </summary>
-        public XmlWriterTraceListener(System.IntPtr obj0) : base(obj0)
+        public XmlWriterTraceListener(System.IntPtr pointer) : base(pointer)
         {
         }
 

@@ -26,7 +26,7 @@ namespace Il2CppSystem.Net
         /// <summary>
         /// Wraps an existing native delegate and does not create one.
         /// </summary>
-        public CompletionDelegate(System.IntPtr ptr) : base(ptr) { }
+        public CompletionDelegate(System.IntPtr pointer) : base(pointer) { }
         [System.Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
         public static Il2CppSystem.Type Il2CppType
         {

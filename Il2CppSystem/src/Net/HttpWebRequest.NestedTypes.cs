@@ -185,7 +185,7 @@ namespace Il2CppSystem.Net
             /// Wraps an existing native object at the given pointer without allocating or running
             /// any native constructor.
             /// </summary>
-            public AuthorizationState(IntPtr a) : base(a)
+            public AuthorizationState(IntPtr pointer) : base(pointer)
             {
             }
 
@@ -371,7 +371,7 @@ namespace Il2CppSystem.Net
             /// <summary>
             /// Wraps an existing native closure object without calling its native constructor.
             /// </summary>
-            public ObjectCompilerGeneratedNPrivateSealedWearHtUnique(IntPtr a) : base(a)
+            public ObjectCompilerGeneratedNPrivateSealedWearHtUnique(IntPtr pointer) : base(pointer)
             {
             }
 

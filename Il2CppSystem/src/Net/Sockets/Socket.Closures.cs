@@ -176,7 +176,7 @@ namespace Il2CppSystem.Net.Sockets
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
-            public ObjectCompilerGeneratedNPrivateSealedInseVosVoIO0(IntPtr ptr) : base(ptr)
+            public ObjectCompilerGeneratedNPrivateSealedInseVosVoIO0(IntPtr pointer) : base(pointer)
             {
             }
             [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -254,7 +254,7 @@ namespace Il2CppSystem.Net.Sockets
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
-            public ObjectCompilerGeneratedNPrivateSealedInseVosVoIO1(IntPtr ptr) : base(ptr)
+            public ObjectCompilerGeneratedNPrivateSealedInseVosVoIO1(IntPtr pointer) : base(pointer)
             {
             }
             [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -319,7 +319,7 @@ namespace Il2CppSystem.Net.Sockets
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
-            public ObjectCompilerGeneratedNPrivateSealedAscaSehaUnique(IntPtr ptr) : base(ptr)
+            public ObjectCompilerGeneratedNPrivateSealedAscaSehaUnique(IntPtr pointer) : base(pointer)
             {
             }
             [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]
@@ -429,7 +429,7 @@ namespace Il2CppSystem.Net.Sockets
                 Il2CppException.RaiseExceptionIfNecessary(ptr);
             }
 
-            public ObjectCompilerGeneratedNPrivateSealedSoIOjoInhaUnique(IntPtr ptr) : base(ptr)
+            public ObjectCompilerGeneratedNPrivateSealedSoIOjoInhaUnique(IntPtr pointer) : base(pointer)
             {
             }
             [Obsolete("Use Il2CppType.Of<T>() instead. This will be removed in a future version of unhollower.")]

@@ -163,7 +163,7 @@ namespace Il2CppSystem.IO
         /// <summary>
         /// Wraps an existing native pointer; no native object is allocated here.
         /// </summary>
-        public ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsbuInStdeByCacaCoUnique(IntPtr obj0) : base(obj0) {}
+        public ValueTypeCompilerGeneratedNPrivateSealedIAsyncStateMachineInAsbuInStdeByCacaCoUnique(IntPtr pointer) : base(pointer) {}
     }
     }
 }

@@ -65,7 +65,7 @@ namespace Il2CppSystem.Collections.Generic
         /// <summary>
         /// Wraps an existing native object without running any native constructor.
         /// </summary>
-        public KeyNotFoundException(System.IntPtr handle) : base(handle)
+        public KeyNotFoundException(System.IntPtr pointer) : base(pointer)
         {
         }
 

@@ -23,14 +23,14 @@ public class CodeBaseReferenceExpression : CodeExpression
     [UnhollowerBaseLib.Attributes.CallerCount(0)]
     public unsafe CodeBaseReferenceExpression() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<CodeBaseReferenceExpression>.NativeClassPtr))
     {
-        var ret2 = default(global::System.IntPtr);
-        global::System.IntPtr* param_3 = null;
+        var exception = default(global::System.IntPtr);
+        global::System.IntPtr* args = null;
         // The parameterless native constructor runs on the object just allocated by the chained
         // constructor, so the object exists before its fields are set.
-        var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_3, ref ret2);
-        // A native exception is reported through ret2 rather than thrown, so it must be checked
+        var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        // A native exception is reported through exception rather than thrown, so it must be checked
         // here or it would be silently lost.
-        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret2);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>

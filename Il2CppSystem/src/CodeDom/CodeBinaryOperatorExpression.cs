@@ -37,10 +37,10 @@ public class CodeBinaryOperatorExpression : CodeExpression
     [UnhollowerBaseLib.Attributes.CallerCount(0)]
     public unsafe CodeBinaryOperatorExpression() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<CodeBinaryOperatorExpression>.NativeClassPtr))
     {
-        var ret2 = default(global::System.IntPtr);
-        global::System.IntPtr* param_3 = null;
-        var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_3, ref ret2);
-        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret2);
+        var exception = default(global::System.IntPtr);
+        global::System.IntPtr* args = null;
+        var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public unsafe CodeExpression Left
@@ -50,10 +50,10 @@ public class CodeBinaryOperatorExpression : CodeExpression
         {
             // Throws on a wrapper with a null pointer before any native work is done.
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret2 = default(global::System.IntPtr);
-            global::System.IntPtr* param_3 = null;
-            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Left_Public_get_CodeExpression_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_3, ref ret2);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret2);
+            var exception = default(global::System.IntPtr);
+            global::System.IntPtr* args = null;
+            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Left_Public_get_CodeExpression_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // A null native result becomes a managed null. A non-null result is always wrapped as
             // the base CodeExpression, so the wrapper's type carries no subclass even if the
             // native operand has one.
@@ -64,13 +64,13 @@ public class CodeBinaryOperatorExpression : CodeExpression
         set
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret2 = default(global::System.IntPtr);
-            var param_3 = stackalloc global::System.IntPtr[1];
+            var exception = default(global::System.IntPtr);
+            var args = stackalloc global::System.IntPtr[1];
             // A null value is passed as a zero pointer, so clearing the operand is allowed on the
             // managed side.
-            param_3[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
-            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Left_Public_set_Void_CodeExpression_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_3, ref ret2);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret2);
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Left_Public_set_Void_CodeExpression_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 
@@ -80,10 +80,10 @@ public class CodeBinaryOperatorExpression : CodeExpression
         get
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret2 = default(global::System.IntPtr);
-            global::System.IntPtr* param_3 = null;
-            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Operator_Public_get_CodeBinaryOperatorType_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_3, ref ret2);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret2);
+            var exception = default(global::System.IntPtr);
+            global::System.IntPtr* args = null;
+            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Operator_Public_get_CodeBinaryOperatorType_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native getter returns the enum boxed, so the value is read from the unboxed
             // payload. A zero pointer here would be dereferenced, not mapped to a default.
             return *(CodeBinaryOperatorType*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(ret);
@@ -96,10 +96,10 @@ public class CodeBinaryOperatorExpression : CodeExpression
         get
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret2 = default(global::System.IntPtr);
-            global::System.IntPtr* param_3 = null;
-            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Right_Public_get_CodeExpression_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_3, ref ret2);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret2);
+            var exception = default(global::System.IntPtr);
+            global::System.IntPtr* args = null;
+            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Right_Public_get_CodeExpression_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // Same rule as Left: zero maps to null, and otherwise a plain CodeExpression wrapper
             // is created.
             return ret != global::System.IntPtr.Zero ? new CodeExpression(ret) : null;
@@ -109,11 +109,11 @@ public class CodeBinaryOperatorExpression : CodeExpression
         set
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret2 = default(global::System.IntPtr);
-            var param_3 = stackalloc global::System.IntPtr[1];
-            param_3[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
-            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Right_Public_set_Void_CodeExpression_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_3, ref ret2);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret2);
+            var exception = default(global::System.IntPtr);
+            var args = stackalloc global::System.IntPtr[1];
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Right_Public_set_Void_CodeExpression_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 

@@ -36,10 +36,10 @@ public class CodeCastExpression : CodeExpression
     [UnhollowerBaseLib.Attributes.CallerCount(0)]
     public unsafe CodeCastExpression() : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<CodeCastExpression>.NativeClassPtr))
     {
-        var ret2 = default(global::System.IntPtr);
-        global::System.IntPtr* param_3 = null;
-        var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_3, ref ret2);
-        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret2);
+        var exception = default(global::System.IntPtr);
+        global::System.IntPtr* args = null;
+        var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     /// <summary>
@@ -49,16 +49,16 @@ public class CodeCastExpression : CodeExpression
     [UnhollowerBaseLib.Attributes.CallerCount(0)]
     public unsafe CodeCastExpression(CodeTypeReference targetType, CodeExpression expression) : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<CodeCastExpression>.NativeClassPtr))
     {
-        var ret2 = default(global::System.IntPtr);
+        var exception = default(global::System.IntPtr);
         // Two argument slots on the stack; their lifetime ends when the constructor returns, which
         // is after the synchronous invoke.
-        var param_3 = stackalloc global::System.IntPtr[2];
+        var args = stackalloc global::System.IntPtr[2];
         // Uses the nullable conversion, so a null targetType or expression reaches the native
         // constructor as zero, and any checking happens there.
-        param_3[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(targetType);
-        param_3[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(expression);
-        var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_CodeTypeReference_CodeExpression_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_3, ref ret2);
-        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret2);
+        args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(targetType);
+        args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(expression);
+        var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_CodeTypeReference_CodeExpression_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     /// <summary>
@@ -67,14 +67,14 @@ public class CodeCastExpression : CodeExpression
     [UnhollowerBaseLib.Attributes.CallerCount(0)]
     public unsafe CodeCastExpression(string targetType, CodeExpression expression) : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<CodeCastExpression>.NativeClassPtr))
     {
-        var ret2 = default(global::System.IntPtr);
-        var param_3 = stackalloc global::System.IntPtr[2];
+        var exception = default(global::System.IntPtr);
+        var args = stackalloc global::System.IntPtr[2];
         // The managed string is converted into a native string before the call, because the native
         // method cannot take a managed string reference.
-        param_3[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(targetType);
-        param_3[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(expression);
-        var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_String_CodeExpression_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_3, ref ret2);
-        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret2);
+        args[0] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(targetType);
+        args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(expression);
+        var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_String_CodeExpression_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
     
     /// <summary>
@@ -84,12 +84,12 @@ public class CodeCastExpression : CodeExpression
     [UnhollowerBaseLib.Attributes.CallerCount(0)]
     public unsafe CodeCastExpression(Type targetType, CodeExpression expression) : this(UnhollowerBaseLib.IL2CPP.il2cpp_object_new(UnhollowerBaseLib.Il2CppClassPointerStore<CodeCastExpression>.NativeClassPtr))
     {
-        var ret2 = default(global::System.IntPtr);
-        var param_3 = stackalloc global::System.IntPtr[2];
-        param_3[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(targetType);
-        param_3[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(expression);
-        var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Type_CodeExpression_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_3, ref ret2);
-        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret2);
+        var exception = default(global::System.IntPtr);
+        var args = stackalloc global::System.IntPtr[2];
+        args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(targetType);
+        args[1] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(expression);
+        var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_Type_CodeExpression_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+        UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public unsafe CodeExpression Expression
@@ -98,10 +98,10 @@ public class CodeCastExpression : CodeExpression
         get
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret2 = default(global::System.IntPtr);
-            global::System.IntPtr* param_3 = null;
-            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Expression_Public_get_CodeExpression_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_3, ref ret2);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret2);
+            var exception = default(global::System.IntPtr);
+            global::System.IntPtr* args = null;
+            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Expression_Public_get_CodeExpression_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // A zero result maps to null; otherwise the wrapper is the base CodeExpression,
             // whatever the native subtype.
             return ret != global::System.IntPtr.Zero ? new CodeExpression(ret) : null;
@@ -111,12 +111,12 @@ public class CodeCastExpression : CodeExpression
         set
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret2 = default(global::System.IntPtr);
-            var param_3 = stackalloc global::System.IntPtr[1];
+            var exception = default(global::System.IntPtr);
+            var args = stackalloc global::System.IntPtr[1];
             // A null value is sent as a zero pointer.
-            param_3[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
-            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Expression_Public_set_Void_CodeExpression_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_3, ref ret2);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret2);
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Expression_Public_set_Void_CodeExpression_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 
@@ -126,10 +126,10 @@ public class CodeCastExpression : CodeExpression
         get
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret2 = default(global::System.IntPtr);
-            global::System.IntPtr* param_3 = null;
-            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetType_Public_get_CodeTypeReference_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_3, ref ret2);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret2);
+            var exception = default(global::System.IntPtr);
+            global::System.IntPtr* args = null;
+            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TargetType_Public_get_CodeTypeReference_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The result is wrapped as CodeTypeReference; a zero pointer yields null.
             return ret != global::System.IntPtr.Zero ? new CodeTypeReference(ret) : null;
         }
@@ -138,12 +138,12 @@ public class CodeCastExpression : CodeExpression
         set
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            var ret2 = default(global::System.IntPtr);
-            var param_3 = stackalloc global::System.IntPtr[1];
+            var exception = default(global::System.IntPtr);
+            var args = stackalloc global::System.IntPtr[1];
             // Passes the reference's native pointer, or zero for null, to the native setter.
-            param_3[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
-            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetType_Public_set_Void_CodeTypeReference_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param_3, ref ret2);
-            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ret2);
+            args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(value);
+            var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_TargetType_Public_set_Void_CodeTypeReference_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref exception);
+            UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
         }
     }
 

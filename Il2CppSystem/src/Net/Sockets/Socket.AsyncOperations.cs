@@ -7,12 +7,12 @@ namespace Il2CppSystem.Net.Sockets
         {
             // The native call reads its arguments as an array of pointers, one slot per parameter,
             // so this one-slot stack buffer must match the single SocketAsyncResult parameter.
-            System.IntPtr* __0 = stackalloc System.IntPtr[1];
-            __0[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sockares);
+            System.IntPtr* __args = stackalloc System.IntPtr[1];
+            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(sockares);
             System.IntPtr __exc = default(System.IntPtr);
             // Static method: the instance pointer passed to the runtime is zero, so no object is
             // checked or bound before the call.
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_BeginSConnect_Private_Static_Void_SocketAsyncResult_0, System.IntPtr.Zero, (void**) __0, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_BeginSConnect_Private_Static_Void_SocketAsyncResult_0, System.IntPtr.Zero, (void**) __args, ref __exc);
             // A managed exception raised inside the runtime comes back only through __exc; it is
             // rethrown here as Il2CppException so it is never silently dropped.
             if (__exc != System.IntPtr.Zero)
@@ -26,12 +26,12 @@ namespace Il2CppSystem.Net.Sockets
             // object, so a collected or null proxy never reaches il2cpp_runtime_invoke with a zero
             // instance.
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __0 = stackalloc System.IntPtr[1];
+            System.IntPtr* __args = stackalloc System.IntPtr[1];
             // A null asyncResult becomes a zero pointer here rather than failing in managed code;
             // any rejection of it happens inside the runtime and surfaces through __exc.
-            __0[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
+            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_EndConnect_Public_Void_IAsyncResult_0, this.Pointer, (void**) __0, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_EndConnect_Public_Void_IAsyncResult_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
         }
@@ -40,10 +40,10 @@ namespace Il2CppSystem.Net.Sockets
         public unsafe System.Boolean DisconnectAsync(Il2CppSystem.Net.Sockets.SocketAsyncEventArgs e)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __0 = stackalloc System.IntPtr[1];
-            __0[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
+            System.IntPtr* __args = stackalloc System.IntPtr[1];
+            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_DisconnectAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __0, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_DisconnectAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
             // The runtime hands back value-type results boxed, so the bool is read out of the box;
@@ -55,10 +55,10 @@ namespace Il2CppSystem.Net.Sockets
         public unsafe void EndDisconnect(Il2CppSystem.IAsyncResult asyncResult)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __0 = stackalloc System.IntPtr[1];
-            __0[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
+            System.IntPtr* __args = stackalloc System.IntPtr[1];
+            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_EndDisconnect_Public_Void_IAsyncResult_0, this.Pointer, (void**) __0, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_EndDisconnect_Public_Void_IAsyncResult_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
         }
@@ -67,10 +67,10 @@ namespace Il2CppSystem.Net.Sockets
         public unsafe System.Boolean ReceiveAsync(Il2CppSystem.Net.Sockets.SocketAsyncEventArgs e)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __0 = stackalloc System.IntPtr[1];
-            __0[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
+            System.IntPtr* __args = stackalloc System.IntPtr[1];
+            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ReceiveAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __0, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ReceiveAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
             // The returned bool is passed through unchanged from the runtime's ReceiveAsync
@@ -83,10 +83,10 @@ namespace Il2CppSystem.Net.Sockets
         public unsafe System.Boolean ReceiveFromAsync(Il2CppSystem.Net.Sockets.SocketAsyncEventArgs e)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __0 = stackalloc System.IntPtr[1];
-            __0[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
+            System.IntPtr* __args = stackalloc System.IntPtr[1];
+            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ReceiveFromAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __0, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ReceiveFromAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
             return *(System.Boolean*) UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__ret);
@@ -96,10 +96,10 @@ namespace Il2CppSystem.Net.Sockets
         public unsafe System.Boolean ReceiveMessageFromAsync(Il2CppSystem.Net.Sockets.SocketAsyncEventArgs e)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __0 = stackalloc System.IntPtr[1];
-            __0[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
+            System.IntPtr* __args = stackalloc System.IntPtr[1];
+            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ReceiveMessageFromAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __0, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ReceiveMessageFromAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
             return *(System.Boolean*) UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__ret);
@@ -109,10 +109,10 @@ namespace Il2CppSystem.Net.Sockets
         public unsafe System.Boolean SendAsync(Il2CppSystem.Net.Sockets.SocketAsyncEventArgs e)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __0 = stackalloc System.IntPtr[1];
-            __0[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
+            System.IntPtr* __args = stackalloc System.IntPtr[1];
+            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_SendAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __0, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_SendAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
             return *(System.Boolean*) UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__ret);
@@ -122,10 +122,10 @@ namespace Il2CppSystem.Net.Sockets
         public unsafe System.Boolean SendToAsync(Il2CppSystem.Net.Sockets.SocketAsyncEventArgs e)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __0 = stackalloc System.IntPtr[1];
-            __0[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
+            System.IntPtr* __args = stackalloc System.IntPtr[1];
+            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_SendToAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __0, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_SendToAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
             return *(System.Boolean*) UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__ret);
@@ -135,10 +135,10 @@ namespace Il2CppSystem.Net.Sockets
         public unsafe System.Int32 EndSendTo(Il2CppSystem.IAsyncResult asyncResult)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __0 = stackalloc System.IntPtr[1];
-            __0[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
+            System.IntPtr* __args = stackalloc System.IntPtr[1];
+            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_EndSendTo_Public_Int32_IAsyncResult_0, this.Pointer, (void**) __0, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_EndSendTo_Public_Int32_IAsyncResult_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
             // The Int32 result is unboxed the same way as the bool results; the box is only read
@@ -150,10 +150,10 @@ namespace Il2CppSystem.Net.Sockets
         public unsafe void EndSendFile(Il2CppSystem.IAsyncResult asyncResult)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __0 = stackalloc System.IntPtr[1];
-            __0[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
+            System.IntPtr* __args = stackalloc System.IntPtr[1];
+            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_EndSendFile_Public_Void_IAsyncResult_0, this.Pointer, (void**) __0, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_EndSendFile_Public_Void_IAsyncResult_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
         }
@@ -162,10 +162,10 @@ namespace Il2CppSystem.Net.Sockets
         public unsafe System.Boolean SendPacketsAsync(Il2CppSystem.Net.Sockets.SocketAsyncEventArgs e)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __0 = stackalloc System.IntPtr[1];
-            __0[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
+            System.IntPtr* __args = stackalloc System.IntPtr[1];
+            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_SendPacketsAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __0, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_SendPacketsAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
             return *(System.Boolean*) UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__ret);
@@ -186,10 +186,10 @@ namespace Il2CppSystem.Net.Sockets
         public unsafe void ThrowIfDisposedAndClosed(Il2CppSystem.Net.Sockets.Socket socket)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __0 = stackalloc System.IntPtr[1];
-            __0[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(socket);
+            System.IntPtr* __args = stackalloc System.IntPtr[1];
+            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(socket);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ThrowIfDisposedAndClosed_Private_Void_Socket_0, this.Pointer, (void**) __0, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ThrowIfDisposedAndClosed_Private_Void_Socket_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
         }
@@ -208,10 +208,10 @@ namespace Il2CppSystem.Net.Sockets
         public unsafe void ThrowIfBufferNull(UnhollowerBaseLib.Il2CppStructArray<System.Byte> buffer)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __0 = stackalloc System.IntPtr[1];
-            __0[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(buffer);
+            System.IntPtr* __args = stackalloc System.IntPtr[1];
+            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(buffer);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ThrowIfBufferNull_Private_Void_ArrayOf_Byte_0, this.Pointer, (void**) __0, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ThrowIfBufferNull_Private_Void_ArrayOf_Byte_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
         }
@@ -232,14 +232,14 @@ namespace Il2CppSystem.Net.Sockets
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             // Three slots, in the runtime parameter order: async result, method name, argument
             // name; reordering these writes would hand the strings to the wrong parameters.
-            System.IntPtr* __0 = stackalloc System.IntPtr[3];
-            __0[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(ares);
+            System.IntPtr* __args = stackalloc System.IntPtr[3];
+            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(ares);
             // Managed strings are converted to runtime strings before the call, since the runtime
             // cannot read a System.String directly.
-            __0[1] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(methodName);
-            __0[2] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(argName);
+            __args[1] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(methodName);
+            __args[2] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(argName);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ValidateEndIAsyncResult_Private_SocketAsyncResult_IAsyncResult_String_String_0, this.Pointer, (void**) __0, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ValidateEndIAsyncResult_Private_SocketAsyncResult_IAsyncResult_String_String_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
             System.IntPtr __returnValue = (System.IntPtr)__ret;
@@ -252,10 +252,10 @@ namespace Il2CppSystem.Net.Sockets
         public unsafe Il2CppSystem.Net.IPEndPoint RemapIPEndPoint(Il2CppSystem.Net.IPEndPoint input)
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            System.IntPtr* __0 = stackalloc System.IntPtr[1];
-            __0[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(input);
+            System.IntPtr* __args = stackalloc System.IntPtr[1];
+            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(input);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_RemapIPEndPoint_Private_IPEndPoint_IPEndPoint_0, this.Pointer, (void**) __0, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_RemapIPEndPoint_Private_IPEndPoint_IPEndPoint_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
             System.IntPtr __returnValue = (System.IntPtr)__ret;
@@ -267,13 +267,13 @@ namespace Il2CppSystem.Net.Sockets
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
         public static unsafe void cancel_blocking_socket_operation(Il2CppSystem.Threading.Thread thread)
         {
-            System.IntPtr* __0 = stackalloc System.IntPtr[1];
-            __0[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(thread);
+            System.IntPtr* __args = stackalloc System.IntPtr[1];
+            __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(thread);
             System.IntPtr __exc = default(System.IntPtr);
             // Static internal method: instance pointer is zero and the thread is the only
             // argument; a null thread is passed as a zero pointer and left for the runtime to
             // handle.
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_cancel_blocking_socket_operation_Internal_Static_Void_Thread_0, System.IntPtr.Zero, (void**) __0, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_cancel_blocking_socket_operation_Internal_Static_Void_Thread_0, System.IntPtr.Zero, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
         }

@@ -191,7 +191,7 @@ namespace Il2CppSystem.Diagnostics
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
                 // A zero pointer becomes null rather than a wrapper around an empty address.
                 // Callers must therefore check for null.
-                return __result == System.IntPtr.Zero ? (Il2CppSystem.Diagnostics.ProcessThreadCollection)null : new Il2CppSystem.Diagnostics.ProcessThreadCollection(__result);
+                return __result == System.IntPtr.Zero ? null : new Il2CppSystem.Diagnostics.ProcessThreadCollection(__result);
             }
         }
 
@@ -302,7 +302,7 @@ namespace Il2CppSystem.Diagnostics
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
             // A null native array maps to null. An empty array still yields a wrapper with no
             // elements.
-            return __result == System.IntPtr.Zero ? (UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Diagnostics.Process>)null : new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Diagnostics.Process>(__result);
+            return __result == System.IntPtr.Zero ? null : new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Diagnostics.Process>(__result);
         }
 
         /// <summary>
@@ -317,7 +317,7 @@ namespace Il2CppSystem.Diagnostics
             // block.
             var __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProcesses_internal_Private_Static_ArrayOf_Int32_0, System.IntPtr.Zero, (void**)null, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
-            return __result == System.IntPtr.Zero ? (UnhollowerBaseLib.Il2CppStructArray<int>)null : new UnhollowerBaseLib.Il2CppStructArray<int>(__result);
+            return __result == System.IntPtr.Zero ? null : new UnhollowerBaseLib.Il2CppStructArray<int>(__result);
         }
 
         /// <summary>
@@ -332,7 +332,7 @@ namespace Il2CppSystem.Diagnostics
             *(__args + 0UL) = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(machineName);
             var __result = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetProcesses_Public_Static_ArrayOf_Process_String_0, System.IntPtr.Zero, (void**)__args, ref __exception);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(__exception);
-            return __result == System.IntPtr.Zero ? (UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Diagnostics.Process>)null : new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Diagnostics.Process>(__result);
+            return __result == System.IntPtr.Zero ? null : new UnhollowerBaseLib.Il2CppReferenceArray<Il2CppSystem.Diagnostics.Process>(__result);
         }
 
         /// <summary>

@@ -54,7 +54,7 @@ namespace Il2CppSystem.CodeDom
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The native int result comes back boxed, so it is unboxed and read in place. It is
 			// the index the native list assigns to the new item.
-			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		[CallerCount(0)]
@@ -91,7 +91,7 @@ namespace Il2CppSystem.CodeDom
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CodeCatchClauseCollection.NativeMethodInfoPtr_Contains_Public_Boolean_CodeCatchClause_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// The boxed native bool is unboxed and read directly.
-			return *(bool*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		[CallerCount(0)]
@@ -104,7 +104,7 @@ namespace Il2CppSystem.CodeDom
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CodeCatchClauseCollection.NativeMethodInfoPtr_IndexOf_Public_Int32_CodeCatchClause_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 			// Like Add, the result arrives boxed and is read as a 32-bit int.
-			return *(int*)((void*)IL2CPP.il2cpp_object_unbox(intPtr2));
+			return *(int*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
 		[CallerCount(0)]

@@ -58,13 +58,13 @@ namespace Il2CppSystem.Diagnostics
                     // The address is the object start plus the field offset. For example, an
                     // object at 0x1000 with the field at offset 0x18 gives 0x1018. The NotNull
                     // variant throws rather than reading through a null object.
-                    IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_process_handle));
-                    return *(IntPtr*)((void*)num);
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_process_handle));
+                    return *(IntPtr*)fieldPtr;
                 }
                 set
                 {
-                    IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_process_handle));
-                    *(IntPtr*)((void*)num) = value;
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_process_handle));
+                    *(IntPtr*)fieldPtr = value;
                 }
             }
 
@@ -74,13 +74,13 @@ namespace Il2CppSystem.Diagnostics
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pid));
-                    return *(int*)((void*)num);
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pid));
+                    return *(int*)fieldPtr;
                 }
                 set
                 {
-                    IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pid));
-                    *(int*)((void*)num) = value;
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pid));
+                    *(int*)fieldPtr = value;
                 }
             }
 
@@ -93,8 +93,8 @@ namespace Il2CppSystem.Diagnostics
                     // A reference field holds a native pointer. A zero pointer maps to null rather
                     // than to a wrapper around address zero. Each non-zero read builds a new
                     // wrapper, so two reads never return the same managed instance.
-                    IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_envVariables));
-                    IntPtr intPtr = *(IntPtr*)((void*)num);
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_envVariables));
+                    IntPtr intPtr = *(IntPtr*)fieldPtr;
                     Il2CppStringArray result;
                     if (intPtr == (IntPtr)0)
                     {
@@ -110,8 +110,8 @@ namespace Il2CppSystem.Diagnostics
                 {
                     // Stores the pointer held by the given wrapper, so the native field and the
                     // caller then refer to the same array.
-                    IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_envVariables));
-                    *(IntPtr*)((void*)num) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_envVariables));
+                    *(IntPtr*)fieldPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -123,15 +123,15 @@ namespace Il2CppSystem.Diagnostics
                 {
                     // Every read converts the native string into a new managed string, so repeated
                     // reads each pay for that conversion.
-                    IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserName));
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)num));
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserName));
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
                 }
                 set
                 {
                     // Assigning creates a new native string from value and points the field at it.
                     // The old native string is not edited in place.
-                    IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserName));
-                    *(IntPtr*)((void*)num) = IL2CPP.ManagedStringToIl2Cpp(value);
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserName));
+                    *(IntPtr*)fieldPtr = IL2CPP.ManagedStringToIl2Cpp(value);
                 }
             }
 
@@ -141,13 +141,13 @@ namespace Il2CppSystem.Diagnostics
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Domain));
-                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)num));
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Domain));
+                    return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
                 }
                 set
                 {
-                    IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Domain));
-                    *(IntPtr*)((void*)num) = IL2CPP.ManagedStringToIl2Cpp(value);
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Domain));
+                    *(IntPtr*)fieldPtr = IL2CPP.ManagedStringToIl2Cpp(value);
                 }
             }
 
@@ -157,13 +157,13 @@ namespace Il2CppSystem.Diagnostics
             {
                 get
                 {
-                    IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Password));
-                    return *(IntPtr*)((void*)num);
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Password));
+                    return *(IntPtr*)fieldPtr;
                 }
                 set
                 {
-                    IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Password));
-                    *(IntPtr*)((void*)num) = value;
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Password));
+                    *(IntPtr*)fieldPtr = value;
                 }
             }
 
@@ -174,13 +174,13 @@ namespace Il2CppSystem.Diagnostics
                 get
                 {
                     // The field is read and written as a single byte, the size of a C# bool.
-                    IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoadUserProfile));
-                    return *(bool*)((void*)num);
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoadUserProfile));
+                    return *(bool*)fieldPtr;
                 }
                 set
                 {
-                    IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoadUserProfile));
-                    *(bool*)((void*)num) = value;
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoadUserProfile));
+                    *(bool*)fieldPtr = value;
                 }
             }
         }
@@ -193,13 +193,13 @@ namespace Il2CppSystem.Diagnostics
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errorStreamReadMode));
-                return *(Process.StreamReadMode*)((void*)num);
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errorStreamReadMode));
+                return *(Process.StreamReadMode*)fieldPtr;
             }
             set
             {
-                IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errorStreamReadMode));
-                *(Process.StreamReadMode*)((void*)num) = value;
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errorStreamReadMode));
+                *(Process.StreamReadMode*)fieldPtr = value;
             }
         }
 
@@ -207,13 +207,13 @@ namespace Il2CppSystem.Diagnostics
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputStreamReadMode));
-                return *(Process.StreamReadMode*)((void*)num);
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputStreamReadMode));
+                return *(Process.StreamReadMode*)fieldPtr;
             }
             set
             {
-                IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputStreamReadMode));
-                *(Process.StreamReadMode*)((void*)num) = value;
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputStreamReadMode));
+                *(Process.StreamReadMode*)fieldPtr = value;
             }
         }
 
@@ -225,8 +225,8 @@ namespace Il2CppSystem.Diagnostics
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OutputDataReceived));
-                IntPtr intPtr = *(IntPtr*)((void*)num);
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OutputDataReceived));
+                IntPtr intPtr = *(IntPtr*)fieldPtr;
                 DataReceivedEventHandler result;
                 if (intPtr == (IntPtr)0)
                 {
@@ -240,8 +240,8 @@ namespace Il2CppSystem.Diagnostics
             }
             set
             {
-                IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OutputDataReceived));
-                *(IntPtr*)((void*)num) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OutputDataReceived));
+                *(IntPtr*)fieldPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -249,8 +249,8 @@ namespace Il2CppSystem.Diagnostics
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ErrorDataReceived));
-                IntPtr intPtr = *(IntPtr*)((void*)num);
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ErrorDataReceived));
+                IntPtr intPtr = *(IntPtr*)fieldPtr;
                 DataReceivedEventHandler result;
                 if (intPtr == (IntPtr)0)
                 {
@@ -264,8 +264,8 @@ namespace Il2CppSystem.Diagnostics
             }
             set
             {
-                IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ErrorDataReceived));
-                *(IntPtr*)((void*)num) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ErrorDataReceived));
+                *(IntPtr*)fieldPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -277,8 +277,8 @@ namespace Il2CppSystem.Diagnostics
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_output));
-                IntPtr intPtr = *(IntPtr*)((void*)num);
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_output));
+                IntPtr intPtr = *(IntPtr*)fieldPtr;
                 AsyncStreamReader result;
                 if (intPtr == (IntPtr)0)
                 {
@@ -292,8 +292,8 @@ namespace Il2CppSystem.Diagnostics
             }
             set
             {
-                IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_output));
-                *(IntPtr*)((void*)num) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_output));
+                *(IntPtr*)fieldPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -301,8 +301,8 @@ namespace Il2CppSystem.Diagnostics
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_error));
-                IntPtr intPtr = *(IntPtr*)((void*)num);
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_error));
+                IntPtr intPtr = *(IntPtr*)fieldPtr;
                 AsyncStreamReader result;
                 if (intPtr == (IntPtr)0)
                 {
@@ -316,8 +316,8 @@ namespace Il2CppSystem.Diagnostics
             }
             set
             {
-                IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_error));
-                *(IntPtr*)((void*)num) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_error));
+                *(IntPtr*)fieldPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -328,13 +328,13 @@ namespace Il2CppSystem.Diagnostics
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingOutputRead));
-                return *(bool*)((void*)num);
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingOutputRead));
+                return *(bool*)fieldPtr;
             }
             set
             {
-                IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingOutputRead));
-                *(bool*)((void*)num) = value;
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingOutputRead));
+                *(bool*)fieldPtr = value;
             }
         }
 
@@ -342,13 +342,13 @@ namespace Il2CppSystem.Diagnostics
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingErrorRead));
-                return *(bool*)((void*)num);
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingErrorRead));
+                return *(bool*)fieldPtr;
             }
             set
             {
-                IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingErrorRead));
-                *(bool*)((void*)num) = value;
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingErrorRead));
+                *(bool*)fieldPtr = value;
             }
         }
 
@@ -384,13 +384,13 @@ namespace Il2CppSystem.Diagnostics
         {
             get
             {
-                IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_process_name));
-                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)((void*)num));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_process_name));
+                return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
             }
             set
             {
-                IntPtr num = (IntPtr)((byte*)((void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this)) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_process_name));
-                *(IntPtr*)((void*)num) = IL2CPP.ManagedStringToIl2Cpp(value);
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_process_name));
+                *(IntPtr*)fieldPtr = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }
 

@@ -52,7 +52,7 @@ namespace Il2CppSystem.Net
                                                  HttpWebRequest.AuthorizationState.NativeFieldInfoPtr_request)));
                     // The field holds a raw native object pointer; a zero pointer means the native
                     // field is empty and maps to null rather than to a wrapper around nothing.
-                    IntPtr intPtr2 = *(IntPtr*)((void*)intPtr);
+                    IntPtr intPtr2 = *(IntPtr*)intPtr;
                     HttpWebRequest result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -88,7 +88,7 @@ namespace Il2CppSystem.Net
                     // The field is read as a one-byte bool at its native offset; the layout comes
                     // from the runtime, so the read stays correct only while the field info
                     // pointer set in the static constructor is valid.
-                    return *(bool*) ((void*) intPtr);
+                    return *(bool*) intPtr;
                 }
                 set
                 {
@@ -103,7 +103,7 @@ namespace Il2CppSystem.Net
                     IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
                                              (ulong)((long)IL2CPP.il2cpp_field_get_offset(
                                                  HttpWebRequest.AuthorizationState.NativeFieldInfoPtr_isCompleted)));
-                    return *(bool*) ((void*) intPtr);
+                    return *(bool*) intPtr;
                 }
                 set
                 {
@@ -120,7 +120,7 @@ namespace Il2CppSystem.Net
                                                  .AuthorizationState.NativeFieldInfoPtr_ntlm_auth_state)));
                     // The enum is copied by value straight out of native memory, so its managed
                     // definition must match the native underlying type and size.
-                    return *(HttpWebRequest.NtlmAuthState*) ((void*) intPtr);
+                    return *(HttpWebRequest.NtlmAuthState*) intPtr;
                 }
                 set
                 {
@@ -233,7 +233,7 @@ namespace Il2CppSystem.Net
                                                      .NativeFieldInfoPtr_aread)));
                     // A zero pointer in "aread" yields null; otherwise a fresh wrapper is made
                     // around the native result each time.
-                    IntPtr intPtr2 = *(IntPtr*) ((void*) intPtr);
+                    IntPtr intPtr2 = *(IntPtr*) intPtr;
                     WebAsyncResult result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -267,7 +267,7 @@ namespace Il2CppSystem.Net
                                              (ulong)((long)IL2CPP.il2cpp_field_get_offset(HttpWebRequest
                                                  .ObjectCompilerGeneratedNPrivateSealedWearHtUnique
                                                  .NativeFieldInfoPtr_field_Public_HttpWebRequest_0)));
-                    IntPtr intPtr2 = *(IntPtr*) ((void*) intPtr);
+                    IntPtr intPtr2 = *(IntPtr*) intPtr;
                     HttpWebRequest result;
                     if (intPtr2 == IntPtr.Zero)
                     {

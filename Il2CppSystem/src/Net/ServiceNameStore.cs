@@ -203,7 +203,7 @@ namespace Il2CppSystem.Net
 				// The field offset is read fresh on each access, and a zero pointer in the field
 				// yields null rather than an empty wrapper; each non-null read builds a new
 				// wrapper over the same native list.
-				return (List<string>)(((result = *(IntPtr*)((void*)intPtr)) != IntPtr.Zero) ? new List<string>(result) : null);
+				return (List<string>)(((result = *(IntPtr*)intPtr) != IntPtr.Zero) ? new List<string>(result) : null);
 			}
 			set
 			{
@@ -211,7 +211,7 @@ namespace Il2CppSystem.Net
 				// type check; null writes a zero pointer, so the native list is dropped rather
 				// than cleared.
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ServiceNameStore.NativeFieldInfoPtr_serviceNames));
-				*(IntPtr*)((void*)intPtr) = ((value != null) ? value.Pointer : IntPtr.Zero);
+				*(IntPtr*)intPtr = ((value != null) ? value.Pointer : IntPtr.Zero);
 			}
 		}
 
@@ -221,13 +221,13 @@ namespace Il2CppSystem.Net
 			{
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ServiceNameStore.NativeFieldInfoPtr_serviceNameCollection));
 				IntPtr result;
-				return (ServiceNameCollection)(((result = *(IntPtr*)((void*)intPtr)) != IntPtr.Zero) ? new ServiceNameCollection(result) : null);
+				return (ServiceNameCollection)(((result = *(IntPtr*)intPtr) != IntPtr.Zero) ? new ServiceNameCollection(result) : null);
 			}
 			set
 			{
 				// Same raw pointer write as the list field, with the same null handling.
 				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ServiceNameStore.NativeFieldInfoPtr_serviceNameCollection));
-				*(IntPtr*)((void*)intPtr) = ((value != null) ? value.Pointer : IntPtr.Zero);
+				*(IntPtr*)intPtr = ((value != null) ? value.Pointer : IntPtr.Zero);
 			}
 		}
 	}

@@ -11,10 +11,10 @@ namespace Il2CppSystem.Net.Sockets
                     // The field offset is looked up from the runtime's field info on every access,
                     // so no layout offset is hard-coded here. The object pointer must be non-null.
                     global::System.IntPtr ptr = (global::System.IntPtr) ((byte*) global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Socket.ObjectCompilerGeneratedNPrivateSealedSoIOjoInhaUnique.NativeFieldInfoPtr_field_Public_Socket_0));
-                    global::System.IntPtr num = *(global::System.IntPtr *) ptr;
+                    global::System.IntPtr objectPointer = *(global::System.IntPtr *) ptr;
                     // A zero pointer yields null instead of a wrapper around zero. Each read
                     // builds a new Socket wrapper, so two reads are not reference-equal.
-                    return num == global::System.IntPtr.Zero ? null : new Socket(num);
+                    return objectPointer == global::System.IntPtr.Zero ? null : new Socket(objectPointer);
                 }
                 // Assigning null stores a zero pointer in the native field.
                 set
@@ -28,9 +28,9 @@ namespace Il2CppSystem.Net.Sockets
                 get
                 {
                     global::System.IntPtr ptr = (global::System.IntPtr) ((byte*) global::UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + global::UnhollowerBaseLib.IL2CPP.il2cpp_field_get_offset(Socket.ObjectCompilerGeneratedNPrivateSealedSoIOjoInhaUnique.NativeFieldInfoPtr_job));
-                    global::System.IntPtr num = *(global::System.IntPtr *) ptr;
+                    global::System.IntPtr objectPointer = *(global::System.IntPtr *) ptr;
                     // Same as the socket getter: null for zero, otherwise a new wrapper per read.
-                    return num == global::System.IntPtr.Zero ? null : new IOSelectorJob(num);
+                    return objectPointer == global::System.IntPtr.Zero ? null : new IOSelectorJob(objectPointer);
                 }
                 set
                 {

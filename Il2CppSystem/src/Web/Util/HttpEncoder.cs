@@ -51,16 +51,16 @@ namespace Il2CppSystem.Web.Util
             [CallerCount(2)]
             get
             {
-                IntPtr zero = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 void** ptr = null;
                 // Static native methods take IntPtr.Zero as the instance and a null argument block
-                // when they have no parameters; the out pointer in zero receives any exception
+                // when they have no parameters; the out pointer in exception receives any exception
                 // thrown on the native side.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Entities_Private_Static_get_IDictionary_2_String_Char_0, IntPtr.Zero, (void**)ptr, ref zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Entities_Private_Static_get_IDictionary_2_String_Char_0, IntPtr.Zero, (void**)ptr, ref exception);
                 // This must run before the result is used, because on a native exception intPtr
                 // carries no meaningful value; the exception is rethrown here as a managed
                 // exception.
-                Il2CppException.RaiseExceptionIfNecessary(zero);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr2 = intPtr;
                 IDictionary<string, char> result;
                 // A null native reference maps to a null managed result instead of a wrapper
@@ -86,12 +86,12 @@ namespace Il2CppSystem.Web.Util
             [CallerCount(8)]
             get
             {
-                IntPtr zero = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 void** ptr = null;
                 // Every read asks the native runtime again, so a value set through the setter or
                 // on the native side is seen at once; nothing is cached here.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Static_get_HttpEncoder_0, IntPtr.Zero, (void**)ptr, ref zero);
-                Il2CppException.RaiseExceptionIfNecessary(zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Static_get_HttpEncoder_0, IntPtr.Zero, (void**)ptr, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr2 = intPtr;
                 HttpEncoder result;
                 if (intPtr != IntPtr.Zero)
@@ -110,13 +110,13 @@ namespace Il2CppSystem.Web.Util
             [CallerCount(0)]
             set
             {
-                IntPtr zero = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 // One slot per native parameter; the block lives on the stack and is only valid
                 // for the duration of this call.
                 void** ptr = stackalloc void*[1];
                 ((IntPtr*)ptr)[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Current_Public_Static_set_Void_HttpEncoder_0, IntPtr.Zero, (void**)ptr, ref zero);
-                Il2CppException.RaiseExceptionIfNecessary(zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Current_Public_Static_set_Void_HttpEncoder_0, IntPtr.Zero, (void**)ptr, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
         }
 
@@ -125,10 +125,10 @@ namespace Il2CppSystem.Web.Util
             [CallerCount(0)]
             get
             {
-                IntPtr zero = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 void** ptr = null;
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default_Public_Static_get_HttpEncoder_0, IntPtr.Zero, (void**)ptr, ref zero);
-                Il2CppException.RaiseExceptionIfNecessary(zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default_Public_Static_get_HttpEncoder_0, IntPtr.Zero, (void**)ptr, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr2 = intPtr;
                 HttpEncoder result;
                 if (intPtr != IntPtr.Zero)
@@ -152,22 +152,22 @@ namespace Il2CppSystem.Web.Util
         [CallerCount(1632)]
         public unsafe HttpEncoder() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<HttpEncoder>.NativeClassPtr))
         {
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** ptr = null;
             // The NotNull conversion is used because the instance must exist here; the allocation
             // in the chained constructor has already produced it.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(2)]
         public unsafe static string EncodeHeaderString(string input)
         {
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             ((IntPtr*)ptr)[0] = IL2CPP.ManagedStringToIl2Cpp(input);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EncodeHeaderString_Private_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EncodeHeaderString_Private_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
 
@@ -177,15 +177,15 @@ namespace Il2CppSystem.Web.Util
             // This call is made only for its check: it throws before any native work if this
             // wrapper no longer holds a native pointer.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** ptr = stackalloc void*[2];
             ((IntPtr*)ptr)[0] = IL2CPP.ManagedStringToIl2Cpp(value);
             ((IntPtr*)ptr)[1] = IL2CPP.Il2CppObjectBaseToPtr(output);
             // The method pointer is resolved against the object's own runtime class before the
             // call, so a subclass that overrides HtmlAttributeEncode in the native runtime runs
             // its override rather than the base body.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HtmlAttributeEncode_FamOrAssem_Virtual_New_Void_String_TextWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HtmlAttributeEncode_FamOrAssem_Virtual_New_Void_String_TextWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -194,13 +194,13 @@ namespace Il2CppSystem.Web.Util
             // Same instance check as in HtmlAttributeEncode, done before the arguments are
             // marshalled.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** ptr = stackalloc void*[2];
             ((IntPtr*)ptr)[0] = IL2CPP.ManagedStringToIl2Cpp(value);
             ((IntPtr*)ptr)[1] = IL2CPP.Il2CppObjectBaseToPtr(output);
             // Dispatch is virtual, so an override in a native subclass is the one that decodes.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HtmlDecode_FamOrAssem_Virtual_New_Void_String_TextWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HtmlDecode_FamOrAssem_Virtual_New_Void_String_TextWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -209,24 +209,24 @@ namespace Il2CppSystem.Web.Util
             // Same instance check as in HtmlAttributeEncode, done before the arguments are
             // marshalled.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** ptr = stackalloc void*[2];
             ((IntPtr*)ptr)[0] = IL2CPP.ManagedStringToIl2Cpp(value);
             ((IntPtr*)ptr)[1] = IL2CPP.Il2CppObjectBaseToPtr(output);
             // Dispatch is virtual, so an override in a native subclass is the one that encodes.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HtmlEncode_FamOrAssem_Virtual_New_Void_String_TextWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_HtmlEncode_FamOrAssem_Virtual_New_Void_String_TextWriter_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         public unsafe static HttpEncoder GetCustomEncoderFromConfig()
         {
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** ptr = null;
             // Static call with no arguments; the null check below covers a native method that
             // returns no encoder.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCustomEncoderFromConfig_Private_Static_HttpEncoder_0, IntPtr.Zero, (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCustomEncoderFromConfig_Private_Static_HttpEncoder_0, IntPtr.Zero, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             IntPtr intPtr2 = intPtr;
             HttpEncoder result;
             if (intPtr != IntPtr.Zero)
@@ -247,13 +247,13 @@ namespace Il2CppSystem.Web.Util
             // The instance is checked before the string is marshalled so a stale wrapper fails
             // before any native allocation.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             ((IntPtr*)ptr)[0] = IL2CPP.ManagedStringToIl2Cpp(value);
             // Virtual dispatch: the path encoding comes from whichever class the native object
             // really is.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UrlPathEncode_FamOrAssem_Virtual_New_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_UrlPathEncode_FamOrAssem_Virtual_New_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native result string is copied into a managed string; a null native result
             // becomes null.
             return IL2CPP.Il2CppStringToManaged(intPtr);
@@ -267,12 +267,12 @@ namespace Il2CppSystem.Web.Util
         [CallerCount(1)]
         public unsafe static string HtmlEncode(string s)
         {
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             ((IntPtr*)ptr)[0] = IL2CPP.ManagedStringToIl2Cpp(s);
             // Static call, so no instance pointer is passed and no override is consulted.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HtmlEncode_Internal_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HtmlEncode_Internal_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
 
@@ -283,11 +283,11 @@ namespace Il2CppSystem.Web.Util
         [CallerCount(1)]
         public unsafe static string HtmlAttributeEncode(string s)
         {
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             ((IntPtr*)ptr)[0] = IL2CPP.ManagedStringToIl2Cpp(s);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HtmlAttributeEncode_Internal_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HtmlAttributeEncode_Internal_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
 
@@ -297,11 +297,11 @@ namespace Il2CppSystem.Web.Util
         [CallerCount(1)]
         public unsafe static string HtmlDecode(string s)
         {
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             ((IntPtr*)ptr)[0] = IL2CPP.ManagedStringToIl2Cpp(s);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HtmlDecode_Internal_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_HtmlDecode_Internal_Static_String_String_0, IntPtr.Zero, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
 
@@ -312,10 +312,10 @@ namespace Il2CppSystem.Web.Util
         [CallerCount(1)]
         public unsafe static void InitEntities()
         {
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** ptr = null;
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitEntities_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_InitEntities_Private_Static_Void_0, IntPtr.Zero, (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -324,13 +324,13 @@ namespace Il2CppSystem.Web.Util
             // Same instance check as the other virtual wrappers, before the argument is
             // marshalled.
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            IntPtr zero = IntPtr.Zero;
+            IntPtr exception = IntPtr.Zero;
             void** ptr = stackalloc void*[1];
             ((IntPtr*)ptr)[0] = IL2CPP.ManagedStringToIl2Cpp(value);
             // Virtual dispatch: the escaping comes from whichever class the native object really
             // is.
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_JavaScriptStringEncode_FamOrAssem_Virtual_New_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-            Il2CppException.RaiseExceptionIfNecessary(zero);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_JavaScriptStringEncode_FamOrAssem_Virtual_New_String_String_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.Il2CppStringToManaged(intPtr);
         }
 
@@ -401,14 +401,14 @@ namespace Il2CppSystem.Web.Util
         {
             get
             {
-                IntPtr zero = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 // The static field holds an object reference, so its value is read into a
                 // pointer-sized slot.
-                IL2CPP.il2cpp_field_static_get_value(HttpEncoder.NativeFieldInfoPtr_hexChars, (void*)(&zero));
-                IntPtr intPtr = zero;
+                IL2CPP.il2cpp_field_static_get_value(HttpEncoder.NativeFieldInfoPtr_hexChars, (void*)(&exception));
+                IntPtr intPtr = exception;
                 Il2CppStructArray<char> result;
                 // An unset field yields null rather than a wrapper around a zero pointer.
-                if (zero != IntPtr.Zero)
+                if (exception != IntPtr.Zero)
                 {
                     IntPtr obj = intPtr;
                     result = new Il2CppStructArray<char>(obj);
@@ -431,11 +431,11 @@ namespace Il2CppSystem.Web.Util
         {
             get
             {
-                IntPtr zero = IntPtr.Zero;
-                IL2CPP.il2cpp_field_static_get_value(HttpEncoder.NativeFieldInfoPtr_entitiesLock, (void*)(&zero));
-                IntPtr intPtr = zero;
+                IntPtr exception = IntPtr.Zero;
+                IL2CPP.il2cpp_field_static_get_value(HttpEncoder.NativeFieldInfoPtr_entitiesLock, (void*)(&exception));
+                IntPtr intPtr = exception;
                 Object result;
-                if (zero != IntPtr.Zero)
+                if (exception != IntPtr.Zero)
                 {
                     IntPtr obj = intPtr;
                     result = new Object(obj);
@@ -458,11 +458,11 @@ namespace Il2CppSystem.Web.Util
         {
             get
             {
-                IntPtr zero = IntPtr.Zero;
-                IL2CPP.il2cpp_field_static_get_value(HttpEncoder.NativeFieldInfoPtr_entities, (void*)(&zero));
-                IntPtr intPtr = zero;
+                IntPtr exception = IntPtr.Zero;
+                IL2CPP.il2cpp_field_static_get_value(HttpEncoder.NativeFieldInfoPtr_entities, (void*)(&exception));
+                IntPtr intPtr = exception;
                 SortedDictionary<string, char> result;
-                if (zero != IntPtr.Zero)
+                if (exception != IntPtr.Zero)
                 {
                     IntPtr obj = intPtr;
                     result = new SortedDictionary<string, char>(obj);
@@ -485,11 +485,11 @@ namespace Il2CppSystem.Web.Util
         {
             get
             {
-                IntPtr zero = IntPtr.Zero;
-                IL2CPP.il2cpp_field_static_get_value(HttpEncoder.NativeFieldInfoPtr_defaultEncoder, (void*)(&zero));
-                IntPtr intPtr = zero;
+                IntPtr exception = IntPtr.Zero;
+                IL2CPP.il2cpp_field_static_get_value(HttpEncoder.NativeFieldInfoPtr_defaultEncoder, (void*)(&exception));
+                IntPtr intPtr = exception;
                 Lazy<HttpEncoder> result;
-                if (zero != IntPtr.Zero)
+                if (exception != IntPtr.Zero)
                 {
                     IntPtr obj = intPtr;
                     result = new Lazy<HttpEncoder>(obj);
@@ -512,11 +512,11 @@ namespace Il2CppSystem.Web.Util
         {
             get
             {
-                IntPtr zero = IntPtr.Zero;
-                IL2CPP.il2cpp_field_static_get_value(HttpEncoder.NativeFieldInfoPtr_currentEncoderLazy, (void*)(&zero));
-                IntPtr intPtr = zero;
+                IntPtr exception = IntPtr.Zero;
+                IL2CPP.il2cpp_field_static_get_value(HttpEncoder.NativeFieldInfoPtr_currentEncoderLazy, (void*)(&exception));
+                IntPtr intPtr = exception;
                 Lazy<HttpEncoder> result;
-                if (zero != IntPtr.Zero)
+                if (exception != IntPtr.Zero)
                 {
                     IntPtr obj = intPtr;
                     result = new Lazy<HttpEncoder>(obj);
@@ -539,13 +539,13 @@ namespace Il2CppSystem.Web.Util
         {
             get
             {
-                IntPtr zero = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 // This is the raw field read, unlike Current, which runs the native getter and
                 // whatever logic it contains.
-                IL2CPP.il2cpp_field_static_get_value(HttpEncoder.NativeFieldInfoPtr_currentEncoder, (void*)(&zero));
-                IntPtr intPtr = zero;
+                IL2CPP.il2cpp_field_static_get_value(HttpEncoder.NativeFieldInfoPtr_currentEncoder, (void*)(&exception));
+                IntPtr intPtr = exception;
                 HttpEncoder result;
-                if (zero != IntPtr.Zero)
+                if (exception != IntPtr.Zero)
                 {
                     IntPtr obj = intPtr;
                     result = new HttpEncoder(obj);
@@ -575,23 +575,23 @@ namespace Il2CppSystem.Web.Util
             [CallerCount(1632)]
             public unsafe ObjectCompilerGeneratedNPrivateSealedObUnique() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<ObjectCompilerGeneratedNPrivateSealedObUnique>.NativeClassPtr))
             {
-                IntPtr zero = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 void** ptr = null;
                 // Runs the native parameterless constructor on the object allocated by the chained
                 // constructor.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-                Il2CppException.RaiseExceptionIfNecessary(zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             [CallerCount(0)]
             public unsafe HttpEncoder Method_Internal_HttpEncoder_0()
             {
                 IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                IntPtr zero = IntPtr.Zero;
+                IntPtr exception = IntPtr.Zero;
                 void** ptr = null;
                 // Instance call with no arguments; returns an HttpEncoder or null.
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_HttpEncoder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref zero);
-                Il2CppException.RaiseExceptionIfNecessary(zero);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_HttpEncoder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
                 IntPtr intPtr2 = intPtr;
                 HttpEncoder result;
                 if (intPtr != IntPtr.Zero)
@@ -640,12 +640,12 @@ namespace Il2CppSystem.Web.Util
             {
                 get
                 {
-                    IntPtr zero = IntPtr.Zero;
+                    IntPtr exception = IntPtr.Zero;
                     // Reads the shared instance held in the native static field named "<>9".
-                    IL2CPP.il2cpp_field_static_get_value(HttpEncoder.ObjectCompilerGeneratedNPrivateSealedObUnique.NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObUnique_0, (void*)(&zero));
-                    IntPtr intPtr = zero;
+                    IL2CPP.il2cpp_field_static_get_value(HttpEncoder.ObjectCompilerGeneratedNPrivateSealedObUnique.NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObUnique_0, (void*)(&exception));
+                    IntPtr intPtr = exception;
                     HttpEncoder.ObjectCompilerGeneratedNPrivateSealedObUnique result;
-                    if (zero != IntPtr.Zero)
+                    if (exception != IntPtr.Zero)
                     {
                         IntPtr obj = intPtr;
                         result = new HttpEncoder.ObjectCompilerGeneratedNPrivateSealedObUnique(obj);

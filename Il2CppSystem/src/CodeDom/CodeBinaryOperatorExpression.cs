@@ -86,7 +86,7 @@ public class CodeBinaryOperatorExpression : CodeExpression
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exception);
             // The native getter returns the enum boxed, so the value is read from the unboxed
             // payload. A zero pointer here would be dereferenced, not mapped to a default.
-            return *(CodeBinaryOperatorType*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(ret);
+            return *(CodeBinaryOperatorType*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(ret);
         }
     }
 

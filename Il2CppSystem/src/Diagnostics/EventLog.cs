@@ -188,7 +188,7 @@ namespace Il2CppSystem.Diagnostics
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(value);
+				ptr[0] = IL2CPP.ManagedStringToIl2Cpp(value);
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Log_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
@@ -226,7 +226,7 @@ namespace Il2CppSystem.Diagnostics
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(value);
+				ptr[0] = IL2CPP.ManagedStringToIl2Cpp(value);
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_MachineName_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
@@ -292,7 +292,7 @@ namespace Il2CppSystem.Diagnostics
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(value);
+				ptr[0] = IL2CPP.ManagedStringToIl2Cpp(value);
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_Source_Public_set_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
@@ -319,7 +319,7 @@ namespace Il2CppSystem.Diagnostics
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 				IntPtr exc = default(IntPtr);
 				IntPtr* ptr = stackalloc IntPtr[1];
-				*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(value);
+				ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
 				IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_SynchronizingObject_Public_set_Void_ISynchronizeInvoke_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
 			}
@@ -346,7 +346,7 @@ namespace Il2CppSystem.Diagnostics
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(logName);
+			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(logName);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -357,8 +357,8 @@ namespace Il2CppSystem.Diagnostics
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(logName);
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)1 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(machineName);
+			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(logName);
+			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(machineName);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -369,9 +369,9 @@ namespace Il2CppSystem.Diagnostics
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[3];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(logName);
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)1 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(machineName);
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)2 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(source);
+			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(logName);
+			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(machineName);
+			ptr[2] = IL2CPP.ManagedStringToIl2Cpp(source);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Public_Void_String_String_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -383,7 +383,7 @@ namespace Il2CppSystem.Diagnostics
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_add_EntryWritten_Public_add_Void_EntryWrittenEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -395,7 +395,7 @@ namespace Il2CppSystem.Diagnostics
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr(value);
+			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr(value);
 			IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_remove_EntryWritten_Public_rem_Void_EntryWrittenEventHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -441,7 +441,7 @@ namespace Il2CppSystem.Diagnostics
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)sourceData);
+			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)sourceData);
 			// A zero receiver marks a static method invocation; all inputs travel in the argument
 			// block.
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateEventSource_Public_Static_Void_EventSourceCreationData_0, (IntPtr)0, (void**)ptr, ref exc);
@@ -453,8 +453,8 @@ namespace Il2CppSystem.Diagnostics
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(source);
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)1 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(logName);
+			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(source);
+			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(logName);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateEventSource_Public_Static_Void_String_String_0, (IntPtr)0, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -464,9 +464,9 @@ namespace Il2CppSystem.Diagnostics
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[3];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(source);
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)1 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(logName);
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)2 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(machineName);
+			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(source);
+			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(logName);
+			ptr[2] = IL2CPP.ManagedStringToIl2Cpp(machineName);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateEventSource_Public_Static_Void_String_String_String_0, (IntPtr)0, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -476,7 +476,7 @@ namespace Il2CppSystem.Diagnostics
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(logName);
+			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(logName);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Delete_Public_Static_Void_String_0, (IntPtr)0, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -486,8 +486,8 @@ namespace Il2CppSystem.Diagnostics
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(logName);
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)1 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(machineName);
+			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(logName);
+			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(machineName);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Delete_Public_Static_Void_String_String_0, (IntPtr)0, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -497,7 +497,7 @@ namespace Il2CppSystem.Diagnostics
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(source);
+			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(source);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteEventSource_Public_Static_Void_String_0, (IntPtr)0, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -507,8 +507,8 @@ namespace Il2CppSystem.Diagnostics
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(source);
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)1 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(machineName);
+			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(source);
+			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(machineName);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_DeleteEventSource_Public_Static_Void_String_String_0, (IntPtr)0, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -530,7 +530,7 @@ namespace Il2CppSystem.Diagnostics
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(logName);
+			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(logName);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Exists_Public_Static_Boolean_String_0, (IntPtr)0, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The boxed native bool is read directly; this only holds because the exception check
@@ -543,8 +543,8 @@ namespace Il2CppSystem.Diagnostics
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(logName);
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)1 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(machineName);
+			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(logName);
+			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(machineName);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Exists_Public_Static_Boolean_String_String_0, (IntPtr)0, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -568,7 +568,7 @@ namespace Il2CppSystem.Diagnostics
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(machineName);
+			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(machineName);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEventLogs_Public_Static_ArrayOf_EventLog_String_0, (IntPtr)0, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			IntPtr intPtr2 = intPtr;
@@ -582,8 +582,8 @@ namespace Il2CppSystem.Diagnostics
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(source);
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)1 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(machineName);
+			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(source);
+			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(machineName);
 			IntPtr ptr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_LogNameFromSourceName_Public_Static_String_String_String_0, (IntPtr)0, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// A zero native string converts to null, so callers may receive null when no log name
@@ -596,7 +596,7 @@ namespace Il2CppSystem.Diagnostics
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(source);
+			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(source);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SourceExists_Public_Static_Boolean_String_0, (IntPtr)0, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The result is a boxed bool read in place after the exception check.
@@ -608,8 +608,8 @@ namespace Il2CppSystem.Diagnostics
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(source);
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)1 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(machineName);
+			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(source);
+			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(machineName);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SourceExists_Public_Static_Boolean_String_String_0, (IntPtr)0, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			return *(bool*)IL2CPP.il2cpp_object_unbox(intPtr);
@@ -621,7 +621,7 @@ namespace Il2CppSystem.Diagnostics
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[1];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(message);
+			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(message);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteEntry_Public_Void_String_1, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -631,8 +631,8 @@ namespace Il2CppSystem.Diagnostics
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(source);
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)1 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(message);
+			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(source);
+			ptr[1] = IL2CPP.ManagedStringToIl2Cpp(message);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteEntry_Public_Static_Void_String_String_0, (IntPtr)0, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -643,9 +643,9 @@ namespace Il2CppSystem.Diagnostics
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[3];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)instance);
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)data);
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)2 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)values);
+			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)instance);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)data);
+			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)values);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteEvent_Public_Void_EventInstance_ArrayOf_Byte_ArrayOf_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -656,8 +656,8 @@ namespace Il2CppSystem.Diagnostics
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[2];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)instance);
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)values);
+			ptr[0] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)instance);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)values);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteEvent_Public_Void_EventInstance_ArrayOf_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -667,10 +667,10 @@ namespace Il2CppSystem.Diagnostics
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[4];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(source);
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)instance);
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)2 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)data);
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)3 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)values);
+			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(source);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)instance);
+			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)data);
+			ptr[3] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)values);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteEvent_Public_Static_Void_String_EventInstance_ArrayOf_Byte_ArrayOf_Object_0, (IntPtr)0, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}
@@ -680,9 +680,9 @@ namespace Il2CppSystem.Diagnostics
 		{
 			IntPtr exc = default(IntPtr);
 			IntPtr* ptr = stackalloc IntPtr[3];
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)0 * (ulong)IntPtr.Size) = IL2CPP.ManagedStringToIl2Cpp(source);
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)1 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)instance);
-			*(IntPtr*)((ulong)(nint)ptr + (ulong)(nint)2 * (ulong)IntPtr.Size) = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)values);
+			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(source);
+			ptr[1] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)instance);
+			ptr[2] = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)values);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_WriteEvent_Public_Static_Void_String_EventInstance_ArrayOf_Object_0, (IntPtr)0, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 		}

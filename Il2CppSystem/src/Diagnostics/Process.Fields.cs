@@ -58,12 +58,12 @@ namespace Il2CppSystem.Diagnostics
                     // The address is the object start plus the field offset. For example, an
                     // object at 0x1000 with the field at offset 0x18 gives 0x1018. The NotNull
                     // variant throws rather than reading through a null object.
-                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_process_handle));
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_process_handle));
                     return *(IntPtr*)fieldPtr;
                 }
                 set
                 {
-                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_process_handle));
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_process_handle));
                     *(IntPtr*)fieldPtr = value;
                 }
             }
@@ -74,12 +74,12 @@ namespace Il2CppSystem.Diagnostics
             {
                 get
                 {
-                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pid));
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pid));
                     return *(int*)fieldPtr;
                 }
                 set
                 {
-                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pid));
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pid));
                     *(int*)fieldPtr = value;
                 }
             }
@@ -93,7 +93,7 @@ namespace Il2CppSystem.Diagnostics
                     // A reference field holds a native pointer. A zero pointer maps to null rather
                     // than to a wrapper around address zero. Each non-zero read builds a new
                     // wrapper, so two reads never return the same managed instance.
-                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_envVariables));
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_envVariables));
                     IntPtr intPtr = *(IntPtr*)fieldPtr;
                     Il2CppStringArray result;
                     if (intPtr == (IntPtr)0)
@@ -110,7 +110,7 @@ namespace Il2CppSystem.Diagnostics
                 {
                     // Stores the pointer held by the given wrapper, so the native field and the
                     // caller then refer to the same array.
-                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_envVariables));
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_envVariables));
                     *(IntPtr*)fieldPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
@@ -123,14 +123,14 @@ namespace Il2CppSystem.Diagnostics
                 {
                     // Every read converts the native string into a new managed string, so repeated
                     // reads each pay for that conversion.
-                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserName));
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserName));
                     return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
                 }
                 set
                 {
                     // Assigning creates a new native string from value and points the field at it.
                     // The old native string is not edited in place.
-                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserName));
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_UserName));
                     *(IntPtr*)fieldPtr = IL2CPP.ManagedStringToIl2Cpp(value);
                 }
             }
@@ -141,12 +141,12 @@ namespace Il2CppSystem.Diagnostics
             {
                 get
                 {
-                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Domain));
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Domain));
                     return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
                 }
                 set
                 {
-                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Domain));
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Domain));
                     *(IntPtr*)fieldPtr = IL2CPP.ManagedStringToIl2Cpp(value);
                 }
             }
@@ -157,12 +157,12 @@ namespace Il2CppSystem.Diagnostics
             {
                 get
                 {
-                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Password));
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Password));
                     return *(IntPtr*)fieldPtr;
                 }
                 set
                 {
-                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Password));
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Password));
                     *(IntPtr*)fieldPtr = value;
                 }
             }
@@ -174,12 +174,12 @@ namespace Il2CppSystem.Diagnostics
                 get
                 {
                     // The field is read and written as a single byte, the size of a C# bool.
-                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoadUserProfile));
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoadUserProfile));
                     return *(bool*)fieldPtr;
                 }
                 set
                 {
-                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoadUserProfile));
+                    IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_LoadUserProfile));
                     *(bool*)fieldPtr = value;
                 }
             }
@@ -193,12 +193,12 @@ namespace Il2CppSystem.Diagnostics
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errorStreamReadMode));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errorStreamReadMode));
                 return *(Process.StreamReadMode*)fieldPtr;
             }
             set
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errorStreamReadMode));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_errorStreamReadMode));
                 *(Process.StreamReadMode*)fieldPtr = value;
             }
         }
@@ -207,12 +207,12 @@ namespace Il2CppSystem.Diagnostics
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputStreamReadMode));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputStreamReadMode));
                 return *(Process.StreamReadMode*)fieldPtr;
             }
             set
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputStreamReadMode));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_inputStreamReadMode));
                 *(Process.StreamReadMode*)fieldPtr = value;
             }
         }
@@ -225,7 +225,7 @@ namespace Il2CppSystem.Diagnostics
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OutputDataReceived));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OutputDataReceived));
                 IntPtr intPtr = *(IntPtr*)fieldPtr;
                 DataReceivedEventHandler result;
                 if (intPtr == (IntPtr)0)
@@ -240,7 +240,7 @@ namespace Il2CppSystem.Diagnostics
             }
             set
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OutputDataReceived));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_OutputDataReceived));
                 *(IntPtr*)fieldPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
@@ -249,7 +249,7 @@ namespace Il2CppSystem.Diagnostics
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ErrorDataReceived));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ErrorDataReceived));
                 IntPtr intPtr = *(IntPtr*)fieldPtr;
                 DataReceivedEventHandler result;
                 if (intPtr == (IntPtr)0)
@@ -264,7 +264,7 @@ namespace Il2CppSystem.Diagnostics
             }
             set
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ErrorDataReceived));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_ErrorDataReceived));
                 *(IntPtr*)fieldPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
@@ -277,7 +277,7 @@ namespace Il2CppSystem.Diagnostics
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_output));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_output));
                 IntPtr intPtr = *(IntPtr*)fieldPtr;
                 AsyncStreamReader result;
                 if (intPtr == (IntPtr)0)
@@ -292,7 +292,7 @@ namespace Il2CppSystem.Diagnostics
             }
             set
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_output));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_output));
                 *(IntPtr*)fieldPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
@@ -301,7 +301,7 @@ namespace Il2CppSystem.Diagnostics
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_error));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_error));
                 IntPtr intPtr = *(IntPtr*)fieldPtr;
                 AsyncStreamReader result;
                 if (intPtr == (IntPtr)0)
@@ -316,7 +316,7 @@ namespace Il2CppSystem.Diagnostics
             }
             set
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_error));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_error));
                 *(IntPtr*)fieldPtr = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
@@ -328,12 +328,12 @@ namespace Il2CppSystem.Diagnostics
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingOutputRead));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingOutputRead));
                 return *(bool*)fieldPtr;
             }
             set
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingOutputRead));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingOutputRead));
                 *(bool*)fieldPtr = value;
             }
         }
@@ -342,12 +342,12 @@ namespace Il2CppSystem.Diagnostics
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingErrorRead));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingErrorRead));
                 return *(bool*)fieldPtr;
             }
             set
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingErrorRead));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_pendingErrorRead));
                 *(bool*)fieldPtr = value;
             }
         }
@@ -384,12 +384,12 @@ namespace Il2CppSystem.Diagnostics
         {
             get
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_process_name));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_process_name));
                 return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
             }
             set
             {
-                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_process_name));
+                IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_process_name));
                 *(IntPtr*)fieldPtr = IL2CPP.ManagedStringToIl2Cpp(value);
             }
         }

@@ -130,7 +130,7 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             // The native runtime returns value types boxed, so the result must be unboxed before
             // it can be read. Reading the pointer itself as a bool would return garbage.
-            return *(bool*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(bool*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 
@@ -146,7 +146,7 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
             // As with the flag above, the boxed Int32 is unboxed and then dereferenced. The value
             // is in whatever unit the native player uses.
-            return *(int*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
+            return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }
 

@@ -92,7 +92,7 @@ namespace Il2CppSystem.Net
                 }
                 set
                 {
-                    *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong) ((long) IL2CPP.il2cpp_field_get_offset(HttpWebRequest.AuthorizationState.NativeFieldInfoPtr_isProxy))) = value;
+                    *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HttpWebRequest.AuthorizationState.NativeFieldInfoPtr_isProxy)) = value;
                 }
             }
 
@@ -107,7 +107,7 @@ namespace Il2CppSystem.Net
                 }
                 set
                 {
-                    *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong) ((long) IL2CPP.il2cpp_field_get_offset(HttpWebRequest.AuthorizationState.NativeFieldInfoPtr_isCompleted))) = value;
+                    *(bool*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HttpWebRequest.AuthorizationState.NativeFieldInfoPtr_isCompleted)) = value;
                 }
             }
 
@@ -124,7 +124,7 @@ namespace Il2CppSystem.Net
                 }
                 set
                 {
-                    *(HttpWebRequest.NtlmAuthState*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong) ((long) IL2CPP.il2cpp_field_get_offset(HttpWebRequest.AuthorizationState.NativeFieldInfoPtr_ntlm_auth_state))) = value;
+                    *(HttpWebRequest.NtlmAuthState*) ((byte*) IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(HttpWebRequest.AuthorizationState.NativeFieldInfoPtr_ntlm_auth_state)) = value;
                 }
             }
 

@@ -198,7 +198,7 @@ namespace Il2CppSystem.Net
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ServiceNameStore.NativeFieldInfoPtr_serviceNames));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ServiceNameStore.NativeFieldInfoPtr_serviceNames));
 				IntPtr result;
 				// The field offset is read fresh on each access, and a zero pointer in the field
 				// yields null rather than an empty wrapper; each non-null read builds a new
@@ -210,7 +210,7 @@ namespace Il2CppSystem.Net
 				// Writing stores the raw native pointer into the field with no write barrier or
 				// type check; null writes a zero pointer, so the native list is dropped rather
 				// than cleared.
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ServiceNameStore.NativeFieldInfoPtr_serviceNames));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ServiceNameStore.NativeFieldInfoPtr_serviceNames));
 				*(IntPtr*)intPtr = ((value != null) ? value.Pointer : IntPtr.Zero);
 			}
 		}
@@ -219,14 +219,14 @@ namespace Il2CppSystem.Net
 		{
 			get
 			{
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ServiceNameStore.NativeFieldInfoPtr_serviceNameCollection));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ServiceNameStore.NativeFieldInfoPtr_serviceNameCollection));
 				IntPtr result;
 				return (ServiceNameCollection)(((result = *(IntPtr*)intPtr) != IntPtr.Zero) ? new ServiceNameCollection(result) : null);
 			}
 			set
 			{
 				// Same raw pointer write as the list field, with the same null handling.
-				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(ServiceNameStore.NativeFieldInfoPtr_serviceNameCollection));
+				IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(ServiceNameStore.NativeFieldInfoPtr_serviceNameCollection));
 				*(IntPtr*)intPtr = ((value != null) ? value.Pointer : IntPtr.Zero);
 			}
 		}

@@ -126,7 +126,7 @@ public class CompilerResults : Object
 			Il2CppException.RaiseExceptionIfNecessary(exc);
 			// The native getter returns the int boxed; unboxing yields a pointer to the payload,
 			// read here as a 32-bit value.
-			return *(int*)(nint)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(value);
+			return *(int*)UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(value);
 		}
 	}
 

@@ -12,7 +12,7 @@ namespace Il2CppSystem.Net.Sockets
             System.IntPtr __exc = default(System.IntPtr);
             // Static method: the instance pointer passed to the runtime is zero, so no object is
             // checked or bound before the call.
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_BeginSConnect_Private_Static_Void_SocketAsyncResult_0, System.IntPtr.Zero, (void**) __args, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_BeginSConnect_Private_Static_Void_SocketAsyncResult_0, System.IntPtr.Zero, (void**) __args, ref __exc);
             // A managed exception raised inside the runtime comes back only through __exc; it is
             // rethrown here as Il2CppException so it is never silently dropped.
             if (__exc != System.IntPtr.Zero)
@@ -31,7 +31,7 @@ namespace Il2CppSystem.Net.Sockets
             // any rejection of it happens inside the runtime and surfaces through __exc.
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_EndConnect_Public_Void_IAsyncResult_0, this.Pointer, (void**) __args, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_EndConnect_Public_Void_IAsyncResult_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
         }
@@ -43,7 +43,7 @@ namespace Il2CppSystem.Net.Sockets
             System.IntPtr* __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_DisconnectAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __args, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_DisconnectAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
             // The runtime hands back value-type results boxed, so the bool is read out of the box;
@@ -58,7 +58,7 @@ namespace Il2CppSystem.Net.Sockets
             System.IntPtr* __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_EndDisconnect_Public_Void_IAsyncResult_0, this.Pointer, (void**) __args, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_EndDisconnect_Public_Void_IAsyncResult_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
         }
@@ -70,7 +70,7 @@ namespace Il2CppSystem.Net.Sockets
             System.IntPtr* __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ReceiveAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __args, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ReceiveAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
             // The returned bool is passed through unchanged from the runtime's ReceiveAsync
@@ -86,7 +86,7 @@ namespace Il2CppSystem.Net.Sockets
             System.IntPtr* __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ReceiveFromAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __args, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ReceiveFromAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
             return *(System.Boolean*) UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__ret);
@@ -99,7 +99,7 @@ namespace Il2CppSystem.Net.Sockets
             System.IntPtr* __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ReceiveMessageFromAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __args, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ReceiveMessageFromAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
             return *(System.Boolean*) UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__ret);
@@ -112,7 +112,7 @@ namespace Il2CppSystem.Net.Sockets
             System.IntPtr* __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_SendAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __args, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_SendAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
             return *(System.Boolean*) UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__ret);
@@ -125,7 +125,7 @@ namespace Il2CppSystem.Net.Sockets
             System.IntPtr* __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_SendToAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __args, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_SendToAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
             return *(System.Boolean*) UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__ret);
@@ -138,7 +138,7 @@ namespace Il2CppSystem.Net.Sockets
             System.IntPtr* __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_EndSendTo_Public_Int32_IAsyncResult_0, this.Pointer, (void**) __args, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_EndSendTo_Public_Int32_IAsyncResult_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
             // The Int32 result is unboxed the same way as the bool results; the box is only read
@@ -153,7 +153,7 @@ namespace Il2CppSystem.Net.Sockets
             System.IntPtr* __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_EndSendFile_Public_Void_IAsyncResult_0, this.Pointer, (void**) __args, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_EndSendFile_Public_Void_IAsyncResult_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
         }
@@ -165,7 +165,7 @@ namespace Il2CppSystem.Net.Sockets
             System.IntPtr* __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(e);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_SendPacketsAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __args, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_SendPacketsAsync_Public_Boolean_SocketAsyncEventArgs_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
             return *(System.Boolean*) UnhollowerBaseLib.IL2CPP.il2cpp_object_unbox(__ret);
@@ -177,7 +177,7 @@ namespace Il2CppSystem.Net.Sockets
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exc = default(System.IntPtr);
             // No arguments, so the argument array is passed as null rather than an empty buffer.
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_Close_Public_Void_0, this.Pointer, (void**) null, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_Close_Public_Void_0, this.Pointer, (void**) null, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
         }
@@ -189,7 +189,7 @@ namespace Il2CppSystem.Net.Sockets
             System.IntPtr* __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(socket);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ThrowIfDisposedAndClosed_Private_Void_Socket_0, this.Pointer, (void**) __args, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ThrowIfDisposedAndClosed_Private_Void_Socket_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
         }
@@ -199,7 +199,7 @@ namespace Il2CppSystem.Net.Sockets
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ThrowIfDisposedAndClosed_Private_Void_0, this.Pointer, (void**) null, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ThrowIfDisposedAndClosed_Private_Void_0, this.Pointer, (void**) null, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
         }
@@ -211,7 +211,7 @@ namespace Il2CppSystem.Net.Sockets
             System.IntPtr* __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(buffer);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ThrowIfBufferNull_Private_Void_ArrayOf_Byte_0, this.Pointer, (void**) __args, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ThrowIfBufferNull_Private_Void_ArrayOf_Byte_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
         }
@@ -221,7 +221,7 @@ namespace Il2CppSystem.Net.Sockets
         {
             UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ThrowIfUdp_Private_Void_0, this.Pointer, (void**) null, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ThrowIfUdp_Private_Void_0, this.Pointer, (void**) null, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
         }
@@ -239,7 +239,7 @@ namespace Il2CppSystem.Net.Sockets
             __args[1] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(methodName);
             __args[2] = UnhollowerBaseLib.IL2CPP.ManagedStringToIl2Cpp(argName);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ValidateEndIAsyncResult_Private_SocketAsyncResult_IAsyncResult_String_String_0, this.Pointer, (void**) __args, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_ValidateEndIAsyncResult_Private_SocketAsyncResult_IAsyncResult_String_String_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
             System.IntPtr __returnValue = (System.IntPtr)__ret;
@@ -255,7 +255,7 @@ namespace Il2CppSystem.Net.Sockets
             System.IntPtr* __args = stackalloc System.IntPtr[1];
             __args[0] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(input);
             System.IntPtr __exc = default(System.IntPtr);
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_RemapIPEndPoint_Private_IPEndPoint_IPEndPoint_0, this.Pointer, (void**) __args, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_RemapIPEndPoint_Private_IPEndPoint_IPEndPoint_0, this.Pointer, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
             System.IntPtr __returnValue = (System.IntPtr)__ret;
@@ -273,7 +273,7 @@ namespace Il2CppSystem.Net.Sockets
             // Static internal method: instance pointer is zero and the thread is the only
             // argument; a null thread is passed as a zero pointer and left for the runtime to
             // handle.
-            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_cancel_blocking_socket_operation_Internal_Static_Void_Thread_0, System.IntPtr.Zero, (void**) __args, ref __exc);
+            System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_cancel_blocking_socket_operation_Internal_Static_Void_Thread_0, System.IntPtr.Zero, (void**) __args, ref __exc);
             if (__exc != System.IntPtr.Zero)
                 throw new UnhollowerBaseLib.Il2CppException(__exc);
         }
@@ -285,7 +285,7 @@ namespace Il2CppSystem.Net.Sockets
         public static unsafe int FamilyHint { [UnhollowerBaseLib.Attributes.CallerCount(2)] get
             {
                 System.IntPtr __exc = default(System.IntPtr);
-                System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke((System.IntPtr) Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_get_FamilyHint_Internal_Static_get_Int32_0, System.IntPtr.Zero, (void**) null, ref __exc);
+                System.IntPtr __ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.NativeMethodInfoPtr_get_FamilyHint_Internal_Static_get_Int32_0, System.IntPtr.Zero, (void**) null, ref __exc);
                 if (__exc != System.IntPtr.Zero)
                     throw new UnhollowerBaseLib.Il2CppException(__exc);
                 // The hint comes back as a boxed Int32 and is unboxed after the exception check;

@@ -199,12 +199,12 @@ namespace Il2CppSystem.Net.Sockets
                     // The native field offset is looked up on every access rather than cached; the
                     // value is read straight from object memory as a 32-bit int, so a non-null
                     // wrapper pointer is required and ToPtrNotNull enforces it.
-                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sent_so_far));
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sent_so_far));
                     return *(int*)ptr;
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sent_so_far)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sent_so_far)) = value;
                 }
             }
 
@@ -270,12 +270,12 @@ namespace Il2CppSystem.Net.Sockets
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sent_so_far));
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sent_so_far));
                     return *(int*)ptr;
                 }
                 set
                 {
-                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sent_so_far)) = value;
+                    *(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_sent_so_far)) = value;
                 }
             }
 
@@ -339,7 +339,7 @@ namespace Il2CppSystem.Net.Sockets
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_callback));
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_callback));
                     Il2CppSystem.AsyncCallback result;
                     // The stored slot is read as a raw object pointer; zero means no callback was
                     // set and yields null.
@@ -357,7 +357,7 @@ namespace Il2CppSystem.Net.Sockets
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_callback)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_callback)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -368,7 +368,7 @@ namespace Il2CppSystem.Net.Sockets
             {
                 get
                 {
-                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler));
+                    IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler));
                     Socket.SendFileHandler result;
                     if (*(IntPtr*)ptr == IntPtr.Zero)
                     {
@@ -384,7 +384,7 @@ namespace Il2CppSystem.Net.Sockets
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handler)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 

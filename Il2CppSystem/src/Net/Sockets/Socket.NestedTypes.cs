@@ -229,7 +229,7 @@ namespace Il2CppSystem.Net.Sockets
                 {
                     // Address of the field slot, made from the object's base pointer plus the
                     // field's offset in the native layout.
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Il2CppSystem.Net.Sockets.Socket.SendFileAsyncResult.NativeFieldInfoPtr_ares));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Il2CppSystem.Net.Sockets.Socket.SendFileAsyncResult.NativeFieldInfoPtr_ares));
                     // The slot holds a reference, so the pointer read here is the referenced
                     // object itself, not a copy.
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
@@ -260,7 +260,7 @@ namespace Il2CppSystem.Net.Sockets
             {
                 get
                 {
-                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (ulong)IL2CPP.il2cpp_field_get_offset(Il2CppSystem.Net.Sockets.Socket.SendFileAsyncResult.NativeFieldInfoPtr_d));
+                    IntPtr intPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(Il2CppSystem.Net.Sockets.Socket.SendFileAsyncResult.NativeFieldInfoPtr_d));
                     IntPtr intPtr2 = *(IntPtr*)intPtr;
                     Il2CppSystem.Net.Sockets.Socket.SendFileHandler result;
                     if (intPtr2 == IntPtr.Zero)

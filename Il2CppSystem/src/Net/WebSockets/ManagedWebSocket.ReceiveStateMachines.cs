@@ -55,7 +55,7 @@ namespace Il2CppSystem.Net.WebSockets
             	{
             		// The NotNull conversion throws on a wrapper that has no native object instead
             		// of reading from a zero base address.
-            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_AsyncTaskMethodBuilder_1_WebSocketReceiveResult_0));
+            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_AsyncTaskMethodBuilder_1_WebSocketReceiveResult_0));
             		return new Runtime.CompilerServices.AsyncTaskMethodBuilder<WebSocketReceiveResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Runtime.CompilerServices.AsyncTaskMethodBuilder<WebSocketReceiveResult>>.NativeClassPtr, fieldPtr));
             	}
             }
@@ -64,7 +64,7 @@ namespace Il2CppSystem.Net.WebSockets
             {
             	get
             	{
-            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken));
+            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken));
             		return new Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Threading.CancellationToken>.NativeClassPtr, fieldPtr));
             	}
             }
@@ -73,14 +73,14 @@ namespace Il2CppSystem.Net.WebSockets
             {
             	get
             	{
-            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_ManagedWebSocket_0));
+            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_ManagedWebSocket_0));
             		IntPtr objectPointer = *(IntPtr*)fieldPtr;
             		// A zero field pointer is returned as null.
             		return objectPointer == IntPtr.Zero ? null : new ManagedWebSocket(objectPointer);
             	}
             	set
             	{
-            		*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_ManagedWebSocket_0)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            		*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_ManagedWebSocket_0)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             	}
             }
 
@@ -88,14 +88,14 @@ namespace Il2CppSystem.Net.WebSockets
             {
             	get
             	{
-            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_MessageHeader_0));
+            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_MessageHeader_0));
             		// The header is copied straight from native memory and relies on both sides
             		// having the same struct layout.
             		return *(MessageHeader*)fieldPtr;
             	}
             	set
             	{
-            		*(MessageHeader*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_MessageHeader_0)) = value;
+            		*(MessageHeader*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_MessageHeader_0)) = value;
             	}
             }
 
@@ -107,7 +107,7 @@ namespace Il2CppSystem.Net.WebSockets
             {
             	get
             	{
-            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_payloadBuffer));
+            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_payloadBuffer));
             		return new ArraySegment<byte>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<ArraySegment<byte>>.NativeClassPtr, fieldPtr));
             	}
             }
@@ -120,12 +120,12 @@ namespace Il2CppSystem.Net.WebSockets
             {
             	get
             	{
-            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Int32_0));
+            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Int32_0));
             		return *(int*)fieldPtr;
             	}
             	set
             	{
-            		*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Int32_0)) = value;
+            		*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Int32_0)) = value;
             	}
             }
 
@@ -133,12 +133,12 @@ namespace Il2CppSystem.Net.WebSockets
             {
             	get
             	{
-            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Int32_1));
+            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Int32_1));
             		return *(int*)fieldPtr;
             	}
             	set
             	{
-            		*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Int32_1)) = value;
+            		*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Int32_1)) = value;
             	}
             }
 
@@ -150,7 +150,7 @@ namespace Il2CppSystem.Net.WebSockets
             {
             	get
             	{
-            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_CancellationTokenRegistration_0));
+            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_CancellationTokenRegistration_0));
             		return new Threading.CancellationTokenRegistration(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Threading.CancellationTokenRegistration>.NativeClassPtr, fieldPtr));
             	}
             }
@@ -159,7 +159,7 @@ namespace Il2CppSystem.Net.WebSockets
             {
             	get
             	{
-            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_ConfiguredTaskAwaiter_0));
+            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_ConfiguredTaskAwaiter_0));
             		return new Runtime.CompilerServices.ConfiguredTaskAwaitable.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Runtime.CompilerServices.ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, fieldPtr));
             	}
             }
@@ -172,7 +172,7 @@ namespace Il2CppSystem.Net.WebSockets
             {
             	get
             	{
-            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_ConfiguredTaskAwaiter_WebSocketReceiveResult_0));
+            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_ConfiguredTaskAwaiter_WebSocketReceiveResult_0));
             		return new Runtime.CompilerServices.ConfiguredTaskAwaitable<WebSocketReceiveResult>.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Runtime.CompilerServices.ConfiguredTaskAwaitable<WebSocketReceiveResult>.ConfiguredTaskAwaiter>.NativeClassPtr, fieldPtr));
             	}
             }
@@ -266,12 +266,12 @@ namespace Il2CppSystem.Net.WebSockets
             {
             	get
             	{
-            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Int32_0));
+            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Int32_0));
             		return *(int*)fieldPtr;
             	}
             	set
             	{
-            		*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Int32_0)) = value;
+            		*(int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Int32_0)) = value;
             	}
             }
 
@@ -286,7 +286,7 @@ namespace Il2CppSystem.Net.WebSockets
             		// Every field address is the object pointer plus an offset read from the field
             		// info; the NotNull conversion throws when this wrapper no longer has a native
             		// pointer.
-            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_AsyncTaskMethodBuilder_1_WebSocketReceiveResult_0));
+            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_AsyncTaskMethodBuilder_1_WebSocketReceiveResult_0));
             		return new Runtime.CompilerServices.AsyncTaskMethodBuilder<WebSocketReceiveResult>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Runtime.CompilerServices.AsyncTaskMethodBuilder<WebSocketReceiveResult>>.NativeClassPtr, fieldPtr));
             	}
             }
@@ -295,7 +295,7 @@ namespace Il2CppSystem.Net.WebSockets
             {
             	get
             	{
-            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_ManagedWebSocket_0));
+            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_ManagedWebSocket_0));
             		IntPtr objectPointer = *(IntPtr*)fieldPtr;
             		// A zero pointer in the field reads back as null instead of a wrapper around
             		// address zero.
@@ -303,7 +303,7 @@ namespace Il2CppSystem.Net.WebSockets
             	}
             	set
             	{
-            		*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_ManagedWebSocket_0)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            		*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_ManagedWebSocket_0)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             	}
             }
 
@@ -315,12 +315,12 @@ namespace Il2CppSystem.Net.WebSockets
             {
             	get
             	{
-            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_header));
+            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_header));
             		return *(ManagedWebSocket.MessageHeader*)fieldPtr;
             	}
             	set
             	{
-            		*(ManagedWebSocket.MessageHeader*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_header)) = value;
+            		*(ManagedWebSocket.MessageHeader*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_header)) = value;
             	}
             }
 
@@ -328,7 +328,7 @@ namespace Il2CppSystem.Net.WebSockets
             {
             	get
             	{
-            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken));
+            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken));
             		// Boxed copy of the token; this property has no setter, so the field cannot be
             		// replaced from here.
             		return new Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Threading.CancellationToken>.NativeClassPtr, fieldPtr));
@@ -343,12 +343,12 @@ namespace Il2CppSystem.Net.WebSockets
             {
             	get
             	{
-            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_WebSocketCloseStatus_0));
+            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_WebSocketCloseStatus_0));
             		return *(WebSocketCloseStatus*)fieldPtr;
             	}
             	set
             	{
-            		*(WebSocketCloseStatus*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_WebSocketCloseStatus_0)) = value;
+            		*(WebSocketCloseStatus*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_WebSocketCloseStatus_0)) = value;
             	}
             }
 
@@ -356,13 +356,13 @@ namespace Il2CppSystem.Net.WebSockets
             {
             	get
             	{
-            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_String_0));
+            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_String_0));
             		// The native string is converted to a new managed string on every read.
             		return IL2CPP.Il2CppStringToManaged(*(IntPtr*)fieldPtr);
             	}
             	set
             	{
-            		*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_String_0)) = IL2CPP.ManagedStringToIl2Cpp(value);
+            		*(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_String_0)) = IL2CPP.ManagedStringToIl2Cpp(value);
             	}
             }
 
@@ -374,7 +374,7 @@ namespace Il2CppSystem.Net.WebSockets
             {
             	get
             	{
-            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_ConfiguredTaskAwaiter_0));
+            		IntPtr fieldPtr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_ConfiguredTaskAwaiter_0));
             		return new Runtime.CompilerServices.ConfiguredTaskAwaitable.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Runtime.CompilerServices.ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, fieldPtr));
             	}
             }

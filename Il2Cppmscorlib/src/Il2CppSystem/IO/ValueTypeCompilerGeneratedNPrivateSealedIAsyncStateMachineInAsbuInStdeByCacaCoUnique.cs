@@ -58,8 +58,8 @@ namespace Il2CppSystem.IO
         public int field_Public_Int32_0 {
             // Reads the raw int at this instance's base address plus the native field offset; a
             // null wrapper throws before any memory is touched.
-            get => *(int*)(((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Int32_0))));
-            set => *(int*)(((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Int32_0)))) = value;
+            get => *(int*)(((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Int32_0))));
+            set => *(int*)(((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Int32_0)))) = value;
         }
         
         /// <summary>
@@ -68,7 +68,7 @@ namespace Il2CppSystem.IO
         /// </summary>
         public Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder field_Public_AsyncTaskMethodBuilder_0 {
             get {
-                var ptr = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_AsyncTaskMethodBuilder_0));
+                var ptr = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_AsyncTaskMethodBuilder_0));
                 return new Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.AsyncTaskMethodBuilder>.NativeClassPtr, ptr));
             }
         }
@@ -78,19 +78,19 @@ namespace Il2CppSystem.IO
         /// machine.
         /// </summary>
         public int bufferSize {
-            get => *(int*)(((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bufferSize))));
-            set => *(int*)(((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bufferSize)))) = value;
+            get => *(int*)(((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bufferSize))));
+            set => *(int*)(((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_bufferSize)))) = value;
         }
         
         public Il2CppSystem.IO.Stream destination {
             get {
                 // A zero pointer in the field means no stream is held, and the getter returns null
                 // instead of wrapping it.
-                var refValue =  *(IntPtr*) (((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_destination))));
+                var refValue =  *(IntPtr*) (((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_destination))));
                 return refValue == IntPtr.Zero ? null : new Il2CppSystem.IO.Stream(refValue);
             }
             // Stores the raw native pointer of the wrapper; passing null writes a zero pointer.
-            set => *(IntPtr*) (((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_destination)))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            set => *(IntPtr*) (((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_destination)))) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
         
         /// <summary>
@@ -101,18 +101,18 @@ namespace Il2CppSystem.IO
             get {
                 // Returns a fresh wrapper around the same native array each call, so element
                 // writes are shared with the routine but wrapper identity is not.
-                var refValue =  *(IntPtr*) (((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_ArrayOf_Byte_0))));
+                var refValue =  *(IntPtr*) (((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_ArrayOf_Byte_0))));
                 return refValue == IntPtr.Zero ? null : new Il2CppStructArray<byte>(refValue);
             }
-            set => *(IntPtr*) (((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_ArrayOf_Byte_0)))) = (IntPtr) IL2CPP.Il2CppObjectBaseToPtr(value);
+            set => *(IntPtr*) (((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_ArrayOf_Byte_0)))) = (IntPtr) IL2CPP.Il2CppObjectBaseToPtr(value);
         }
         
         /// <summary>
         /// Holds the count from the last read; the routine reads and writes it between awaits.
         /// </summary>
         public int field_Private_Int32_0 {
-            get => (int) *(int*)(((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Int32_0))));
-            set => *(int*)(((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Int32_0)))) = value;
+            get => (int) *(int*)(((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Int32_0))));
+            set => *(int*)(((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_Int32_0)))) = value;
         }
         
         /// <summary>
@@ -121,7 +121,7 @@ namespace Il2CppSystem.IO
         /// </summary>
         public Il2CppSystem.Threading.CancellationToken cancellationToken {
             get {
-                var ptr = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken));
+                var ptr = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_cancellationToken));
                 return new Il2CppSystem.Threading.CancellationToken(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Threading.CancellationToken>.NativeClassPtr, ptr));
             }
         }
@@ -132,10 +132,10 @@ namespace Il2CppSystem.IO
         /// </summary>
         public Il2CppSystem.IO.Stream field_Public_Stream_1 {
             get {
-                var refValue =  *(IntPtr*) (((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Stream_1))));
+                var refValue =  *(IntPtr*) (((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Stream_1))));
                 return refValue == IntPtr.Zero ? null : new Il2CppSystem.IO.Stream(refValue);
             }
-            set => *(IntPtr*) (((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Stream_1)))) = IL2CPP.Il2CppObjectBaseToPtr(value);
+            set => *(IntPtr*) (((IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_Stream_1)))) = IL2CPP.Il2CppObjectBaseToPtr(value);
         }
         
         /// <summary>
@@ -144,7 +144,7 @@ namespace Il2CppSystem.IO
         /// </summary>
         public Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable.ConfiguredTaskAwaiter field_Private_ConfiguredTaskAwaiter_0 {
             get {
-                var ptr = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_ConfiguredTaskAwaiter_0));
+                var ptr = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_ConfiguredTaskAwaiter_0));
                 return new Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable.ConfiguredTaskAwaiter>.NativeClassPtr, ptr));
             }
         }
@@ -155,7 +155,7 @@ namespace Il2CppSystem.IO
         /// </summary>
         public Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<System.Int32>.ConfiguredTaskAwaiter field_Private_ConfiguredTaskAwaiter_Int32_0 {
             get {
-                var ptr = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int) IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_ConfiguredTaskAwaiter_Int32_0));
+                var ptr = (IntPtr) ((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Private_ConfiguredTaskAwaiter_Int32_0));
                 return new Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<System.Int32>.ConfiguredTaskAwaiter(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<Il2CppSystem.Runtime.CompilerServices.ConfiguredTaskAwaitable<System.Int32>.ConfiguredTaskAwaiter>.NativeClassPtr, ptr));
             }
         }

@@ -279,14 +279,14 @@ namespace Il2CppSystem.Security.AccessControl
                 {
                     // The field holds a reference, so the stored value is a native object pointer;
                     // zero is mapped to null rather than wrapped.
-                    IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handle));
+                    IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handle));
                     // Each read creates a new wrapper around the same native object, so two reads
                     // are not reference-equal.
                     return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Runtime.InteropServices.SafeHandle(fieldValue);
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handle)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handle)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -296,12 +296,12 @@ namespace Il2CppSystem.Security.AccessControl
                 {
                     // A zero pointer means the field is unset and yields null; otherwise a new
                     // wrapper is built on every read.
-                    IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_NativeObjectSecurity_0));
+                    IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_NativeObjectSecurity_0));
                     return (fieldValue == IntPtr.Zero) ? null : new NativeObjectSecurity(fieldValue);
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_NativeObjectSecurity_0)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_NativeObjectSecurity_0)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -355,12 +355,12 @@ namespace Il2CppSystem.Security.AccessControl
             {
                 get
                 {
-                    IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_NativeObjectSecurity_0));
+                    IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_NativeObjectSecurity_0));
                     return (fieldValue == IntPtr.Zero) ? null : new NativeObjectSecurity(fieldValue);
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_NativeObjectSecurity_0)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_NativeObjectSecurity_0)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -368,13 +368,13 @@ namespace Il2CppSystem.Security.AccessControl
             {
                 get
                 {
-                    IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name));
+                    IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name));
                     // The stored native string is copied into a new managed string on every read.
                     return IL2CPP.Il2CppStringToManaged(fieldValue);
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name)) = IL2CPP.ManagedStringToIl2Cpp(value);
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_name)) = IL2CPP.ManagedStringToIl2Cpp(value);
                 }
             }
 
@@ -424,12 +424,12 @@ namespace Il2CppSystem.Security.AccessControl
             {
                 get
                 {
-                    IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handle));
+                    IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handle));
                     return (fieldValue == IntPtr.Zero) ? null : new Il2CppSystem.Runtime.InteropServices.SafeHandle(fieldValue);
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handle)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_handle)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -437,12 +437,12 @@ namespace Il2CppSystem.Security.AccessControl
             {
                 get
                 {
-                    IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_NativeObjectSecurity_0));
+                    IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_NativeObjectSecurity_0));
                     return (fieldValue == IntPtr.Zero) ? null : new NativeObjectSecurity(fieldValue);
                 }
                 set
                 {
-                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_NativeObjectSecurity_0)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                    *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_field_Public_NativeObjectSecurity_0)) = IL2CPP.Il2CppObjectBaseToPtr(value);
                 }
             }
 
@@ -511,12 +511,12 @@ namespace Il2CppSystem.Security.AccessControl
             {
                 // A zero pointer means no callback is set and yields null; otherwise a new
                 // delegate wrapper is created on each read.
-                IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_exception_from_error_code));
+                IntPtr fieldValue = *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_exception_from_error_code));
                 return (fieldValue == IntPtr.Zero) ? null : new ExceptionFromErrorCode(fieldValue);
             }
             set
             {
-                *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_exception_from_error_code)) = IL2CPP.Il2CppObjectBaseToPtr(value);
+                *(IntPtr*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_exception_from_error_code)) = IL2CPP.Il2CppObjectBaseToPtr(value);
             }
         }
 
@@ -527,12 +527,12 @@ namespace Il2CppSystem.Security.AccessControl
                 // The field is a value type stored inline in the object, so its address is the
                 // object pointer plus the field offset, and the enum is read in place with no null
                 // check or boxing.
-                IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resource_type));
+                IntPtr ptr = (IntPtr)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resource_type));
                 return *(ResourceType*)ptr;
             }
             set
             {
-                *(ResourceType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resource_type)) = value;
+                *(ResourceType*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_resource_type)) = value;
             }
         }
 

@@ -27,11 +27,10 @@ namespace Il2CppSystem.CodeDom
 				// line must come before the result is used.
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CodeCatchClause.NativeMethodInfoPtr_get_CatchExceptionType_Public_get_CodeTypeReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				// A native null result maps to a managed null. Otherwise a fresh wrapper is built
 				// around the pointer on every read, so two reads may give different wrapper
 				// objects for the same native value.
-				return (intPtr2 == IntPtr.Zero) ? null : new CodeTypeReference(intPtr3);
+				return (intPtr2 == IntPtr.Zero) ? null : new CodeTypeReference(intPtr2);
 			}
 			[CallerCount(0)]
 			set
@@ -85,8 +84,7 @@ namespace Il2CppSystem.CodeDom
 				// statements are changed through the returned collection.
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(CodeCatchClause.NativeMethodInfoPtr_get_Statements_Public_get_CodeStatementCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				return (intPtr2 == IntPtr.Zero) ? null : new CodeStatementCollection(intPtr3);
+				return (intPtr2 == IntPtr.Zero) ? null : new CodeStatementCollection(intPtr2);
 			}
 		}
 

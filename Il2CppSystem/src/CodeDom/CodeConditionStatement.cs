@@ -31,10 +31,9 @@ namespace Il2CppSystem.CodeDom
                 IntPtr exception = default(IntPtr);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CodeConditionStatement.NativeMethodInfoPtr_get_Condition_Public_get_CodeExpression_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr intPtr2 = intPtr;
                 // A zero pointer maps to null. Otherwise each read builds a new wrapper, so two
                 // reads of the same condition give different managed objects.
-                return (intPtr == IntPtr.Zero) ? null : new CodeExpression(intPtr2);
+                return (intPtr == IntPtr.Zero) ? null : new CodeExpression(intPtr);
             }
             [CallerCount(0)]
             set
@@ -61,10 +60,9 @@ namespace Il2CppSystem.CodeDom
                 IntPtr exception = default(IntPtr);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CodeConditionStatement.NativeMethodInfoPtr_get_FalseStatements_Public_get_CodeStatementCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr intPtr2 = intPtr;
                 // Same mapping as Condition: zero gives null, and otherwise a fresh wrapper is
                 // made on each read.
-                return (intPtr == IntPtr.Zero) ? null : new CodeStatementCollection(intPtr2);
+                return (intPtr == IntPtr.Zero) ? null : new CodeStatementCollection(intPtr);
             }
         }
 
@@ -77,8 +75,7 @@ namespace Il2CppSystem.CodeDom
                 IntPtr exception = default(IntPtr);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(CodeConditionStatement.NativeMethodInfoPtr_get_TrueStatements_Public_get_CodeStatementCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr intPtr2 = intPtr;
-                return (intPtr == IntPtr.Zero) ? null : new CodeStatementCollection(intPtr2);
+                return (intPtr == IntPtr.Zero) ? null : new CodeStatementCollection(intPtr);
             }
         }
         static CodeConditionStatement()

@@ -60,7 +60,6 @@ namespace Il2CppSystem.CodeDom
                 IntPtr* args = null;
                 IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(CodeDefaultValueExpression.NativeMethodInfoPtr_get_Type_Public_get_CodeTypeReference_0, this.Pointer, (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr objectPointer = nativeResult;
                 CodeTypeReference result;
                 // A null native reference becomes null rather than a wrapper around a zero
                 // pointer.
@@ -72,7 +71,7 @@ namespace Il2CppSystem.CodeDom
                 {
                     // Each read builds a new wrapper, so two reads give distinct managed objects
                     // over the same native object.
-                    result = new CodeTypeReference(objectPointer);
+                    result = new CodeTypeReference(nativeResult);
                 }
                 return result;
             }

@@ -67,7 +67,6 @@ namespace Il2CppSystem.CodeDom
                 IntPtr* args = null;
                 IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(CodeDelegateCreateExpression.NativeMethodInfoPtr_get_DelegateType_Public_get_CodeTypeReference_0, this.Pointer, (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr objectPointer = nativeResult;
                 CodeTypeReference result;
                 // A null native result becomes null instead of a wrapper over a zero pointer.
                 if (nativeResult == IntPtr.Zero)
@@ -76,7 +75,7 @@ namespace Il2CppSystem.CodeDom
                 }
                 else
                 {
-                    result = new CodeTypeReference(objectPointer);
+                    result = new CodeTypeReference(nativeResult);
                 }
                 return result;
             }
@@ -127,7 +126,6 @@ namespace Il2CppSystem.CodeDom
                 IntPtr* args = null;
                 IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(CodeDelegateCreateExpression.NativeMethodInfoPtr_get_TargetObject_Public_get_CodeExpression_0, this.Pointer, (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr objectPointer = nativeResult;
                 CodeExpression result;
                 if (nativeResult == IntPtr.Zero)
                 {
@@ -137,7 +135,7 @@ namespace Il2CppSystem.CodeDom
                 {
                     // The wrapper is typed by the declared return type, CodeExpression, whatever
                     // the runtime type of the native object is.
-                    result = new CodeExpression(objectPointer);
+                    result = new CodeExpression(nativeResult);
                 }
                 return result;
             }

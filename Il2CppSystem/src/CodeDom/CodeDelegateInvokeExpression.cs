@@ -77,7 +77,6 @@ namespace Il2CppSystem.CodeDom
                 IntPtr* args = null;
                 IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(CodeDelegateInvokeExpression.NativeMethodInfoPtr_get_Parameters_Public_get_CodeExpressionCollection_0, this.Pointer, (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr objectPointer = nativeResult;
                 CodeExpressionCollection result;
                 // A null native result becomes null rather than an empty collection.
                 if (nativeResult == IntPtr.Zero)
@@ -88,7 +87,7 @@ namespace Il2CppSystem.CodeDom
                 {
                     // The collection is wrapped rather than copied, so changes made through it
                     // reach the native object.
-                    result = new CodeExpressionCollection(objectPointer);
+                    result = new CodeExpressionCollection(nativeResult);
                 }
                 return result;
             }
@@ -104,7 +103,6 @@ namespace Il2CppSystem.CodeDom
                 IntPtr* args = null;
                 IntPtr nativeResult = IL2CPP.il2cpp_runtime_invoke(CodeDelegateInvokeExpression.NativeMethodInfoPtr_get_TargetObject_Public_get_CodeExpression_0, this.Pointer, (void**)args, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr objectPointer = nativeResult;
                 CodeExpression result;
                 if (nativeResult == IntPtr.Zero)
                 {
@@ -112,7 +110,7 @@ namespace Il2CppSystem.CodeDom
                 }
                 else
                 {
-                    result = new CodeExpression(objectPointer);
+                    result = new CodeExpression(nativeResult);
                 }
                 return result;
             }

@@ -135,10 +135,9 @@ public class CodeTypeReference : CodeObject
 			void** ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ArrayElementType_Public_get_CodeTypeReference_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			// A null native result maps to null; otherwise the pointer is wrapped in a new managed
 			// object, so two reads of the same element type give two distinct wrappers.
-			return (intPtr == IntPtr.Zero) ? null : new CodeTypeReference(intPtr2);
+			return (intPtr == IntPtr.Zero) ? null : new CodeTypeReference(intPtr);
 		}
 		[CallerCount(0)]
 		set
@@ -219,10 +218,9 @@ public class CodeTypeReference : CodeObject
 			void** ptr = null;
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TypeArguments_Public_get_CodeTypeReferenceCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			// A null collection from the runtime is returned as null rather than as an empty
 			// wrapper.
-			return (intPtr == IntPtr.Zero) ? null : new CodeTypeReferenceCollection(intPtr2);
+			return (intPtr == IntPtr.Zero) ? null : new CodeTypeReferenceCollection(intPtr);
 		}
 	}
 

@@ -63,14 +63,13 @@ namespace Il2CppSystem.Diagnostics
 				// The exception pointer must be checked before the return value is read. When a
 				// native exception occurs, the returned pointer is not a usable result.
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				System.IntPtr intPtr3 = intPtr2;
 				TraceListenerCollection result;
 				// A zero native pointer maps to null so that no wrapper is built around an empty
 				// handle. A non-zero pointer gets a fresh wrapper on each call, so two reads can
 				// return distinct managed objects for the same native collection.
 				if (!(intPtr2 == System.IntPtr.Zero))
 				{
-					result = new TraceListenerCollection(intPtr3);
+					result = new TraceListenerCollection(intPtr2);
 				}
 				else
 				{

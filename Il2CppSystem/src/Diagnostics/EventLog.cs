@@ -162,10 +162,9 @@ namespace Il2CppSystem.Diagnostics
 				IntPtr* param = null;
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Entries_Public_get_EventLogEntryCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr = ptr;
 				// A zero native pointer becomes null rather than a wrapper around address zero, so
 				// callers can test the result against null as usual.
-				return (!(ptr == (IntPtr)0)) ? new EventLogEntryCollection(intPtr) : null;
+				return (!(ptr == (IntPtr)0)) ? new EventLogEntryCollection(ptr) : null;
 			}
 		}
 
@@ -308,10 +307,9 @@ namespace Il2CppSystem.Diagnostics
 				IntPtr* param = null;
 				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SynchronizingObject_Public_get_ISynchronizeInvoke_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
 				Il2CppException.RaiseExceptionIfNecessary(exc);
-				IntPtr intPtr = ptr;
 				// The native getter may return no object; a zero pointer maps to null instead of
 				// an ISynchronizeInvoke wrapper.
-				return (!(ptr == (IntPtr)0)) ? new ISynchronizeInvoke(intPtr) : null;
+				return (!(ptr == (IntPtr)0)) ? new ISynchronizeInvoke(ptr) : null;
 			}
 			[CallerCount(0)]
 			set
@@ -557,10 +555,9 @@ namespace Il2CppSystem.Diagnostics
 			IntPtr* param = null;
 			IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEventLogs_Public_Static_ArrayOf_EventLog_0, (IntPtr)0, (void**)param, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr = ptr;
 			// A zero result becomes null rather than an empty array; callers must handle both null
 			// and a zero-length array.
-			return (!(ptr == (IntPtr)0)) ? new Il2CppReferenceArray<EventLog>(intPtr) : null;
+			return (!(ptr == (IntPtr)0)) ? new Il2CppReferenceArray<EventLog>(ptr) : null;
 		}
 
 		[CallerCount(0)]
@@ -571,10 +568,9 @@ namespace Il2CppSystem.Diagnostics
 			ptr[0] = IL2CPP.ManagedStringToIl2Cpp(machineName);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetEventLogs_Public_Static_ArrayOf_EventLog_String_0, (IntPtr)0, (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			IntPtr intPtr2 = intPtr;
 			// Same null mapping as the parameterless overload: a zero native array pointer returns
 			// null.
-			return (!(intPtr == (IntPtr)0)) ? new Il2CppReferenceArray<EventLog>(intPtr2) : null;
+			return (!(intPtr == (IntPtr)0)) ? new Il2CppReferenceArray<EventLog>(intPtr) : null;
 		}
 
 		[CallerCount(0)]

@@ -69,15 +69,14 @@ namespace Il2CppSystem.Diagnostics
             {
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Default, (void*)(&intPtr));
-                IntPtr intPtr2 = intPtr;
                 OrdinalCaseInsensitiveComparer result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr == (IntPtr)0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new OrdinalCaseInsensitiveComparer(intPtr2);
+                    result = new OrdinalCaseInsensitiveComparer(intPtr);
                 }
                 return result;
             }

@@ -362,15 +362,14 @@ namespace Il2CppSystem.Diagnostics
             {
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_processTracing, (void*)(&intPtr));
-                IntPtr intPtr2 = intPtr;
                 TraceSwitch result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr == (IntPtr)0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new TraceSwitch(intPtr2);
+                    result = new TraceSwitch(intPtr);
                 }
                 return result;
             }
@@ -404,15 +403,14 @@ namespace Il2CppSystem.Diagnostics
             {
                 IntPtr intPtr;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_current_main_module, (void*)(&intPtr));
-                IntPtr intPtr2 = intPtr;
                 ProcessModule result;
-                if (intPtr2 == (IntPtr)0)
+                if (intPtr == (IntPtr)0)
                 {
                     result = null;
                 }
                 else
                 {
-                    result = new ProcessModule(intPtr2);
+                    result = new ProcessModule(intPtr);
                 }
                 return result;
             }

@@ -30,10 +30,9 @@ namespace Il2CppSystem.Diagnostics
             // This must run before ret is used, because ret is not meaningful when exc is set and
             // the native exception is rethrown here as a managed one.
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-            var obj = ret;
             // A zero return is mapped to null rather than wrapped, so callers must check for null
             // instead of expecting an empty Process.
-            return obj == System.IntPtr.Zero ? null : new Process(obj);
+            return ret == System.IntPtr.Zero ? null : new Process(ret);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -50,8 +49,7 @@ namespace Il2CppSystem.Diagnostics
             System.IntPtr exc = System.IntPtr.Zero;
             var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Static_Process_String_String_String_SecureString_String_0, System.IntPtr.Zero, (void**)args, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-            var obj = ret;
-            return obj == System.IntPtr.Zero ? null : new Process(obj);
+            return ret == System.IntPtr.Zero ? null : new Process(ret);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -64,8 +62,7 @@ namespace Il2CppSystem.Diagnostics
             System.IntPtr exc = System.IntPtr.Zero;
             var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Static_Process_String_0, System.IntPtr.Zero, (void**)args, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-            var obj = ret;
-            return obj == System.IntPtr.Zero ? null : new Process(obj);
+            return ret == System.IntPtr.Zero ? null : new Process(ret);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -77,8 +74,7 @@ namespace Il2CppSystem.Diagnostics
             System.IntPtr exc = System.IntPtr.Zero;
             var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Static_Process_String_String_0, System.IntPtr.Zero, (void**)args, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-            var obj = ret;
-            return obj == System.IntPtr.Zero ? null : new Process(obj);
+            return ret == System.IntPtr.Zero ? null : new Process(ret);
         }
 
         /// <summary>
@@ -93,9 +89,8 @@ namespace Il2CppSystem.Diagnostics
             System.IntPtr exc = System.IntPtr.Zero;
             var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Start_Public_Static_Process_ProcessStartInfo_0, System.IntPtr.Zero, (void**)args, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-            var obj = ret;
             // As with the other Start overloads, a zero result means null and not an exception.
-            return obj == System.IntPtr.Zero ? null : new Process(obj);
+            return ret == System.IntPtr.Zero ? null : new Process(ret);
         }
 
         [UnhollowerBaseLib.Attributes.CallerCount(0)]
@@ -251,10 +246,9 @@ namespace Il2CppSystem.Diagnostics
                 System.IntPtr exc = System.IntPtr.Zero;
                 var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MainModule_Public_get_ProcessModule_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-                var obj = ret;
                 // A zero module pointer becomes null, so callers must handle a missing main
                 // module.
-                return obj == System.IntPtr.Zero ? null : new ProcessModule(obj);
+                return ret == System.IntPtr.Zero ? null : new ProcessModule(ret);
             }
         }
 
@@ -295,10 +289,9 @@ namespace Il2CppSystem.Diagnostics
             System.IntPtr exc = System.IntPtr.Zero;
             var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetModules_internal_Private_ArrayOf_ProcessModule_SafeProcessHandle_0, self, (void**)args, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-            var obj = ret;
             // The result wraps the native array without copying it, and a zero pointer gives null
             // rather than an empty array.
-            return obj == System.IntPtr.Zero ? null : new UnhollowerBaseLib.Il2CppReferenceArray<ProcessModule>(obj);
+            return ret == System.IntPtr.Zero ? null : new UnhollowerBaseLib.Il2CppReferenceArray<ProcessModule>(ret);
         }
 
         public unsafe ProcessModuleCollection Modules
@@ -309,10 +302,9 @@ namespace Il2CppSystem.Diagnostics
                 System.IntPtr exc = System.IntPtr.Zero;
                 var ret = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Modules_Public_get_ProcessModuleCollection_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, ref exc);
                 UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-                var obj = ret;
                 // Null when the native getter returns zero; otherwise a wrapper over the native
                 // collection.
-                return obj == System.IntPtr.Zero ? null : new ProcessModuleCollection(obj);
+                return ret == System.IntPtr.Zero ? null : new ProcessModuleCollection(ret);
             }
         }
 

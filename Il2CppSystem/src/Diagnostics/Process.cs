@@ -346,7 +346,6 @@ namespace Il2CppSystem.Diagnostics
 			IntPtr* ptr = null;
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Process.NativeMethodInfoPtr_GetProcessTimes_Private_ProcessThreadTimes_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			ProcessThreadTimes processThreadTimes;
 			// Wrapping a zero pointer would build a wrapper over no object, so a null result is
 			// kept as null.
@@ -356,7 +355,7 @@ namespace Il2CppSystem.Diagnostics
 			}
 			else
 			{
-				processThreadTimes = new ProcessThreadTimes(intPtr3);
+				processThreadTimes = new ProcessThreadTimes(intPtr2);
 			}
 			return processThreadTimes;
 		}
@@ -407,7 +406,6 @@ namespace Il2CppSystem.Diagnostics
 				IntPtr* ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Process.NativeMethodInfoPtr_get_SafeHandle_Public_get_SafeProcessHandle_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				SafeProcessHandle safeProcessHandle;
 				// A zero pointer maps to null so callers can test for a missing handle without
 				// touching native memory.
@@ -417,7 +415,7 @@ namespace Il2CppSystem.Diagnostics
 				}
 				else
 				{
-					safeProcessHandle = new SafeProcessHandle(intPtr3);
+					safeProcessHandle = new SafeProcessHandle(intPtr2);
 				}
 				return safeProcessHandle;
 			}

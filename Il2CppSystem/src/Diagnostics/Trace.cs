@@ -154,9 +154,8 @@ namespace Il2CppSystem.Diagnostics
                 // here would not pick a different overload.
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Listeners_Public_Static_get_TraceListenerCollection_0, IntPtr.Zero, null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr value = intPtr;
                 // A null native result maps to null rather than to an empty collection wrapper.
-                return (intPtr != (IntPtr)0) ? new TraceListenerCollection(value) : null;
+                return (intPtr != (IntPtr)0) ? new TraceListenerCollection(intPtr) : null;
             }
         }
 
@@ -202,10 +201,9 @@ namespace Il2CppSystem.Diagnostics
                 IntPtr exception = default(IntPtr);
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_CorrelationManager_Public_Static_get_CorrelationManager_0, IntPtr.Zero, null, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr value = intPtr;
                 // A zero result maps to null so callers can test for it without dereferencing the
                 // wrapper.
-                return (intPtr != (IntPtr)0) ? new CorrelationManager(value) : null;
+                return (intPtr != (IntPtr)0) ? new CorrelationManager(intPtr) : null;
             }
         }
 

@@ -45,7 +45,6 @@ namespace Il2CppSystem.Diagnostics
             param[2] = UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(@object);
             System.IntPtr intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(UnhollowerBaseLib.IL2CPP.il2cpp_object_get_virtual_method(UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtr(this), UserCallBack.NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_String_AsyncCallback_Object_0), UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)param, ref exc);
             Il2CppException.RaiseExceptionIfNecessary(exc);
-            System.IntPtr resultPtr = intPtr;
             Il2CppSystem.IAsyncResult result;
             // A zero pointer maps to null instead of a wrapper around zero.
             if (intPtr == System.IntPtr.Zero)
@@ -54,7 +53,7 @@ namespace Il2CppSystem.Diagnostics
             }
             else
             {
-                result = new Il2CppSystem.IAsyncResult(resultPtr);
+                result = new Il2CppSystem.IAsyncResult(intPtr);
             }
             return result;
         }

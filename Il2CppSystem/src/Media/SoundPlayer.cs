@@ -186,7 +186,6 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
             void** ptr = null;
             nint intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Stream_Public_get_Stream_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-            nint intPtr2 = intPtr;
             global::Il2CppSystem.IO.Stream result;
             // A zero pointer means the native property is unset. Returning null avoids creating a
             // wrapper around nothing.
@@ -199,7 +198,7 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
                 // This builds a new wrapper on every read, so two reads return different managed
                 // objects for the same native stream. Compare them by their native pointer, not by
                 // reference.
-                result = new global::Il2CppSystem.IO.Stream(intPtr2);
+                result = new global::Il2CppSystem.IO.Stream(intPtr);
             }
 
             return result;
@@ -226,7 +225,6 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
             void** ptr = null;
             nint intPtr = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Tag_Public_get_Object_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref exc);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(exc);
-            nint intPtr2 = intPtr;
             global::Il2CppSystem.Object result;
             // Same null handling as Stream. The result is wrapped as a plain object, so callers
             // must cast it to reach a more specific type.
@@ -236,7 +234,7 @@ public class SoundPlayer : Il2CppSystem.ComponentModel.Component
             }
             else
             {
-                result = new global::Il2CppSystem.Object(intPtr2);
+                result = new global::Il2CppSystem.Object(intPtr);
             }
 
             return result;

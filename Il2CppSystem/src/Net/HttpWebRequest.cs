@@ -79,7 +79,6 @@ namespace Il2CppSystem.Net
             IntPtr* intPtr = null;
             IntPtr obj = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(HttpWebRequest.NativeMethodInfoPtr_GetRequestHeaders_Internal_ArrayOf_Byte_0, UnhollowerBaseLib.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref ptr);
             UnhollowerBaseLib.Il2CppException.RaiseExceptionIfNecessary(ptr);
-            IntPtr intPtr2 = obj;
             UnhollowerBaseLib.Il2CppStructArray<byte> result;
             // A zero result means the native side returned null, and null is passed on instead of
             // wrapping a zero pointer.
@@ -90,7 +89,7 @@ namespace Il2CppSystem.Net
             else
             {
                 // The wrapper refers to the native byte array, so reads go to native memory.
-                result = new UnhollowerBaseLib.Il2CppStructArray<byte>(intPtr2);
+                result = new UnhollowerBaseLib.Il2CppStructArray<byte>(obj);
             }
             return result;
         }

@@ -54,9 +54,8 @@ public class CompilerResults : Object
 			// A native exception comes back through exc rather than unwinding; this rethrows it as
 			// a managed exception.
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint intPtr = value;
 			// A zero pointer means the native property is null, and no wrapper is created for it.
-			return (value == 0) ? null : new Reflection.Assembly(intPtr);
+			return (value == 0) ? null : new Reflection.Assembly(value);
 		}
 		[CallerCount(0)]
 		set
@@ -84,8 +83,7 @@ public class CompilerResults : Object
 			nint* ptr = null;
 			nint value = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Errors_Public_get_CompilerErrorCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint intPtr = value;
-			return (value == 0) ? null : new CompilerErrorCollection(intPtr);
+			return (value == 0) ? null : new CompilerErrorCollection(value);
 		}
 	}
 
@@ -99,8 +97,7 @@ public class CompilerResults : Object
 			nint* ptr = null;
 			nint value = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Evidence_Public_get_Evidence_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint intPtr = value;
-			return (value == 0) ? null : new Security.Policy.Evidence(intPtr);
+			return (value == 0) ? null : new Security.Policy.Evidence(value);
 		}
 		[CallerCount(0)]
 		set
@@ -140,8 +137,7 @@ public class CompilerResults : Object
 			nint* ptr = null;
 			nint value = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Output_Public_get_StringCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint intPtr = value;
-			return (value == 0) ? null : new Collections.Specialized.StringCollection(intPtr);
+			return (value == 0) ? null : new Collections.Specialized.StringCollection(value);
 		}
 	}
 
@@ -182,8 +178,7 @@ public class CompilerResults : Object
 			nint* ptr = null;
 			nint value = UnhollowerBaseLib.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_TempFiles_Public_get_TempFileCollection_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exc);
 			Il2CppException.RaiseExceptionIfNecessary(exc);
-			nint intPtr = value;
-			return (value == 0) ? null : new TempFileCollection(intPtr);
+			return (value == 0) ? null : new TempFileCollection(value);
 		}
 		[CallerCount(0)]
 		set

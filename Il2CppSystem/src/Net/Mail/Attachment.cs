@@ -94,10 +94,9 @@ namespace Il2CppSystem.Net.Mail
 				// The argument array is null because the getter takes no parameters.
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Attachment.NativeMethodInfoPtr_get_ContentDisposition_Public_get_ContentDisposition_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
 				// A zero native result maps to null. Otherwise the returned pointer is wrapped,
 				// without copying the native object.
-				return (intPtr2 == IntPtr.Zero) ? null : new ContentDisposition(intPtr3);
+				return (intPtr2 == IntPtr.Zero) ? null : new ContentDisposition(intPtr2);
 			}
 		}
 
@@ -138,8 +137,7 @@ namespace Il2CppSystem.Net.Mail
 				void** ptr = null;
 				IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Attachment.NativeMethodInfoPtr_get_NameEncoding_Public_get_Encoding_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, ref intPtr);
 				Il2CppException.RaiseExceptionIfNecessary(intPtr);
-				IntPtr intPtr3 = intPtr2;
-				return (intPtr2 == IntPtr.Zero) ? null : new Encoding(intPtr3);
+				return (intPtr2 == IntPtr.Zero) ? null : new Encoding(intPtr2);
 			}
 			[CallerCount(0)]
 			set
@@ -168,9 +166,8 @@ namespace Il2CppSystem.Net.Mail
 			// No instance pointer is needed, so IntPtr.Zero is passed for the target.
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Attachment.NativeMethodInfoPtr_CreateAttachmentFromString_Public_Static_Attachment_String_ContentType_0, IntPtr.Zero, ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
 			// Wraps the native result, or returns null when the runtime returned a zero pointer.
-			return (intPtr2 == IntPtr.Zero) ? null : new Attachment(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : new Attachment(intPtr2);
 		}
 
 		[CallerCount(0)]
@@ -182,8 +179,7 @@ namespace Il2CppSystem.Net.Mail
 			ptr[1] = (void*)IL2CPP.ManagedStringToIl2Cpp(name);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Attachment.NativeMethodInfoPtr_CreateAttachmentFromString_Public_Static_Attachment_String_String_0, IntPtr.Zero, ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
-			return (intPtr2 == IntPtr.Zero) ? null : new Attachment(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : new Attachment(intPtr2);
 		}
 
 		/// <summary>
@@ -201,8 +197,7 @@ namespace Il2CppSystem.Net.Mail
 			ptr[3] = (void*)IL2CPP.ManagedStringToIl2Cpp(mediaType);
 			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Attachment.NativeMethodInfoPtr_CreateAttachmentFromString_Public_Static_Attachment_String_String_Encoding_String_0, IntPtr.Zero, ptr, ref intPtr);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
-			IntPtr intPtr3 = intPtr2;
-			return (intPtr2 == IntPtr.Zero) ? null : new Attachment(intPtr3);
+			return (intPtr2 == IntPtr.Zero) ? null : new Attachment(intPtr2);
 		}
 
 		[CallerCount(0)]

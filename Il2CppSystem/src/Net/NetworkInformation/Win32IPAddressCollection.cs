@@ -34,10 +34,9 @@ public class Win32IPAddressCollection : IPAddressCollection
         {
             IntPtr fieldValue;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_Empty, &fieldValue);
-            IntPtr objectPtr = fieldValue;
             // A zero native value becomes null. Otherwise every read wraps the pointer in a new
             // managed object, so two reads are never the same reference.
-            return (objectPtr != IntPtr.Zero) ? new Win32IPAddressCollection(objectPtr) : null;
+            return (fieldValue != IntPtr.Zero) ? new Win32IPAddressCollection(fieldValue) : null;
         }
         set
         {

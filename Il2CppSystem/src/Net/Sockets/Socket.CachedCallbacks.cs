@@ -16,13 +16,12 @@ public partial class Socket : Object
 				// The runtime copies the static field's object pointer into value; a null field
 				// comes back as IntPtr.Zero.
 				IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObIOIOIOIOUnique_0, &value);
-				IntPtr intPtr = value;
 				ObjectCompilerGeneratedNPrivateSealedObIOIOIOIOUnique result;
 				// A zero pointer maps to null instead of a wrapper around nothing, so callers can
 				// test the result for null.
-				if (!(intPtr == IntPtr.Zero))
+				if (!(value == IntPtr.Zero))
 				{
-					result = new ObjectCompilerGeneratedNPrivateSealedObIOIOIOIOUnique(intPtr);
+					result = new ObjectCompilerGeneratedNPrivateSealedObIOIOIOIOUnique(value);
 					return result;
 				} else
 				{

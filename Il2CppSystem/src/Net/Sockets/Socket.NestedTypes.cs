@@ -66,7 +66,6 @@ namespace Il2CppSystem.Net.Sockets
                     // Original below invoke their method pointer directly.
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Il2CppSystem.Net.Sockets.Socket.SendFileAsyncResult.NativeMethodInfoPtr_get_AsyncState_Public_Virtual_Final_New_get_Object_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Object result;
                     // A zero return maps to a managed null rather than to a wrapper around a zero
                     // pointer, so callers can test the result against null.
@@ -76,7 +75,7 @@ namespace Il2CppSystem.Net.Sockets
                     }
                     else
                     {
-                        result = new Il2CppSystem.Object(intPtr3);
+                        result = new Il2CppSystem.Object(intPtr2);
                     }
                     return result;
                 }
@@ -91,7 +90,6 @@ namespace Il2CppSystem.Net.Sockets
                     IntPtr intPtr = default(IntPtr);
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), Il2CppSystem.Net.Sockets.Socket.SendFileAsyncResult.NativeMethodInfoPtr_get_AsyncWaitHandle_Public_Virtual_Final_New_get_WaitHandle_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Threading.WaitHandle result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -99,7 +97,7 @@ namespace Il2CppSystem.Net.Sockets
                     }
                     else
                     {
-                        result = new Il2CppSystem.Threading.WaitHandle(intPtr3);
+                        result = new Il2CppSystem.Threading.WaitHandle(intPtr2);
                     }
                     return result;
                 }
@@ -146,7 +144,6 @@ namespace Il2CppSystem.Net.Sockets
                     IntPtr intPtr = default(IntPtr);
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.SendFileAsyncResult.NativeMethodInfoPtr_get_Delegate_Public_get_SendFileHandler_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.Net.Sockets.Socket.SendFileHandler result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -154,7 +151,7 @@ namespace Il2CppSystem.Net.Sockets
                     }
                     else
                     {
-                        result = new Il2CppSystem.Net.Sockets.Socket.SendFileHandler(intPtr3);
+                        result = new Il2CppSystem.Net.Sockets.Socket.SendFileHandler(intPtr2);
                     }
                     return result;
                 }
@@ -169,7 +166,6 @@ namespace Il2CppSystem.Net.Sockets
                     IntPtr intPtr = default(IntPtr);
                     IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(Il2CppSystem.Net.Sockets.Socket.SendFileAsyncResult.NativeMethodInfoPtr_get_Original_Public_get_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref intPtr);
                     Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                    IntPtr intPtr3 = intPtr2;
                     Il2CppSystem.IAsyncResult result;
                     if (intPtr2 == IntPtr.Zero)
                     {
@@ -177,7 +173,7 @@ namespace Il2CppSystem.Net.Sockets
                     }
                     else
                     {
-                        result = new Il2CppSystem.IAsyncResult(intPtr3);
+                        result = new Il2CppSystem.IAsyncResult(intPtr2);
                     }
                     return result;
                 }

@@ -192,10 +192,9 @@ namespace Il2CppSystem.Net.Sockets
                 System.Boolean __result;
                 System.IntPtr __retval;
                 System.IntPtr* __params = null;
-                var __method = NativeMethodInfoPtr_get_SupportsIPv4_Public_Static_get_Boolean_0;
                 // Static members pass a zero instance pointer because the native getter has no
                 // receiver; the parameter array is null since the getter takes no arguments.
-                __retval = IL2CPP.il2cpp_runtime_invoke(__method, System.IntPtr.Zero, (void**)__params, ref __exception_local);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SupportsIPv4_Public_Static_get_Boolean_0, System.IntPtr.Zero, (void**)__params, ref __exception_local);
                 // The native exception must be raised before unboxing, because on failure the
                 // returned pointer is not a boxed value and dereferencing it would read invalid
                 // memory.
@@ -217,8 +216,7 @@ namespace Il2CppSystem.Net.Sockets
                 System.Boolean __result;
                 System.IntPtr __retval;
                 System.IntPtr* __params = null;
-                var __method = NativeMethodInfoPtr_get_OSSupportsIPv4_Public_Static_get_Boolean_0;
-                __retval = IL2CPP.il2cpp_runtime_invoke(__method, System.IntPtr.Zero, (void**)__params, ref __exception_local);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OSSupportsIPv4_Public_Static_get_Boolean_0, System.IntPtr.Zero, (void**)__params, ref __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 __result = *(bool*)IL2CPP.il2cpp_object_unbox(__retval);
                 return __result;
@@ -234,8 +232,7 @@ namespace Il2CppSystem.Net.Sockets
                 System.Boolean __result;
                 System.IntPtr __retval;
                 System.IntPtr* __params = null;
-                var __method = NativeMethodInfoPtr_get_SupportsIPv6_Public_Static_get_Boolean_0;
-                __retval = IL2CPP.il2cpp_runtime_invoke(__method, System.IntPtr.Zero, (void**)__params, ref __exception_local);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SupportsIPv6_Public_Static_get_Boolean_0, System.IntPtr.Zero, (void**)__params, ref __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 __result = *(bool*)IL2CPP.il2cpp_object_unbox(__retval);
                 return __result;
@@ -251,8 +248,7 @@ namespace Il2CppSystem.Net.Sockets
                 System.Boolean __result;
                 System.IntPtr __retval;
                 System.IntPtr* __params = null;
-                var __method = NativeMethodInfoPtr_get_LegacySupportsIPv6_Internal_Static_get_Boolean_0;
-                __retval = IL2CPP.il2cpp_runtime_invoke(__method, System.IntPtr.Zero, (void**)__params, ref __exception_local);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LegacySupportsIPv6_Internal_Static_get_Boolean_0, System.IntPtr.Zero, (void**)__params, ref __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 __result = *(bool*)IL2CPP.il2cpp_object_unbox(__retval);
                 return __result;
@@ -268,8 +264,7 @@ namespace Il2CppSystem.Net.Sockets
                 System.Boolean __result;
                 System.IntPtr __retval;
                 System.IntPtr* __params = null;
-                var __method = NativeMethodInfoPtr_get_OSSupportsIPv6_Public_Static_get_Boolean_0;
-                __retval = IL2CPP.il2cpp_runtime_invoke(__method, System.IntPtr.Zero, (void**)__params, ref __exception_local);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_OSSupportsIPv6_Public_Static_get_Boolean_0, System.IntPtr.Zero, (void**)__params, ref __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 __result = *(bool*)IL2CPP.il2cpp_object_unbox(__retval);
                 return __result;
@@ -285,11 +280,10 @@ namespace Il2CppSystem.Net.Sockets
                 System.IntPtr __result;
                 System.IntPtr __retval;
                 System.IntPtr* __params = null;
-                var __method = NativeMethodInfoPtr_get_Handle_Public_get_IntPtr_0;
                 // Instance members resolve this wrapper to its native object with the not-null
                 // variant, so calling any instance member on a wrapper with no native object fails
                 // here instead of passing a zero receiver to the runtime.
-                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Handle_Public_get_IntPtr_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 // The handle comes back as a boxed pointer-sized value, so its width follows the
                 // process: 8 bytes in a 64-bit process, 4 in a 32-bit one.
@@ -307,8 +301,7 @@ namespace Il2CppSystem.Net.Sockets
                 System.Boolean __result;
                 System.IntPtr __retval;
                 System.IntPtr* __params = null;
-                var __method = NativeMethodInfoPtr_get_UseOnlyOverlappedIO_Public_get_Boolean_0;
-                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_UseOnlyOverlappedIO_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 __result = *(bool*)IL2CPP.il2cpp_object_unbox(__retval);
                 return __result;
@@ -324,8 +317,7 @@ namespace Il2CppSystem.Net.Sockets
                 Il2CppSystem.Net.Sockets.AddressFamily __result;
                 System.IntPtr __retval;
                 System.IntPtr* __params = null;
-                var __method = NativeMethodInfoPtr_get_AddressFamily_Public_get_AddressFamily_0;
-                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_AddressFamily_Public_get_AddressFamily_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 // The enum is read at the width of its underlying type as declared in the wrapper,
                 // which has to match the native enum for the unbox read to be correct.
@@ -343,8 +335,7 @@ namespace Il2CppSystem.Net.Sockets
                 Il2CppSystem.Net.Sockets.SocketType __result;
                 System.IntPtr __retval;
                 System.IntPtr* __params = null;
-                var __method = NativeMethodInfoPtr_get_SocketType_Public_get_SocketType_0;
-                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SocketType_Public_get_SocketType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 __result = *(Il2CppSystem.Net.Sockets.SocketType*) IL2CPP.il2cpp_object_unbox(__retval);
                 return __result;
@@ -360,8 +351,7 @@ namespace Il2CppSystem.Net.Sockets
                 Il2CppSystem.Net.Sockets.ProtocolType __result;
                 System.IntPtr __retval;
                 System.IntPtr* __params = null;
-                var __method = NativeMethodInfoPtr_get_ProtocolType_Public_get_ProtocolType_0;
-                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ProtocolType_Public_get_ProtocolType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 __result = *(Il2CppSystem.Net.Sockets.ProtocolType*) IL2CPP.il2cpp_object_unbox(__retval);
                 return __result;
@@ -377,8 +367,7 @@ namespace Il2CppSystem.Net.Sockets
                 System.Boolean __result;
                 System.IntPtr __retval;
                 System.IntPtr* __params = null;
-                var __method = NativeMethodInfoPtr_get_ExclusiveAddressUse_Public_get_Boolean_0;
-                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ExclusiveAddressUse_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 __result = *(bool*)IL2CPP.il2cpp_object_unbox(__retval);
                 return __result;
@@ -394,8 +383,7 @@ namespace Il2CppSystem.Net.Sockets
                 System.Int32 __result;
                 System.IntPtr __retval;
                 System.IntPtr* __params = null;
-                var __method = NativeMethodInfoPtr_get_ReceiveBufferSize_Public_get_Int32_0;
-                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReceiveBufferSize_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
                 return __result;
@@ -411,8 +399,7 @@ namespace Il2CppSystem.Net.Sockets
                 System.Int32 __result;
                 System.IntPtr __retval;
                 System.IntPtr* __params = null;
-                var __method = NativeMethodInfoPtr_get_SendBufferSize_Public_get_Int32_0;
-                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SendBufferSize_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
                 return __result;
@@ -428,8 +415,7 @@ namespace Il2CppSystem.Net.Sockets
                 System.Int32 __result;
                 System.IntPtr __retval;
                 System.IntPtr* __params = null;
-                var __method = NativeMethodInfoPtr_get_ReceiveTimeout_Public_get_Int32_0;
-                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReceiveTimeout_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
                 return __result;
@@ -445,8 +431,7 @@ namespace Il2CppSystem.Net.Sockets
                 System.Int32 __result;
                 System.IntPtr __retval;
                 System.IntPtr* __params = null;
-                var __method = NativeMethodInfoPtr_get_SendTimeout_Public_get_Int32_0;
-                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SendTimeout_Public_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
                 return __result;
@@ -462,13 +447,11 @@ namespace Il2CppSystem.Net.Sockets
                 Il2CppSystem.Net.Sockets.LingerOption __result;
                 System.IntPtr __retval;
                 System.IntPtr* __params = null;
-                var __method = NativeMethodInfoPtr_get_LingerState_Public_get_LingerOption_0;
-                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LingerState_Public_get_LingerOption_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
-                var __pointer = __retval;
                 // Reference-type results are not unboxed; the returned pointer is the object
                 // itself and gets wrapped, with zero mapped to null.
-                __result = (__pointer == System.IntPtr.Zero) ? null : new Il2CppSystem.Net.Sockets.LingerOption(__pointer);
+                __result = (__retval == System.IntPtr.Zero) ? null : new Il2CppSystem.Net.Sockets.LingerOption(__retval);
                 return __result;
             }
             
@@ -480,8 +463,7 @@ namespace Il2CppSystem.Net.Sockets
                 // The setter converts the value with the nullable conversion, so assigning null
                 // passes a zero pointer and the native setter decides how to handle it.
                 System.IntPtr* __params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(value)};
-                var __method = NativeMethodInfoPtr_set_LingerState_Public_set_Void_LingerOption_0;
-                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_set_LingerState_Public_set_Void_LingerOption_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
             }
         }
@@ -495,8 +477,7 @@ namespace Il2CppSystem.Net.Sockets
                 System.Int16 __result;
                 System.IntPtr __retval;
                 System.IntPtr* __params = null;
-                var __method = NativeMethodInfoPtr_get_Ttl_Public_get_Int16_0;
-                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Ttl_Public_get_Int16_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 // Ttl is read as a 16-bit value, so it must be unboxed through a short pointer; an
                 // int read would take two bytes past the box's value.
@@ -514,8 +495,7 @@ namespace Il2CppSystem.Net.Sockets
                 System.Boolean __result;
                 System.IntPtr __retval;
                 System.IntPtr* __params = null;
-                var __method = NativeMethodInfoPtr_get_DontFragment_Public_get_Boolean_0;
-                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DontFragment_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 __result = *(bool*)IL2CPP.il2cpp_object_unbox(__retval);
                 return __result;
@@ -531,8 +511,7 @@ namespace Il2CppSystem.Net.Sockets
                 System.Boolean __result;
                 System.IntPtr __retval;
                 System.IntPtr* __params = null;
-                var __method = NativeMethodInfoPtr_get_DualMode_Public_get_Boolean_0;
-                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DualMode_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 __result = *(bool*)IL2CPP.il2cpp_object_unbox(__retval);
                 return __result;
@@ -550,8 +529,7 @@ namespace Il2CppSystem.Net.Sockets
                 System.IntPtr* __params = null;
                 // This getter calls a native member that is private on the native class; the
                 // invoke call reaches it through its method pointer regardless of visibility.
-                var __method = NativeMethodInfoPtr_get_IsDualMode_Private_get_Boolean_0;
-                __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+                __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsDualMode_Private_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
                 Il2CppException.RaiseExceptionIfNecessary(__exception_local);
                 __result = *(bool*)IL2CPP.il2cpp_object_unbox(__retval);
                 return __result;
@@ -568,8 +546,7 @@ namespace Il2CppSystem.Net.Sockets
             // is passed by reference, so the native send works on the same byte storage that the
             // wrapper refers to.
             System.IntPtr* __params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(buffer)};
-            var __method = NativeMethodInfoPtr_Send_Public_Int32_ArrayOf_Byte_0;
-            __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+            __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Send_Public_Int32_ArrayOf_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
             __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
             return __result;
@@ -584,8 +561,7 @@ namespace Il2CppSystem.Net.Sockets
             // Each segment list is passed as a single native object pointer, and the native method
             // iterates it, so a null list reaches the native side as a zero pointer.
             System.IntPtr* __params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(buffers)};
-            var __method = NativeMethodInfoPtr_Send_Public_Int32_IList_1_ArraySegment_1_Byte_0;
-            __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+            __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Send_Public_Int32_IList_1_ArraySegment_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
             __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
             return __result;
@@ -599,8 +575,7 @@ namespace Il2CppSystem.Net.Sockets
             // The managed file name is converted into a new native string before the call, because
             // the native method cannot take a managed string directly.
             System.IntPtr* __params = stackalloc System.IntPtr[]{IL2CPP.ManagedStringToIl2Cpp(fileName)};
-            var __method = NativeMethodInfoPtr_SendFile_Public_Void_String_0;
-            __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+            __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendFile_Public_Void_String_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
         }
 
@@ -613,8 +588,7 @@ namespace Il2CppSystem.Net.Sockets
             // The pointer order in this array must match the native signature: the buffer first,
             // then the endpoint; swapping them would pass an endpoint where the array is expected.
             System.IntPtr* __params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(buffer), IL2CPP.Il2CppObjectBaseToPtr(remoteEP)};
-            var __method = NativeMethodInfoPtr_SendTo_Public_Int32_ArrayOf_Byte_EndPoint_0;
-            __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+            __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SendTo_Public_Int32_ArrayOf_Byte_EndPoint_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
             __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
             return __result;
@@ -627,8 +601,7 @@ namespace Il2CppSystem.Net.Sockets
             System.Int32 __result;
             System.IntPtr __retval;
             System.IntPtr* __params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(buffer)};
-            var __method = NativeMethodInfoPtr_Receive_Public_Int32_ArrayOf_Byte_0;
-            __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+            __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Receive_Public_Int32_ArrayOf_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
             // The received count is available only after the exception check, so a native failure
             // surfaces as a raised exception and never as a zero or negative count.
@@ -643,8 +616,7 @@ namespace Il2CppSystem.Net.Sockets
             System.Int32 __result;
             System.IntPtr __retval;
             System.IntPtr* __params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(buffers)};
-            var __method = NativeMethodInfoPtr_Receive_Public_Int32_IList_1_ArraySegment_1_Byte_0;
-            __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+            __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Receive_Public_Int32_IList_1_ArraySegment_1_Byte_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
             __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
             return __result;
@@ -660,12 +632,10 @@ namespace Il2CppSystem.Net.Sockets
             // to be an IL2CPP-side delegate object for the native runtime to invoke it when the
             // send completes.
             System.IntPtr* __params = stackalloc System.IntPtr[]{IL2CPP.ManagedStringToIl2Cpp(fileName), IL2CPP.Il2CppObjectBaseToPtr(callback), IL2CPP.Il2CppObjectBaseToPtr(state)};
-            var __method = NativeMethodInfoPtr_BeginSendFile_Public_IAsyncResult_String_AsyncCallback_Object_0;
-            __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+            __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_BeginSendFile_Public_IAsyncResult_String_AsyncCallback_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
-            var __pointer = __retval;
             // The result is wrapped as the interface proxy type, and a zero pointer becomes null.
-            __result = (__pointer == System.IntPtr.Zero) ? null : new Il2CppSystem.IAsyncResult(__pointer);
+            __result = (__retval == System.IntPtr.Zero) ? null : new Il2CppSystem.IAsyncResult(__retval);
             return __result;
         }
 
@@ -678,8 +648,7 @@ namespace Il2CppSystem.Net.Sockets
             // The async result handed to EndSend is expected to be one returned by a native Begin
             // call on this socket, because only its native pointer is forwarded.
             System.IntPtr* __params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(asyncResult)};
-            var __method = NativeMethodInfoPtr_EndSend_Public_Int32_IAsyncResult_0;
-            __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+            __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndSend_Public_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
             __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
             return __result;
@@ -694,8 +663,7 @@ namespace Il2CppSystem.Net.Sockets
             // As with EndSend, this call blocks or throws according to the native implementation,
             // and any native exception is raised before the byte count is unboxed.
             System.IntPtr* __params = stackalloc System.IntPtr[]{IL2CPP.Il2CppObjectBaseToPtr(asyncResult)};
-            var __method = NativeMethodInfoPtr_EndReceive_Public_Int32_IAsyncResult_0;
-            __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+            __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndReceive_Public_Int32_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
             __result = *(int*)IL2CPP.il2cpp_object_unbox(__retval);
             return __result;
@@ -712,17 +680,15 @@ namespace Il2CppSystem.Net.Sockets
             // call that never assigns it yields a null buffer.
             System.IntPtr __bufferPointer = System.IntPtr.Zero;
             System.IntPtr* __params = stackalloc System.IntPtr[]{(System.IntPtr)(&__bufferPointer), IL2CPP.Il2CppObjectBaseToPtr(asyncResult)};
-            var __method = NativeMethodInfoPtr_EndAccept_Public_Socket_byref_ArrayOf_Byte_IAsyncResult_0;
-            __retval = IL2CPP.il2cpp_runtime_invoke(__method, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
+            __retval = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndAccept_Public_Socket_byref_ArrayOf_Byte_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)__params, ref __exception_local);
             Il2CppException.RaiseExceptionIfNecessary(__exception_local);
             // The out buffer is read only after the exception check, so when the native call
             // throws, the method leaves before assigning it and the caller never sees a
             // half-filled value.
             buffer = (__bufferPointer == System.IntPtr.Zero) ? null : new Il2CppStructArray<System.Byte>(__bufferPointer);
-            var __pointer = __retval;
             // A zero native pointer maps to null rather than a wrapper around a null object, so
             // callers test the returned socket with an ordinary null check.
-            __result = (__pointer == System.IntPtr.Zero) ? null : new Il2CppSystem.Net.Sockets.Socket(__pointer);
+            __result = (__retval == System.IntPtr.Zero) ? null : new Il2CppSystem.Net.Sockets.Socket(__retval);
             return __result;
         }
     }

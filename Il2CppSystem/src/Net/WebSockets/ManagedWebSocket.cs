@@ -247,7 +247,6 @@ namespace Il2CppSystem.Net.WebSockets
                 IntPtr* intPtr2 = null;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_StateUpdateLock_Private_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr4 = intPtr3;
                 Object result;
                 // A zero pointer means the native lock object is null; no wrapper is built for it.
                 if (intPtr3 == IntPtr.Zero)
@@ -256,7 +255,7 @@ namespace Il2CppSystem.Net.WebSockets
                 }
                 else
                 {
-                    result = new Object(intPtr4);
+                    result = new Object(intPtr3);
                 }
 
                 return result;
@@ -273,7 +272,6 @@ namespace Il2CppSystem.Net.WebSockets
                 IntPtr* intPtr2 = null;
                 IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ReceiveAsyncLock_Private_get_Object_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, ref intPtr);
                 Il2CppException.RaiseExceptionIfNecessary(intPtr);
-                IntPtr intPtr4 = intPtr3;
                 Object result;
                 if (intPtr3 == IntPtr.Zero)
                 {
@@ -281,7 +279,7 @@ namespace Il2CppSystem.Net.WebSockets
                 }
                 else
                 {
-                    result = new Object(intPtr4);
+                    result = new Object(intPtr3);
                 }
 
                 return result;
@@ -405,7 +403,6 @@ namespace Il2CppSystem.Net.WebSockets
                         NativeMethodInfoPtr_ReceiveAsync_Public_Virtual_Task_1_WebSocketReceiveResult_ArraySegment_1_Byte_CancellationToken_0),
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             Task<WebSocketReceiveResult> result;
             // A null native task gives a null result rather than a wrapper around a zero pointer.
             if (intPtr2 == IntPtr.Zero)
@@ -414,7 +411,7 @@ namespace Il2CppSystem.Net.WebSockets
             }
             else
             {
-                result = new Task<WebSocketReceiveResult>(intPtr3);
+                result = new Task<WebSocketReceiveResult>(intPtr2);
             }
 
             return result;
@@ -457,7 +454,6 @@ namespace Il2CppSystem.Net.WebSockets
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ReceiveAsyncPrivate_Private_Task_1_WebSocketReceiveResult_ArraySegment_1_Byte_CancellationToken_0,
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             Task<WebSocketReceiveResult> result;
             // Same null handling as ReceiveAsync: a zero pointer gives null, not an empty task.
             if (intPtr2 == IntPtr.Zero)
@@ -466,7 +462,7 @@ namespace Il2CppSystem.Net.WebSockets
             }
             else
             {
-                result = new Task<WebSocketReceiveResult>(intPtr3);
+                result = new Task<WebSocketReceiveResult>(intPtr2);
             }
 
             return result;
@@ -515,7 +511,6 @@ namespace Il2CppSystem.Net.WebSockets
                 IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CreateOperationCanceledException_Private_Static_Exception_Exception_CancellationToken_0,
                     IntPtr.Zero, (void**)args, ref intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            IntPtr intPtr3 = intPtr2;
             Exception result;
             // A zero return gives null; otherwise the returned native exception is wrapped, not
             // thrown.
@@ -525,7 +520,7 @@ namespace Il2CppSystem.Net.WebSockets
             }
             else
             {
-                result = new Exception(intPtr3);
+                result = new Exception(intPtr2);
             }
 
             return result;

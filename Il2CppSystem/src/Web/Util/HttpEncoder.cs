@@ -61,17 +61,15 @@ namespace Il2CppSystem.Web.Util
                 // carries no meaningful value; the exception is rethrown here as a managed
                 // exception.
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr intPtr2 = intPtr;
                 IDictionary<string, char> result;
                 // A null native reference maps to a null managed result instead of a wrapper
                 // around IntPtr.Zero, so callers can test the result with an ordinary null check.
                 if (intPtr != IntPtr.Zero)
                 {
-                    IntPtr obj = intPtr2;
                     // The wrapper is a new managed object on every call, so two reads of this
                     // property never compare equal by reference even when they point at the same
                     // native dictionary.
-                    result = new IDictionary<string, char>(obj);
+                    result = new IDictionary<string, char>(intPtr);
                 }
                 else
                 {
@@ -92,14 +90,12 @@ namespace Il2CppSystem.Web.Util
                 // on the native side is seen at once; nothing is cached here.
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Current_Public_Static_get_HttpEncoder_0, IntPtr.Zero, (void**)ptr, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr intPtr2 = intPtr;
                 HttpEncoder result;
                 if (intPtr != IntPtr.Zero)
                 {
-                    IntPtr obj = intPtr2;
                     // Each read builds a new wrapper, so compare encoders through their native
                     // pointers rather than with reference equality on the wrappers.
-                    result = new HttpEncoder(obj);
+                    result = new HttpEncoder(intPtr);
                 }
                 else
                 {
@@ -129,12 +125,10 @@ namespace Il2CppSystem.Web.Util
                 void** ptr = null;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Default_Public_Static_get_HttpEncoder_0, IntPtr.Zero, (void**)ptr, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr intPtr2 = intPtr;
                 HttpEncoder result;
                 if (intPtr != IntPtr.Zero)
                 {
-                    IntPtr obj = intPtr2;
-                    result = new HttpEncoder(obj);
+                    result = new HttpEncoder(intPtr);
                 }
                 else
                 {
@@ -227,12 +221,10 @@ namespace Il2CppSystem.Web.Util
             // returns no encoder.
             IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetCustomEncoderFromConfig_Private_Static_HttpEncoder_0, IntPtr.Zero, (void**)ptr, ref exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
-            IntPtr intPtr2 = intPtr;
             HttpEncoder result;
             if (intPtr != IntPtr.Zero)
             {
-                IntPtr obj = intPtr2;
-                result = new HttpEncoder(obj);
+                result = new HttpEncoder(intPtr);
             }
             else
             {
@@ -405,13 +397,11 @@ namespace Il2CppSystem.Web.Util
                 // The static field holds an object reference, so its value is read into a
                 // pointer-sized slot.
                 IL2CPP.il2cpp_field_static_get_value(HttpEncoder.NativeFieldInfoPtr_hexChars, (void*)(&exception));
-                IntPtr intPtr = exception;
                 Il2CppStructArray<char> result;
                 // An unset field yields null rather than a wrapper around a zero pointer.
                 if (exception != IntPtr.Zero)
                 {
-                    IntPtr obj = intPtr;
-                    result = new Il2CppStructArray<char>(obj);
+                    result = new Il2CppStructArray<char>(exception);
                 }
                 else
                 {
@@ -433,12 +423,10 @@ namespace Il2CppSystem.Web.Util
             {
                 IntPtr exception = IntPtr.Zero;
                 IL2CPP.il2cpp_field_static_get_value(HttpEncoder.NativeFieldInfoPtr_entitiesLock, (void*)(&exception));
-                IntPtr intPtr = exception;
                 Object result;
                 if (exception != IntPtr.Zero)
                 {
-                    IntPtr obj = intPtr;
-                    result = new Object(obj);
+                    result = new Object(exception);
                 }
                 else
                 {
@@ -460,12 +448,10 @@ namespace Il2CppSystem.Web.Util
             {
                 IntPtr exception = IntPtr.Zero;
                 IL2CPP.il2cpp_field_static_get_value(HttpEncoder.NativeFieldInfoPtr_entities, (void*)(&exception));
-                IntPtr intPtr = exception;
                 SortedDictionary<string, char> result;
                 if (exception != IntPtr.Zero)
                 {
-                    IntPtr obj = intPtr;
-                    result = new SortedDictionary<string, char>(obj);
+                    result = new SortedDictionary<string, char>(exception);
                 }
                 else
                 {
@@ -487,12 +473,10 @@ namespace Il2CppSystem.Web.Util
             {
                 IntPtr exception = IntPtr.Zero;
                 IL2CPP.il2cpp_field_static_get_value(HttpEncoder.NativeFieldInfoPtr_defaultEncoder, (void*)(&exception));
-                IntPtr intPtr = exception;
                 Lazy<HttpEncoder> result;
                 if (exception != IntPtr.Zero)
                 {
-                    IntPtr obj = intPtr;
-                    result = new Lazy<HttpEncoder>(obj);
+                    result = new Lazy<HttpEncoder>(exception);
                 }
                 else
                 {
@@ -514,12 +498,10 @@ namespace Il2CppSystem.Web.Util
             {
                 IntPtr exception = IntPtr.Zero;
                 IL2CPP.il2cpp_field_static_get_value(HttpEncoder.NativeFieldInfoPtr_currentEncoderLazy, (void*)(&exception));
-                IntPtr intPtr = exception;
                 Lazy<HttpEncoder> result;
                 if (exception != IntPtr.Zero)
                 {
-                    IntPtr obj = intPtr;
-                    result = new Lazy<HttpEncoder>(obj);
+                    result = new Lazy<HttpEncoder>(exception);
                 }
                 else
                 {
@@ -543,12 +525,10 @@ namespace Il2CppSystem.Web.Util
                 // This is the raw field read, unlike Current, which runs the native getter and
                 // whatever logic it contains.
                 IL2CPP.il2cpp_field_static_get_value(HttpEncoder.NativeFieldInfoPtr_currentEncoder, (void*)(&exception));
-                IntPtr intPtr = exception;
                 HttpEncoder result;
                 if (exception != IntPtr.Zero)
                 {
-                    IntPtr obj = intPtr;
-                    result = new HttpEncoder(obj);
+                    result = new HttpEncoder(exception);
                 }
                 else
                 {
@@ -592,12 +572,10 @@ namespace Il2CppSystem.Web.Util
                 // Instance call with no arguments; returns an HttpEncoder or null.
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Method_Internal_HttpEncoder_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
-                IntPtr intPtr2 = intPtr;
                 HttpEncoder result;
                 if (intPtr != IntPtr.Zero)
                 {
-                    IntPtr obj = intPtr2;
-                    result = new HttpEncoder(obj);
+                    result = new HttpEncoder(intPtr);
                 }
                 else
                 {
@@ -643,12 +621,10 @@ namespace Il2CppSystem.Web.Util
                     IntPtr exception = IntPtr.Zero;
                     // Reads the shared instance held in the native static field named "<>9".
                     IL2CPP.il2cpp_field_static_get_value(HttpEncoder.ObjectCompilerGeneratedNPrivateSealedObUnique.NativeFieldInfoPtr_field_Public_Static_ObjectCompilerGeneratedNPrivateSealedObUnique_0, (void*)(&exception));
-                    IntPtr intPtr = exception;
                     HttpEncoder.ObjectCompilerGeneratedNPrivateSealedObUnique result;
                     if (exception != IntPtr.Zero)
                     {
-                        IntPtr obj = intPtr;
-                        result = new HttpEncoder.ObjectCompilerGeneratedNPrivateSealedObUnique(obj);
+                        result = new HttpEncoder.ObjectCompilerGeneratedNPrivateSealedObUnique(exception);
                     }
                     else
                     {

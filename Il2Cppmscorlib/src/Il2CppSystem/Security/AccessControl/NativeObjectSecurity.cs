@@ -124,10 +124,9 @@ namespace Il2CppSystem.Security.AccessControl
                 // Any exception thrown inside the native method is reported through exc and is
                 // rethrown here as a managed exception, so a failing call never returns a value.
                 Il2CppException.RaiseExceptionIfNecessary(exc);
-                IntPtr intPtr2 = ptr;
                 // A zero return means the native call produced no exception object, and null is
                 // returned instead of a wrapper around a zero pointer.
-                return (intPtr2 == IntPtr.Zero) ? null : new Exception(intPtr2);
+                return (ptr == IntPtr.Zero) ? null : new Exception(ptr);
             }
 
             /// <summary>
